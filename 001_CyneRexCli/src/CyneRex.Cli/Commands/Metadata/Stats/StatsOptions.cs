@@ -1,0 +1,18 @@
+using CyneRex.Cli.Arguments.Attributes;
+
+namespace CyneRex.Cli.Commands.Metadata.Stats;
+
+internal class StatsOptions : IOrgCommandOptions
+{
+    [Options]
+    public OrgOptions Org { get; set; } = default!;
+
+    [ScalarArgument("t",
+        Name = "targetDir",
+        IsRequired = true,
+        Description = "Directory containing metadata archive to analyze",
+        ValueNotation = "<directoryPath>",
+        PromptWhenUnset = true,
+        PromptText = "Enter path to metadata archive:")]
+    public string TargetDirectoryPath { get; set; } = default!;
+}

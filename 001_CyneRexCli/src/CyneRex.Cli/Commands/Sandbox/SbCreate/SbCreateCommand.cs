@@ -1,0 +1,64 @@
+using Microsoft.Extensions.Configuration;
+
+namespace CyneRex.Cli.Commands.Sandbox.SbCreate;
+
+using CyneRex.Cli.Arguments;
+using CyneRex.Cli.Infrastructure;
+using CyneRex.Cli.Output;
+using CyneRex.Core.OrgAccess;
+using CyneRex.Licensing;
+using CyneRex.Processes.Org.Sandbox;
+using CyneRex.Processes.Org.Sandbox.Models;
+using Microsoft.Extensions.DependencyInjection;
+using CyneRex.Tooling.Models;
+
+internal class SbCreateCommand : OrgCommandBase<SbCreateOptions>
+{
+    public static readonly CommandInfo Info = new(
+        name: "sb:create",
+        description: "Create a sandbox",
+        configureArguments: spec =>
+        {
+            spec.AddOptions<SbCreateOptions>();
+            var orgType = spec.Arguments.Single(a => a.Name == nameof(OrgOptions.Type));
+            spec.Arguments.Remove(orgType);
+        },
+        configureServices: (services, config) => services.AddOptionsWithValidator<SbCreateOptions, SbCreateOptionsValidator>(),
+        isVisible: false);
+
+    private readonly ISandboxProcesses mSandboxProcesses;
+
+    public SbCreateCommand(ILogger<SbCreateCommand> logger, IServiceProvider serviceProvider,
+        ISandboxProcesses sandboxProcesses) : base(logger, serviceProvider) =>
+        mSandboxProcesses = sandboxProcesses;
+
+    public override string Name => Info.Name;
+
+    public override async Task ExecuteAsync(CancellationToken cancellationToken)
+    {
+        var org = new SfdcUserIdentity(SignInUrlBuilder.BuildSignInUrl(Options.Org.Type, Options.Org.SignInUrl),
+            Options.Org.Username);
+
+        ToolingParser.TryParseHistoryDays(Options.MaxHistoryDays, out var historyDays);
+
+        var result = await mSandboxProcesses.CreateSandboxAsync(org,
+            Options.LicenseType,
+            Options.Name,
+            description: Options.Description,
+            sourceSandboxName: Options.SourceOrgName,
+            postCreateApexClassName: Options.ApexClassName,
+            templateName: Options.TemplateName,
+            maxHistoryDays: historyDays.GetValueOrDefault(),
+            copyChatter: Options.CopyChatter,
+            wait: !Options.NoWait,
+            cancellationToken).ConfigureAwait(false);
+
+        if (HostOptions.OutputJson && Console.IsOutputRedirected)
+        {
+            result.Print(Printer, Console.Error, OutputFormat.Pretty);
+        }
+
+        var format = HostOptions.OutputJson ? OutputFormat.Json : OutputFormat.Pretty;
+        result.Print(Printer, Console.Out, format);
+    }
+}

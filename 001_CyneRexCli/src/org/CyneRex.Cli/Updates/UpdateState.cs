@@ -1,0 +1,9 @@
+using System;
+
+namespace CyneRex.Cli.Updates
+{
+    internal class UpdateState
+    {
+        public DateTime? LastUpdateCheckUtc { get; set; }
+    }
+}

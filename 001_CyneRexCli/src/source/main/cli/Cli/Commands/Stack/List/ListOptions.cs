@@ -1,0 +1,6 @@
+namespace CyneRex.Cli.Commands.Stack.List
+{
+    internal class ListOptions
+    {
+    }
+}

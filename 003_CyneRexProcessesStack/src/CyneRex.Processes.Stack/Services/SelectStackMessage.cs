@@ -1,0 +1,6 @@
+namespace CyneRex.Processes.Stack.Services;
+
+public class SelectStackMessage
+{
+    public string? SelectedStackName { get; set; }
+}

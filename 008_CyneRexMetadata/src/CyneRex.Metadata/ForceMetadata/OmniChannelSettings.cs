@@ -1,0 +1,115 @@
+namespace CyneRex.Metadata.ForceMetadata
+{
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    public partial class OmniChannelSettings : Metadata {
+        
+        private bool enableOmniAutoLoginPromptField;
+        
+        private bool enableOmniAutoLoginPromptFieldSpecified;
+        
+        private bool enableOmniChannelField;
+        
+        private bool enableOmniChannelFieldSpecified;
+        
+        private bool enableOmniSecondaryRoutingPriorityField;
+        
+        private bool enableOmniSecondaryRoutingPriorityFieldSpecified;
+        
+        private bool enableOmniSkillsRoutingField;
+        
+        private bool enableOmniSkillsRoutingFieldSpecified;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public bool enableOmniAutoLoginPrompt {
+            get {
+                return this.enableOmniAutoLoginPromptField;
+            }
+            set {
+                this.enableOmniAutoLoginPromptField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool enableOmniAutoLoginPromptSpecified {
+            get {
+                return this.enableOmniAutoLoginPromptFieldSpecified;
+            }
+            set {
+                this.enableOmniAutoLoginPromptFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public bool enableOmniChannel {
+            get {
+                return this.enableOmniChannelField;
+            }
+            set {
+                this.enableOmniChannelField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool enableOmniChannelSpecified {
+            get {
+                return this.enableOmniChannelFieldSpecified;
+            }
+            set {
+                this.enableOmniChannelFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool enableOmniSecondaryRoutingPriority {
+            get {
+                return this.enableOmniSecondaryRoutingPriorityField;
+            }
+            set {
+                this.enableOmniSecondaryRoutingPriorityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool enableOmniSecondaryRoutingPrioritySpecified {
+            get {
+                return this.enableOmniSecondaryRoutingPriorityFieldSpecified;
+            }
+            set {
+                this.enableOmniSecondaryRoutingPriorityFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public bool enableOmniSkillsRouting {
+            get {
+                return this.enableOmniSkillsRoutingField;
+            }
+            set {
+                this.enableOmniSkillsRoutingField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool enableOmniSkillsRoutingSpecified {
+            get {
+                return this.enableOmniSkillsRoutingFieldSpecified;
+            }
+            set {
+                this.enableOmniSkillsRoutingFieldSpecified = value;
+            }
+        }
+    }
+}

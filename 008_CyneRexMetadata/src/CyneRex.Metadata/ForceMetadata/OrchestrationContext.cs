@@ -1,0 +1,118 @@
+namespace CyneRex.Metadata.ForceMetadata {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    public partial class OrchestrationContext : Metadata {
+        
+        private OrchestrationContextDataset[] datasetsField;
+        
+        private string descriptionField;
+        
+        private OrchestrationContextEvent[] eventsField;
+        
+        private string imageFileField;
+        
+        private int imageScaleField;
+        
+        private string masterLabelField;
+        
+        private string runtimeTypeField;
+        
+        private string salesforceObjectField;
+        
+        private string salesforceObjectPrimaryKeyField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("datasets", Order=0)]
+        public OrchestrationContextDataset[] datasets {
+            get {
+                return this.datasetsField;
+            }
+            set {
+                this.datasetsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("events", Order=2)]
+        public OrchestrationContextEvent[] events {
+            get {
+                return this.eventsField;
+            }
+            set {
+                this.eventsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string imageFile {
+            get {
+                return this.imageFileField;
+            }
+            set {
+                this.imageFileField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public int imageScale {
+            get {
+                return this.imageScaleField;
+            }
+            set {
+                this.imageScaleField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string masterLabel {
+            get {
+                return this.masterLabelField;
+            }
+            set {
+                this.masterLabelField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string runtimeType {
+            get {
+                return this.runtimeTypeField;
+            }
+            set {
+                this.runtimeTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public string salesforceObject {
+            get {
+                return this.salesforceObjectField;
+            }
+            set {
+                this.salesforceObjectField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string salesforceObjectPrimaryKey {
+            get {
+                return this.salesforceObjectPrimaryKeyField;
+            }
+            set {
+                this.salesforceObjectPrimaryKeyField = value;
+            }
+        }
+    }
+}

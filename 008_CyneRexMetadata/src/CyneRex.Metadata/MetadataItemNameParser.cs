@@ -1,0 +1,11 @@
+using DotNet.Globbing;
+
+namespace CyneRex.Metadata;
+
+internal static class GlobExtensions
+{
+    public static bool MatchesAnything(this Glob pattern)
+    {
+        return pattern.Tokens.Length == 1 && pattern.Tokens[0] is Token.WildcardToken;
+    }
+}

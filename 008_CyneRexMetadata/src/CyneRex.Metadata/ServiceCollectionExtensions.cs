@@ -1,0 +1,12 @@
+using Microsoft.Extensions.DependencyInjection;
+using CyneRex.Metadata;
+
+namespace Microsoft.Extensions.DependencyInjection;
+
+public static class ServiceCollectionExtensions
+{
+    public static IServiceCollection AddForceMetadataServices(this IServiceCollection services)
+    {
+        return services.AddSingleton<IMetadataItemNameParser, MetadataItemNameParser>();
+    }
+}

@@ -1,0 +1,9 @@
+namespace CyneRex.Metadata.Client.Models
+{
+	public enum DeployProblemType
+	{
+		Warning,
+		Error,
+		Info
+	}
+}

@@ -1,0 +1,10 @@
+namespace CyneRex.Metadata.Client.Models
+{
+	public enum RetrieveStatus
+	{
+		Pending,
+		InProgress,
+		Succeeded,
+		Failed
+	}
+}

@@ -1,0 +1,10 @@
+namespace CyneRex.Metadata.Client.Models
+{
+	public enum TestLevel
+	{
+		NoTestRun,
+		RunSpecifiedTests,
+		RunLocalTests,
+		RunAllTestsInOrg
+	}
+}

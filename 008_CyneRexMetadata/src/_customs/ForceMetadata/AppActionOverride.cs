@@ -1,0 +1,24 @@
+namespace CyneRex.Metadata.ForceMetadata
+{
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+	public partial class AppActionOverride : ActionOverride
+	{
+		private string pageOrSobjectTypeField;
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute(Order=0)]
+		public string pageOrSobjectType
+		{
+			get
+			{
+				return this.pageOrSobjectTypeField;
+			}
+			set
+			{
+				this.pageOrSobjectTypeField = value;
+			}
+		}
+	}
+}

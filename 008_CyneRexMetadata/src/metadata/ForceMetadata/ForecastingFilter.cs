@@ -1,0 +1,82 @@
+using System.Xml.Serialization;
+
+namespace CyneRex.Metadata.ForceMetadata
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    public partial class ForecastingFilter : Metadata {
+        
+        private string filterLogicField;
+
+        private string forecastingTypeField;
+
+        private string forecastingTypeSourceField;
+
+        private bool isProtectedField;
+
+        private bool isProtectedFieldSpecified;
+
+        private string masterLabelField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string filterLogic {
+            get {
+                return this.filterLogicField;
+            }
+            set {
+                this.filterLogicField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string forecastingType {
+            get {
+                return this.forecastingTypeField;
+            }
+            set {
+                this.forecastingTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string forecastingTypeSource {
+            get {
+                return this.forecastingTypeSourceField;
+            }
+            set {
+                this.forecastingTypeSourceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public bool isProtected {
+            get {
+                return this.isProtectedField;
+            }
+            set {
+                this.isProtectedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isProtectedSpecified {
+            get {
+                return this.isProtectedFieldSpecified;
+            }
+            set {
+                this.isProtectedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string masterLabel {
+            get {
+                return this.masterLabelField;
+            }
+            set {
+                this.masterLabelField = value;
+            }
+        }
+    }
+}

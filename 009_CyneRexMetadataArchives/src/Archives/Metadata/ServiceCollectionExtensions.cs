@@ -1,0 +1,11 @@
+using Microsoft.Extensions.Configuration;
+using CyneRex.Metadata.Archives;
+
+namespace Microsoft.Extensions.DependencyInjection;
+
+public static class ServiceCollectionExtensions
+{
+    public static IServiceCollection AddArchives(this IServiceCollection services, IConfiguration configuration)
+        => services.AddSingleton<IArchiveFactory, ArchiveFactory>()
+                   .Configure<ArchiveOptions>(configuration.GetSection("MetadataArchive"));
+}

@@ -1,0 +1,5 @@
+namespace CyneRex.Rest.Client;
+
+public class RestClientOptions
+{
+}

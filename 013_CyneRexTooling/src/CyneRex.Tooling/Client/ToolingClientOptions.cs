@@ -1,0 +1,10 @@
+using Microsoft.Extensions.Options;
+
+namespace CyneRex.Tooling.Client
+{
+    public class ToolingClientOptions
+    {
+        public ToolingClientOptions()
+        {}
+    }
+}
