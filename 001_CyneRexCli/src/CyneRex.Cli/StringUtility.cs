@@ -64,7 +64,7 @@ internal static partial class StringUtility
         return WhiteSpaceRegex().Replace(text, " ").Trim();
     }
 
-    public static string? ToCamelCase(string? text)
+    public static string? ToCamelCase(this string? text)
     {
         if (string.IsNullOrWhiteSpace(text)) return text;
         return char.ToLowerInvariant(text[0]) + text[1..];

@@ -11,7 +11,7 @@ static class LoggerConfigurationExtensions
 {
     public static LoggerConfiguration ConsolePrinter(this Configuration.LoggerSinkConfiguration config, ConsolePrinter consolePrinter, LogEventLevel restrictedToMinimumLogLevel, OutputTemplates outputTemplates)
     {
-        return config.Wrap(
+        return Configuration.LoggerSinkConfiguration.Wrap(config,
         innerSink =>
         {
             consolePrinter.InnerSink = innerSink;

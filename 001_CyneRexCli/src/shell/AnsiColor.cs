@@ -11,7 +11,7 @@ public class PromptChoice<T> : PromptChoice
 {
 	public PromptChoice(
 		T choice,
-		string description)
+		string description = null)
 	{
 		Choice = choice;
 		Description = description;

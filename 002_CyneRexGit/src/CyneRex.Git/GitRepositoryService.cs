@@ -8,7 +8,7 @@ using System.Threading.Tasks;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
 using Nito.AsyncEx;
-using CyneRex.CliWrap;
+using CliWrap;
 using CyneRex.Core.TempStorage;
 using CyneRex.Git.Models;
 

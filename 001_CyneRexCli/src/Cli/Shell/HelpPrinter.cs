@@ -11,7 +11,7 @@ internal class HelpPrinter
 	{
 		printer.PrintNewLineToError();
 		printer.PrintLineToError("To show command line usage help, try:");
-		printer.PrintLineToError("cynerex --help | -h", semanticColor: SemanticColor.Emphasis);
+		printer.PrintLineToError("cynerex --help | -h", semantic: SemanticColor.Emphasis);
 		printer.PrintNewLineToError();
 	}
 
@@ -23,28 +23,28 @@ internal class HelpPrinter
 
 		printer.PrintNewLineToError();
 		printer.PrintLineToError("Usage:");
-		printer.PrintLineToError("cynerex <command> --argument=value ... [options]", indentCount: 2, semanticColor: SemanticColor.Emphasis);
+		printer.PrintLineToError("cynerex <command> --argument=value ... [options]", indent: 2, semantic: SemanticColor.Emphasis);
 
 		printer.PrintNewLineToError();
 		printer.PrintLineToError("Commands:");
 		foreach (var title in availableCommands.Keys.OrderBy(x => x))
 		{
-			printer.PrintLineToError(title, indentCount: 2, semanticColor: SemanticColor.Emphasis);
-			printer.PrintLineToError(availableCommands[title], indentCount: 4);
+			printer.PrintLineToError(title, indent: 2, semantic: SemanticColor.Emphasis);
+			printer.PrintLineToError(availableCommands[title], indent: 4);
 		}
 
 		ListArguments(printer, "Options:", argumentsSpecification.Arguments);
 
 		printer.PrintNewLineToError();
 		printer.PrintLineToError("Help:");
-		printer.PrintLineToError("cynerex --help | -h", indentCount: 2, semanticColor: SemanticColor.Emphasis);
-		printer.PrintLineToError(@"Show this help screen", indentCount: 4);
+		printer.PrintLineToError("cynerex --help | -h", indent: 2, semantic: SemanticColor.Emphasis);
+		printer.PrintLineToError(@"Show this help screen", indent: 4);
 
-		printer.PrintLineToError("cynerex <command> --help | -h", indentCount: 2, semanticColor: SemanticColor.Emphasis);
-		printer.PrintLineToError(@"Show quick argument reference for the specified command", indentCount: 4);
+		printer.PrintLineToError("cynerex <command> --help | -h", indent: 2, semantic: SemanticColor.Emphasis);
+		printer.PrintLineToError(@"Show quick argument reference for the specified command", indent: 4);
 
-		printer.PrintLineToError("cynerex --version", indentCount: 2, semanticColor: SemanticColor.Emphasis);
-		printer.PrintLineToError(@"Show version information", indentCount: 4);
+		printer.PrintLineToError("cynerex --version", indent: 2, semantic: SemanticColor.Emphasis);
+		printer.PrintLineToError(@"Show version information", indent: 4);
 	}
 
 	public static void PrintCommandHelp(ConsolePrinter printer, CommandInfo commandInfo, ArgumentSpecification argumentsSpecification)
@@ -58,14 +58,14 @@ internal class HelpPrinter
 		commandLine.Append(CultureInfo.InvariantCulture, $"cynerex {commandInfo.Name}");
 		foreach (var argument in requiredArguments)
 		{
-			commandLine.Append(CultureInfo.InvariantCulture, $" {argument.GetSyntax(showAliases: false)}");
+			commandLine.Append(CultureInfo.InvariantCulture, $" {argument.GetSyntax(includeAliases: false)}");
 		}
 
 		commandLine.Append(" [options]");
 
 		printer.PrintNewLineToError();
 		printer.PrintLineToError("Usage:");
-		printer.PrintLineToError(commandLine.ToString(), indentCount: 2, semanticColor: SemanticColor.Emphasis);
+		printer.PrintLineToError(commandLine.ToString(), indent: 2, semantic: SemanticColor.Emphasis);
 
 		ListArguments(printer, "Arguments:", requiredArguments);
 		ListArguments(printer, "Options:", nonRequiredNonGlobalArguments);
@@ -81,7 +81,7 @@ internal class HelpPrinter
 
 			foreach (var argument in arguments.OrderByDescending(x => x.Aliases.Count))
 			{
-				printer.PrintLineToError(argument.GetSyntax(showAliases: true), indentCount: 2, semanticColor: SemanticColor.Emphasis);
+				printer.PrintLineToError(argument.GetSyntax(includeAliases: true), indent: 2, semantic: SemanticColor.Emphasis);
 				var description = argument.Description;
 				var defaultValue = argument.GetDefaultValues().Select(x => x.Value.ToCamelCase()).ToArray();
 				if (defaultValue.Any())
@@ -92,7 +92,7 @@ internal class HelpPrinter
 
 				if (description is not null)
 				{
-					printer.PrintLineToError(description, indentCount: 4);
+					printer.PrintLineToError(description, indent: 4);
 				}
 			}
 		}

@@ -83,6 +83,6 @@ namespace CyneRex.Cli.Logging
                                                           Action<LoggerSinkConfiguration> writeTo,
                                                           LogEventLevel restrictedToMinimumLevel,
                                                           Serilog.Core.LoggingLevelSwitch? levelSwitch = null) =>
-            sinkConfiguration.Wrap(wrapped => new MaskingWrapper(new[] { masker }, wrapped), writeTo, restrictedToMinimumLevel, levelSwitch);
+            LoggerSinkConfiguration.Wrap(sinkConfiguration, wrapped => new MaskingWrapper(new[] { masker }, wrapped), writeTo, restrictedToMinimumLevel, levelSwitch);
     }
 }

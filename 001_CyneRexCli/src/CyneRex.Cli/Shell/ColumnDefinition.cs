@@ -2,8 +2,8 @@ namespace CyneRex.Cli.Shell;
 
 internal enum ColumnAlignment
 {
-    Left,
-    Right
+    Start,
+    End
 }
 
 internal class ColumnDefinition

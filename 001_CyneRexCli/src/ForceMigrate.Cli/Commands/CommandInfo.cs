@@ -1,30 +1,30 @@
 using System;
 using System.Collections.Generic;
 using CyneRex.Cli.Arguments;
-using CyneRex.Cli.Commands.Auth.Git.CredentialHelper;
-using CyneRex.Cli.Commands.Env.Branch.Switch;
-using CyneRex.Cli.Commands.Env.FlowIn;
-using CyneRex.Cli.Commands.Env.FlowMerge;
-using CyneRex.Cli.Commands.Env.FlowOut;
-using CyneRex.Cli.Commands.Env.Rollback;
-using CyneRex.Cli.Commands.Env.Tags.Delete;
-using CyneRex.Cli.Commands.Env.Tags.Get;
-using CyneRex.Cli.Commands.Env.Tags.Set;
-using CyneRex.Cli.Commands.Env.Unlock;
-using CyneRex.Cli.Commands.Metadata.Apply;
-using CyneRex.Cli.Commands.Metadata.Deploy;
-using CyneRex.Cli.Commands.Metadata.Describe;
-using CyneRex.Cli.Commands.Metadata.Diff;
-using CyneRex.Cli.Commands.Metadata.GitCommit;
-using CyneRex.Cli.Commands.Metadata.Manifests;
-using CyneRex.Cli.Commands.Metadata.Prune;
-using CyneRex.Cli.Commands.Metadata.Retrieve;
-using CyneRex.Cli.Commands.Metadata.Stats;
-using CyneRex.Cli.Commands.Sandbox.SbCreate;
-using CyneRex.Cli.Commands.Sandbox.SbDelete;
-using CyneRex.Cli.Commands.Sandbox.SbList;
-using CyneRex.Cli.Commands.Sandbox.SbRefresh;
-using CyneRex.Cli.Commands.Stack.SetDefault;
+// using CyneRex.Cli.Commands.Auth.Git.CredentialHelper;
+// using CyneRex.Cli.Commands.Env.Branch.Switch;
+// using CyneRex.Cli.Commands.Env.FlowIn;
+// using CyneRex.Cli.Commands.Env.FlowMerge;
+// using CyneRex.Cli.Commands.Env.FlowOut;
+// using CyneRex.Cli.Commands.Env.Rollback;
+// using CyneRex.Cli.Commands.Env.Tags.Delete;
+// using CyneRex.Cli.Commands.Env.Tags.Get;
+// using CyneRex.Cli.Commands.Env.Tags.Set;
+// using CyneRex.Cli.Commands.Env.Unlock;
+// using CyneRex.Cli.Commands.Metadata.Apply;
+// using CyneRex.Cli.Commands.Metadata.Deploy;
+// using CyneRex.Cli.Commands.Metadata.Describe;
+// using CyneRex.Cli.Commands.Metadata.Diff;
+// using CyneRex.Cli.Commands.Metadata.GitCommit;
+// using CyneRex.Cli.Commands.Metadata.Manifests;
+// using CyneRex.Cli.Commands.Metadata.Prune;
+// using CyneRex.Cli.Commands.Metadata.Retrieve;
+// using CyneRex.Cli.Commands.Metadata.Stats;
+// using CyneRex.Cli.Commands.Sandbox.SbCreate;
+// using CyneRex.Cli.Commands.Sandbox.SbDelete;
+// using CyneRex.Cli.Commands.Sandbox.SbList;
+// using CyneRex.Cli.Commands.Sandbox.SbRefresh;
+// using CyneRex.Cli.Commands.Stack.SetDefault;
 using CyneRex.Licensing;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
@@ -56,87 +56,87 @@ namespace CyneRex.Cli.Commands
         public IEnumerable<LicenseFeature> RequiredLicenseFeatures { get; }
 
         internal static CommandInfo[] All = {
-            RetrieveCommand.Info,
+            // RetrieveCommand.Info,
 
-            ApplyCommand.Info,
+            // ApplyCommand.Info,
 
-            GitCommitCommand.Info,
+            // GitCommitCommand.Info,
 
-            DiffCommand.Info,
+            // DiffCommand.Info,
 
-            DeployCommand.Info,
+            // DeployCommand.Info,
 
-            DescribeCommand.Info,
+            // DescribeCommand.Info,
 
-            Tooling.Test.TestCommand.Info,
+            // Tooling.Test.TestCommand.Info,
 
-            PruneCommand.Info,
+            // PruneCommand.Info,
 
-            Metadata.Normalize.NormalizeCommand.Info,
+            // Metadata.Normalize.NormalizeCommand.Info,
 
-            ManifestsCommand.Info,
+            // ManifestsCommand.Info,
 
-            SbCreateCommand.Info,
+            // SbCreateCommand.Info,
 
-            SbListCommand.Info,
+            // SbListCommand.Info,
 
-            SbRefreshCommand.Info,
+            // SbRefreshCommand.Info,
 
-            SbDeleteCommand.Info,
+            // SbDeleteCommand.Info,
 
-            StatsCommand.Info,
+            // StatsCommand.Info,
 
-            Stack.Create.CreateCommand.Info,
+            // Stack.Create.CreateCommand.Info,
 
-            Stack.List.ListCommand.Info,
+            // Stack.List.ListCommand.Info,
 
-            Stack.Delete.DeleteCommand.Info,
+            // Stack.Delete.DeleteCommand.Info,
 
-            SetDefaultCommand.Info,
+            // SetDefaultCommand.Info,
 
-            Auth.Key.Create.CreateCommand.Info,
+            // Auth.Key.Create.CreateCommand.Info,
 
-            Auth.Key.Save.SaveCommand.Info,
+            // Auth.Key.Save.SaveCommand.Info,
 
-            Auth.Salesforce.Save.SaveCommand.Info,
+            // Auth.Salesforce.Save.SaveCommand.Info,
 
-            CredentialHelperCommand.Info,
+            // CredentialHelperCommand.Info,
 
-            Auth.Git.Save.SaveCommand.Info,
+            // Auth.Git.Save.SaveCommand.Info,
 
-            Env.Branch.List.ListCommand.Info,
+            // Env.Branch.List.ListCommand.Info,
 
-            SwitchCommand.Info,
+            // SwitchCommand.Info,
 
-            Env.Create.CreateCommand.Info,
+            // Env.Create.CreateCommand.Info,
 
-            Env.Delete.DeleteCommand.Info,
+            // Env.Delete.DeleteCommand.Info,
 
-            UnlockCommand.Info,
+            // UnlockCommand.Info,
 
-            Env.List.ListCommand.Info,
+            // Env.List.ListCommand.Info,
 
-            TagsSetCommand.Info,
+            // TagsSetCommand.Info,
 
-            TagsGetCommand.Info,
+            // TagsGetCommand.Info,
 
-            TagsDeleteCommand.Info,
+            // TagsDeleteCommand.Info,
 
-            RollbackCommand.Info,
+            // RollbackCommand.Info,
 
-            Env.Snapshot.Delete.DeleteCommand.Info,
+            // Env.Snapshot.Delete.DeleteCommand.Info,
 
-            Env.Snapshot.List.ListCommand.Info,
+            // Env.Snapshot.List.ListCommand.Info,
 
-            Env.Test.TestCommand.Info,
+            // Env.Test.TestCommand.Info,
 
-            Env.Normalize.NormalizeCommand.Info,
+            // Env.Normalize.NormalizeCommand.Info,
 
-            FlowInCommand.Info,
+            // FlowInCommand.Info,
 
-            FlowOutCommand.Info,
+            // FlowOutCommand.Info,
 
-            FlowMergeCommand.Info
+            // FlowMergeCommand.Info
         };
     }
 }

@@ -52,7 +52,7 @@ namespace CyneRex.Cli.Arguments.Configuration
             {
                 foreach (var (key, value) in argument.GetPromptValues(mPrompter))
                 {
-                    _ = mValueCache.TryAdd(key, value);
+                    mValueCache.TryAdd(key, value);
                 }
 
                 return true;

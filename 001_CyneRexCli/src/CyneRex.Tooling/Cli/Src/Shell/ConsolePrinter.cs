@@ -155,7 +155,7 @@ namespace CyneRex.Cli.Shell
             }
         }
 
-        public bool PromptForYesNo(string prompt, bool defaultChoiceIsYes)
+        public bool PromptForYesNo(string prompt, bool defaultChoiceIsYes = false)
         {
             var choices = new[] { "Yes", "No" };
             int defaultChoiceIndex = defaultChoiceIsYes ? 0 : 1;
@@ -918,14 +918,14 @@ namespace CyneRex.Cli.Shell
             };
         }
 
-        public void PrintToOutput(string text, AnsiColor color = null)
+        public void PrintToOutput(string text, AnsiColor semantic = null)
         {
-            Print(Console.Out, text, color);
+            Print(Console.Out, text, semantic);
         }
 
-        public void PrintToError(string text, AnsiColor color = null)
+        public void PrintToError(string text, AnsiColor semantic = null)
         {
-            Print(Console.Error, text, color);
+            Print(Console.Error, text, semantic);
         }
 
         public void Print(TextWriter writer, string text, AnsiColor color)
@@ -987,14 +987,14 @@ namespace CyneRex.Cli.Shell
             }
         }
 
-        public int PrintLineToOutput(string text, int indent = 0, AnsiColor color = null)
+        public int PrintLineToOutput(string text, int indent = 0, AnsiColor semantic = null)
         {
-            return PrintLine(Console.Out, text, indent, color);
+            return PrintLine(Console.Out, text, indent, semantic);
         }
 
-        public int PrintLineToError(string text, int indent = 0, AnsiColor color = null)
+        public int PrintLineToError(string text, int indent = 0, AnsiColor semantic = null)
         {
-            return PrintLine(Console.Error, text, indent, color);
+            return PrintLine(Console.Error, text, indent, semantic);
         }
 
         public int PrintLine(TextWriter writer, string text, int indent = 0, AnsiColor color = null)

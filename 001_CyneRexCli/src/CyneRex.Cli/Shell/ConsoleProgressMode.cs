@@ -1,0 +1,8 @@
+namespace CyneRex.Cli.Shell;
+
+internal enum ConsoleProgressMode
+{
+    Interactive,
+    Always,
+    Never
+}

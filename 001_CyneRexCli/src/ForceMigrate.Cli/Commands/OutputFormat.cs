@@ -1,0 +1,10 @@
+namespace CyneRex.Cli.Commands
+{
+    internal enum OutputFormat
+    {
+        Pretty,
+        Json,
+        Text,
+        Flat
+    }
+}

@@ -1,0 +1,9 @@
+namespace CyneRex.Cli.Diagnostics
+{
+	internal enum DiagnosticBundleMode
+	{
+		Auto,
+		Always,
+		Never
+	}
+}

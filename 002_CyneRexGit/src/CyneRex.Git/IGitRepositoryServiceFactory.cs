@@ -1,0 +1,6 @@
+namespace CyneRex.Git;
+
+public interface IGitRepositoryServiceFactory
+{
+    IGitRepositoryService CreateGitRepositoryServiceInstance(string repositoryDirectoryPath);
+}

@@ -1,0 +1,7 @@
+namespace CyneRex.Core.OrgAccess;
+
+public enum OrgType
+{
+    Production,
+    Sandbox,
+}

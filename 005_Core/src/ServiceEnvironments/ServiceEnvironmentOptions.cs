@@ -1,0 +1,24 @@
+namespace CyneRex.ServiceEnvironments;
+
+using System;
+using Microsoft.Extensions.Configuration;
+
+/// <summary>
+/// Where the vendor's services are for the current service environment; bound from the configuration section
+/// <c>ServiceEnvironment</c> (e.g. the environment variable <c>CYNEREX_ServiceEnvironment__LicensingServiceBaseUrl</c>).
+/// </summary>
+public class ServiceEnvironmentOptions
+{
+    public const string SectionName = "ServiceEnvironment";
+
+    public string ServiceEnvironmentName { get; set; } = "";
+
+    public string? CliAppInsightsInstrumentationKey { get; set; }
+
+    public Uri? LicensingServiceBaseUrl { get; set; }
+
+    public Uri? DownloadServiceBaseUrl { get; set; }
+
+    public static ServiceEnvironmentOptions FromConfiguration(IConfiguration configuration) =>
+        configuration.GetSection(SectionName).Get<ServiceEnvironmentOptions>() ?? new ServiceEnvironmentOptions();
+}

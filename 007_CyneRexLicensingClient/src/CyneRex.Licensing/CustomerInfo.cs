@@ -1,0 +1,6 @@
+namespace CyneRex.Licensing;
+
+public class CustomerInfo
+{
+	public string? CompanyName { get; set; }
+}

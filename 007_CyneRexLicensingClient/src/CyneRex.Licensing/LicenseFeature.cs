@@ -1,0 +1,12 @@
+namespace CyneRex.Licensing;
+
+public enum LicenseFeature
+{
+	Basic,
+	Pro,
+	Business,
+	Test,
+	Snapshots,
+	ConfigurationAccess,
+	MetadataPipeline,
+}

@@ -1,0 +1,8 @@
+namespace CyneRex.Licensing;
+
+public enum LicenseStatus
+{
+	Trialing,
+	Active,
+	Expired,
+}
