@@ -800,7 +800,7 @@ internal partial class Program
         return outputTemplates;
     }
 
-    private static IConfigurationRoot BuildConfiguration(string[] args, ArgumentSpecification argumentSpecification, string serviceEnvironmentName)
+    internal static IConfigurationRoot BuildConfiguration(string[] args, ArgumentSpecification argumentSpecification, string serviceEnvironmentName)
     {
         var globalAppSettingsPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "appsettings.json");
         var appSettingsPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, $"appsettings.{serviceEnvironmentName}.json");

@@ -7,7 +7,11 @@ namespace CyneRex.Tests;
 /// </summary>
 internal static class CliProcess
 {
-    public static (int ExitCode, string Output, string Error) Run(IDictionary<string, string>? environment, params string[] args)
+    public static (int ExitCode, string Output, string Error) Run(IDictionary<string, string>? environment, params string[] args) =>
+        RunIn(Directory.CreateTempSubdirectory("cynerex-home-").FullName, environment, args);
+
+    /// <summary>Runs cynerex with <paramref name="home"/> as the user's home folder.</summary>
+    public static (int ExitCode, string Output, string Error) RunIn(string home, IDictionary<string, string>? environment, params string[] args)
     {
         var startInfo = new ProcessStartInfo("dotnet")
         {
@@ -21,7 +25,6 @@ internal static class CliProcess
             startInfo.ArgumentList.Add(arg);
         }
 
-        var home = Directory.CreateTempSubdirectory("cynerex-home-").FullName;
         startInfo.Environment["HOME"] = home;
         startInfo.Environment["XDG_CONFIG_HOME"] = Path.Combine(home, ".config");
         foreach (var (key, value) in environment ?? new Dictionary<string, string>())

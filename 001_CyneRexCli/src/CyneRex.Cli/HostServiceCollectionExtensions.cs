@@ -2,12 +2,22 @@ using CyneRex.Cli;
 using CyneRex.Cli.Diagnostics;
 using CyneRex.Cli.Logging;
 using CyneRex.Cli.Shell;
+using CyneRex.Cli.UserData;
+using CyneRex.Core.Cryptography;
 using CyneRex.Core.Diagnostics;
+using CyneRex.Core.Licensing;
 using CyneRex.Core.Metrics;
+using CyneRex.Core.OrgAccess;
 using CyneRex.Core.TempStorage;
 using CyneRex.Git;
+using CyneRex.Licensing.Client;
+using CyneRex.Licensing.Client.Tokens;
+using CyneRex.Licensing.Client.Validation;
+using CyneRex.Licensing.Tokens;
 using CyneRex.ProgressEx;
 using CyneRex.ServiceEnvironments;
+using CyneRex.Utility.PersistentCache;
+using CyneRex.Utility.Polly;
 using Microsoft.ApplicationInsights;
 using Microsoft.ApplicationInsights.Extensibility;
 using Microsoft.Extensions.Logging;
@@ -56,11 +66,50 @@ static class HostServiceCollectionExtensions
             services.AddUpdateChecker(serviceEnvironmentOptions.DownloadServiceBaseUrl);
         }
 
+        services.AddSingleton<ICryptographyService, AesGcmCryptographyService>();
+        services.AddSingleton<IOrgTokenProviderFactory, OrgTokenProviderFactory>();
+
+        services.AddLicensing(serviceEnvironmentOptions);
+
         services.AddOptions<GitOptions>();
         services.AddSingleton<GitCommandExecutor>();
         services.AddSingleton<IGitService, GitService>();
         services.AddSingleton<IGitRepositoryServiceFactory, GitRepositoryServiceFactory>();
 
         return services;
+    }
+
+    private static void AddLicensing(this IServiceCollection services, ServiceEnvironmentOptions serviceEnvironmentOptions)
+    {
+        var options = new LicensingClientOptions();
+        if (serviceEnvironmentOptions.LicensingServiceBaseUrl != null)
+        {
+            options.ServiceBaseUrl = serviceEnvironmentOptions.LicensingServiceBaseUrl;
+        }
+
+        services.AddSingleton<TransientErrorPolicyProvider>();
+        services.AddSingleton(serviceProvider => new PersistentCacheManager(
+            UserDataAccessor.GetFullPath("cache"), serviceProvider.GetRequiredService<ILogger<PersistentCacheManager>>()));
+        services.AddHttpClient<ILicensingServiceClient, LicensingServiceClient>(client =>
+        {
+            var path = new UriBuilder(options.ServiceBaseUrl).Path.Replace("__VERSION__", LicensingClientOptions.ServiceApiVersion, StringComparison.OrdinalIgnoreCase);
+            client.BaseAddress = new UriBuilder(options.ServiceBaseUrl) { Path = path }.Uri;
+        });
+        services.AddSingleton<ITokenSignatureValidator>(new RsaTokenSignatureValidator(options.TokenSignatureValidationPublicKey));
+        services.AddSingleton<ILicenseValidator>(serviceProvider => new LicenseValidator(
+            serviceProvider.GetRequiredService<PersistentCacheManager>(),
+            serviceProvider.GetRequiredService<ILicensingServiceClient>(),
+            serviceProvider.GetRequiredService<ITokenSignatureValidator>(),
+            serviceProvider.GetRequiredService<ILogger<LicenseValidator>>(),
+            options.MinStoreAgeLicenseInfo,
+            options.MaxStoreAgeLicenseInfo,
+            options.MinStoreAgeLicenseVerification,
+            options.MaxStoreAgeLicenseVerification,
+            options.MinStoreAgeDomainVerification,
+            options.MaxStoreAgeDomainVerification,
+            options.MinStoreAgeRunnerConsumptionVerification,
+            options.MaxStoreAgeRunnerConsumptionVerification,
+            options.AllowableClockSkew));
+        services.AddSingleton<ILicenseKeyAccessor, LicenseKeyAccessor>();
     }
 }

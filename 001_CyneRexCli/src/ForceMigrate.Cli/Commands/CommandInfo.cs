@@ -94,7 +94,7 @@ namespace CyneRex.Cli.Commands
 
             // SetDefaultCommand.Info,
 
-            // Auth.Key.Create.CreateCommand.Info,
+            Auth.Key.Create.CreateCommand.Info,
 
             // Auth.Key.Save.SaveCommand.Info,
 

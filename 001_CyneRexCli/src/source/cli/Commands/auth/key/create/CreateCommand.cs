@@ -1,7 +1,6 @@
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
-using CyneRex.Cli.Interaction;
 using CyneRex.Cli.Shell;
 using CyneRex.Core.Cryptography;
 using System.Linq;

@@ -1,0 +1,70 @@
+using CyneRex.Cli;
+using CyneRex.Cli.Arguments;
+using CyneRex.Cli.Commands;
+using CyneRex.Core.Cryptography;
+using CyneRex.ServiceEnvironments;
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
+using Xunit;
+
+namespace CyneRex.Tests;
+
+[Collection(nameof(VendorServicesFixture))]
+public class LicenceTests
+{
+    private readonly VendorServicesFixture mServices;
+
+    public LicenceTests(VendorServicesFixture services) => mServices = services;
+
+    [Fact]
+    public void RefusedLicenceKeyEndsTheCommandAndIsNotKept()
+    {
+        var home = Directory.CreateTempSubdirectory("cynerex-home-").FullName;
+
+        var (exitCode, output, error) = CliProcess.RunIn(home, mServices.Settings, "auth:key:create", "--acceptEula", "--licenseKey=ABCD-EFGH", "--diagnostic=never");
+
+        Assert.Equal(3, exitCode);
+        Assert.Contains("The licence key is invalid.", error);
+        Assert.Contains($"A newer version ({VendorServicesFixture.LatestVersion}) is available", error);
+        Assert.Equal("", output);
+        Assert.False(File.Exists(Path.Combine(home, ".config", "CyneRex", "licensekey_prod.json")));
+    }
+
+    [Fact]
+    public void MissingLicenceKeyWithoutTerminalIsReported()
+    {
+        var (exitCode, _, error) = CliProcess.Run(mServices.Settings, "auth:key:create", "--acceptEula", "--diagnostic=never");
+
+        Assert.Equal(3, exitCode);
+        Assert.Contains("No license key has been specified.", error);
+    }
+
+    [Fact]
+    public async Task KeyCreateBehindTheCheckPrintsAUsableKey()
+    {
+        var commandInfo = CommandInfo.All.Single(x => x.Name == "auth:key:create");
+        var arguments = new ArgumentSpecification().AddOptions<HostOptions>();
+        commandInfo.RegisterArguments(arguments);
+        var configuration = Program.BuildConfiguration(Array.Empty<string>(), arguments, "prod");
+        var hostOptions = configuration.Get<HostOptions>()!;
+        await using var serviceProvider = Program.BuildServiceProvider(configuration, hostOptions, ServiceEnvironmentOptions.FromConfiguration(configuration), commandInfo);
+
+        var output = new StringWriter();
+        var console = Console.Out;
+        Console.SetOut(output);
+        try
+        {
+            await serviceProvider.GetRequiredService<ICommand>().ExecuteAsync(CancellationToken.None);
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
+
+        var key = output.ToString().Trim();
+        var cryptography = serviceProvider.GetRequiredService<ICryptographyService>();
+        cryptography.ValidateKey(key);
+        Assert.Equal("secret", cryptography.Decrypt(cryptography.Encrypt("secret", key), key));
+        Assert.Throws<System.Security.Cryptography.AuthenticationTagMismatchException>(() => cryptography.Decrypt(cryptography.Encrypt("secret", key), cryptography.GenerateKey()));
+    }
+}
