@@ -8,6 +8,8 @@ using CyneRex.Core.Diagnostics;
 using CyneRex.Core.Licensing;
 using CyneRex.Core.Metrics;
 using CyneRex.Core.OrgAccess;
+using CyneRex.Core.SecureStorage;
+using CyneRex.Core.Tokens;
 using CyneRex.Core.TempStorage;
 using CyneRex.Git;
 using CyneRex.Licensing.Client;
@@ -67,7 +69,11 @@ static class HostServiceCollectionExtensions
         }
 
         services.AddSingleton<ICryptographyService, AesGcmCryptographyService>();
+        services.AddSingleton<ISecureStorage, UserDataSecureStorage>();
+        services.AddSingleton<ITokenStore, SecureTokenStore>();
         services.AddSingleton<IOrgTokenProviderFactory, OrgTokenProviderFactory>();
+        services.AddSingleton<IOrgAccessManagerFactory, OrgAccessManagerFactory>();
+        services.AddSingleton<IOrgSignInUrlBuilder, OrgSignInUrlBuilder>();
 
         services.AddLicensing(serviceEnvironmentOptions);
 
