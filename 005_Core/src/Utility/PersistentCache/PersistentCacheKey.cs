@@ -11,11 +11,6 @@ public sealed class PersistentCacheKey<T>
 {
     public PersistentCacheKey(string value)
     {
-        if (string.IsNullOrEmpty(value))
-        {
-            throw new ArgumentException($"{nameof(value)} must not be null or empty.", nameof(value));
-        }
-
         Value = value;
     }
 

@@ -23,11 +23,6 @@ public class PersistentCacheManager
     /// <param name="directoryPath">The directory that holds the cache files; it is created when the first item is stored.</param>
     public PersistentCacheManager(string directoryPath, ILogger<PersistentCacheManager> logger)
     {
-        if (string.IsNullOrWhiteSpace(directoryPath))
-        {
-            throw new ArgumentException($"{nameof(directoryPath)} must not be null or empty.", nameof(directoryPath));
-        }
-
         mDirectoryPath = directoryPath;
         mLogger = logger;
     }
@@ -41,9 +36,6 @@ public class PersistentCacheManager
     public async Task<T> GetOrAcquireItemAsync<T>(PersistentCacheKey<T> key, Func<string, T?, CancellationToken, Task<T>> itemFactory, TimeSpan minStoreAge, TimeSpan maxStoreAge, CancellationToken cancellationToken = default)
         where T : class, IPersistentCacheable
     {
-        ArgumentNullException.ThrowIfNull(key);
-        ArgumentNullException.ThrowIfNull(itemFactory);
-
         var keyLock = mKeyLocks.GetOrAdd(key.Value, _ => new SemaphoreSlim(1, 1));
 
         await keyLock.WaitAsync(cancellationToken).ConfigureAwait(false);

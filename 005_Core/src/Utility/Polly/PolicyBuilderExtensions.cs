@@ -24,19 +24,6 @@ public static class PolicyBuilderExtensions
     /// <param name="onRetry">Called before each wait.</param>
     public static AsyncRetryPolicy WaitAndRetryAsync(this PolicyBuilder policyBuilder, int? retryCount, TimeSpan timeout, bool retryOnTimeout, RetryHandler onRetry)
     {
-        ArgumentNullException.ThrowIfNull(policyBuilder);
-        ArgumentNullException.ThrowIfNull(onRetry);
-
-        if (retryCount < 0)
-        {
-            throw new ArgumentOutOfRangeException(nameof(retryCount), retryCount, "The retry count must not be negative.");
-        }
-
-        if (timeout < TimeSpan.Zero)
-        {
-            throw new ArgumentOutOfRangeException(nameof(timeout), timeout, "The longest wait must not be negative.");
-        }
-
         if (retryOnTimeout)
         {
             policyBuilder
