@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using CyneRex.Cli.Commands;
 using CyneRex.Core.DependencyInjection;
+using CyneRex.Core.OrgAccess;
 using CyneRex.Core.OrgAccess.Native;
 using CyneRex.Metadata.Services;
 using CyneRex.Metadata.Services.Deployment;
@@ -24,6 +25,7 @@ internal partial class Program
         services.AddSingleton<IConfiguration>(configuration);
         services.AddOptions<HostOptions>().Bind(configuration);
         services.AddHostServices(hostOptions, serviceEnvironmentOptions, sTelemetryInitializer, sPrinter, sMasker);
+        services.AddSingleton<IOrgTokenProviderFactory>(serviceProvider => ActivatorUtilities.CreateInstance<OrgTokenProviderFactory>(serviceProvider, mOAuthClientId));
 
         // Program prints what the processes report through these messages.
         services.AddHandler<NativeClientLoginStartingMessage>(HandleNativeClientLoginStartingMessage);

@@ -1,9 +1,5 @@
-using CyneRex.Cli;
-using CyneRex.Cli.Arguments;
 using CyneRex.Cli.Commands;
 using CyneRex.Core.Cryptography;
-using CyneRex.ServiceEnvironments;
-using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
@@ -42,12 +38,7 @@ public class LicenceTests
     [Fact]
     public async Task KeyCreateBehindTheCheckPrintsAUsableKey()
     {
-        var commandInfo = CommandInfo.All.Single(x => x.Name == "auth:key:create");
-        var arguments = new ArgumentSpecification().AddOptions<HostOptions>();
-        commandInfo.RegisterArguments(arguments);
-        var configuration = Program.BuildConfiguration(Array.Empty<string>(), arguments, "prod");
-        var hostOptions = configuration.Get<HostOptions>()!;
-        await using var serviceProvider = Program.BuildServiceProvider(configuration, hostOptions, ServiceEnvironmentOptions.FromConfiguration(configuration), commandInfo);
+        await using var serviceProvider = TestHost.BuildServiceProvider("auth:key:create");
 
         var output = new StringWriter();
         var console = Console.Out;

@@ -17,7 +17,10 @@ using CyneRex.Licensing.Client.Tokens;
 using CyneRex.Licensing.Client.Validation;
 using CyneRex.Licensing.Tokens;
 using CyneRex.ProgressEx;
+using CyneRex.Rest.Client;
 using CyneRex.ServiceEnvironments;
+using CyneRex.Tooling.Client;
+using CyneRex.Tooling.Services;
 using CyneRex.Utility.PersistentCache;
 using CyneRex.Utility.Polly;
 using Microsoft.ApplicationInsights;
@@ -31,7 +34,7 @@ static class HostServiceCollectionExtensions
 {
     /// <summary>
     /// Registers the services that every command runs with: console, logging, progress, diagnostics,
-    /// telemetry, updates and Git.
+    /// telemetry, updates, org access and Git.
     /// </summary>
     public static IServiceCollection AddHostServices(this IServiceCollection services, HostOptions hostOptions, ServiceEnvironmentOptions serviceEnvironmentOptions, TelemetryInitializer telemetryInitializer, ConsolePrinter printer, LogMessageMasker masker)
     {
@@ -71,9 +74,12 @@ static class HostServiceCollectionExtensions
         services.AddSingleton<ICryptographyService, AesGcmCryptographyService>();
         services.AddSingleton<ISecureStorage, UserDataSecureStorage>();
         services.AddSingleton<ITokenStore, SecureTokenStore>();
-        services.AddSingleton<IOrgTokenProviderFactory, OrgTokenProviderFactory>();
         services.AddSingleton<IOrgAccessManagerFactory, OrgAccessManagerFactory>();
         services.AddSingleton<IOrgSignInUrlBuilder, OrgSignInUrlBuilder>();
+        services.AddHttpClient(nameof(OrgTokenProviderFactory));
+        services.AddSingleton<IRestClientFactory, RestClientFactory>();
+        services.AddSingleton<IToolingClientFactory, ToolingClientFactory>();
+        services.AddSingleton<ISourceTrackingService, SourceTrackingService>();
 
         services.AddLicensing(serviceEnvironmentOptions);
 

@@ -1,10 +1,13 @@
 using System;
 using System.Net;
 using System.Net.Http;
+using System.ServiceModel;
 using System.Threading.Tasks;
 using Microsoft.Extensions.Logging;
 using Polly;
 using Polly.Contrib.WaitAndRetry;
+using Polly.Retry;
+using Refit;
 
 namespace CyneRex.Utility.Polly;
 
@@ -58,6 +61,30 @@ public class TransientErrorPolicyProvider
                 }
             });
     }
+
+    /// <summary>
+    /// Retries Refit calls that failed with a transient HTTP status or a network error.
+    /// </summary>
+    public AsyncRetryPolicy GetTransientErrorPolicyForRefit(int retryCount = 3) =>
+        Policy
+            .Handle<ApiException>(ex => GetIsTransientStatusCode(ex.StatusCode))
+            .Or<HttpRequestException>()
+            .WaitAndRetryAsync(
+                Backoff.DecorrelatedJitterBackoffV2(sMedianFirstRetryDelay, retryCount),
+                (exception, delay, retryNumber, context) =>
+                    mLogger.LogWarning(exception, $"Transient error during REST API call; retrying #{retryNumber}, delay {delay}."));
+
+    /// <summary>
+    /// Retries SOAP calls that failed on the way (not with a SOAP fault) or timed out.
+    /// </summary>
+    public AsyncRetryPolicy GetTransientErrorPolicyForSoap(int retryCount = 3) =>
+        Policy
+            .Handle<CommunicationException>(ex => ex is not FaultException)
+            .Or<TimeoutException>()
+            .WaitAndRetryAsync(
+                Backoff.DecorrelatedJitterBackoffV2(sMedianFirstRetryDelay, retryCount),
+                (exception, delay, retryNumber, context) =>
+                    mLogger.LogWarning(exception, $"Transient error during SOAP API call; retrying #{retryNumber}, delay {delay}."));
 
     private static bool GetIsTransientStatusCode(HttpStatusCode statusCode) =>
         statusCode is HttpStatusCode.RequestTimeout or HttpStatusCode.TooManyRequests || (int)statusCode >= 500;

@@ -291,7 +291,7 @@ public class RestToolingClient : IToolingClient
 
         var settings = new RefitSettings
         {
-            AuthorizationHeaderValueGetter = async () => await mOrgAccessManager.GetAccessTokenAsync().ConfigureAwait(false),
+            AuthorizationHeaderValueGetter = async (_, _) => await mOrgAccessManager.GetAccessTokenAsync().ConfigureAwait(false),
             ContentSerializer = new NewtonsoftJsonContentSerializer(new Newtonsoft.Json.JsonSerializerSettings
             {
                 ContractResolver = new ToolingApiContractResolver()

@@ -1,3 +1,6 @@
+using CyneRex.Metadata.Client.Models;
+using DeployTestLevel = CyneRex.Metadata.Client.Models.TestLevel;
+
 namespace CyneRex.Tooling.Models
 {
     public class DeployRequest

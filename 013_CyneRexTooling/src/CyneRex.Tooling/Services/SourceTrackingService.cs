@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using JetBrains.Annotations;
 using Microsoft.Extensions.Logging;
 using CyneRex.Core.OrgAccess;
+using CyneRex.Metadata.Client.Models;
 using CyneRex.Tooling.Client;
 using CyneRex.Tooling.Models;
 

@@ -7,7 +7,7 @@ public interface IRestClient
     Task<IEnumerable<SaveResult>> CompositeUpdateAsync(
         IEnumerable<object> objectsToUpdate,
         bool allOrNone,
-        int batchSize,
+        int batchSize = 200,
         CancellationToken cancellationToken = default);
 
     Task<IEnumerable<T>> SoqlQueryAsync<T>(string soqlQuery, CancellationToken cancellationToken = default)

@@ -165,7 +165,7 @@ public class RestClient : IRestClient
 
         RefitSettings refitSettings = new()
         {
-            AuthorizationHeaderValueGetter = async () =>
+            AuthorizationHeaderValueGetter = async (_, _) =>
             {
                 string accessToken =
                     await mOrgAccessManager

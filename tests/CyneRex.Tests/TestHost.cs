@@ -1,0 +1,36 @@
+using System.Runtime.CompilerServices;
+using CyneRex.Cli;
+using CyneRex.Cli.Arguments;
+using CyneRex.Cli.Commands;
+using CyneRex.ServiceEnvironments;
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace CyneRex.Tests;
+
+/// <summary>
+/// Builds the program's configuration and service provider for a command as Main does, behind the licence check.
+/// </summary>
+internal static class TestHost
+{
+    /// <summary>The in-process tests keep the program's user data in a folder of their own.</summary>
+    [ModuleInitializer]
+    internal static void UseOwnUserDataFolder() =>
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Directory.CreateTempSubdirectory("cynerex-config-").FullName);
+
+    public static ServiceProvider BuildServiceProvider(string commandName, IDictionary<string, string?>? settings = null, params string[] args)
+    {
+        var commandInfo = CommandInfo.All.Single(x => x.Name == commandName);
+        var arguments = new ArgumentSpecification().AddOptions<HostOptions>();
+        commandInfo.RegisterArguments(arguments);
+        var configuration = new ConfigurationBuilder()
+            .AddConfiguration(Program.BuildConfiguration(args, arguments, "prod"))
+            .AddInMemoryCollection(settings ?? new Dictionary<string, string?>())
+            .Build();
+        var hostOptions = configuration.Get<HostOptions>()!;
+        return Program.BuildServiceProvider(configuration, hostOptions, ServiceEnvironmentOptions.FromConfiguration(configuration), commandInfo);
+    }
+}
