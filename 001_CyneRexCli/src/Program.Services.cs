@@ -24,7 +24,7 @@ internal partial class Program
         var services = new ServiceCollection();
         services.AddSingleton<IConfiguration>(configuration);
         services.AddOptions<HostOptions>().Bind(configuration);
-        services.AddHostServices(hostOptions, serviceEnvironmentOptions, sTelemetryInitializer, sPrinter, sMasker);
+        services.AddHostServices(configuration, hostOptions, serviceEnvironmentOptions, sTelemetryInitializer, sPrinter, sMasker);
         services.AddSingleton<IOrgTokenProviderFactory>(serviceProvider => ActivatorUtilities.CreateInstance<OrgTokenProviderFactory>(serviceProvider, mOAuthClientId));
 
         // Program prints what the processes report through these messages.

@@ -1,4 +1,4 @@
-// Stand-in for one Salesforce org (Partner SOAP login, OAuth browser sign-in, REST and Tooling data), written from the CLI's callers.
+// Stand-in for one Salesforce org (Partner SOAP login, OAuth browser sign-in, REST and Tooling data, Metadata API), written from the CLI's callers.
 // Start: dotnet run --project stubs/Salesforce -- --urls http://127.0.0.1:PORT --Org:Username u@x.example --Org:Password secret --Org:Folder DIR
 // Each part lives in its own file and maps its own routes; all answers use the request's scheme://host:port as base URL.
 using Salesforce;
@@ -10,10 +10,14 @@ builder.Services.AddSingleton(org);
 builder.Services.AddSingleton<Sessions>();
 builder.Services.AddSingleton(new RecordStore(org));
 builder.Services.AddSingleton<QueryPages>();
+builder.Services.AddSingleton<MetadataFolder>();
+builder.Services.AddSingleton<Retrievals>();
+builder.Services.AddSingleton<Deployments>();
 
 var app = builder.Build();
 
 app.MapSignIn();  // /services/Soap/u/..., /services/oauth2/..., /id/...
 app.MapData();    // /services/data/v{version}/... (REST and Tooling)
+app.MapMetadata(); // /services/Soap/m/{version}[/{orgId}] (Metadata API)
 
 app.Run();

@@ -5,6 +5,7 @@ using CyneRex.Cli.Shell;
 using CyneRex.Cli.UserData;
 using CyneRex.Core.Cryptography;
 using CyneRex.Core.Diagnostics;
+using CyneRex.Core.FileStorage.Disk;
 using CyneRex.Core.Licensing;
 using CyneRex.Core.Metrics;
 using CyneRex.Core.OrgAccess;
@@ -16,6 +17,11 @@ using CyneRex.Licensing.Client;
 using CyneRex.Licensing.Client.Tokens;
 using CyneRex.Licensing.Client.Validation;
 using CyneRex.Licensing.Tokens;
+using CyneRex.Metadata;
+using CyneRex.Metadata.Client;
+using CyneRex.Metadata.Services.Description;
+using CyneRex.Metadata.Services.Retrieval;
+using CyneRex.Metadata.Services.Statistics;
 using CyneRex.ProgressEx;
 using CyneRex.Rest.Client;
 using CyneRex.ServiceEnvironments;
@@ -25,6 +31,7 @@ using CyneRex.Utility.PersistentCache;
 using CyneRex.Utility.Polly;
 using Microsoft.ApplicationInsights;
 using Microsoft.ApplicationInsights.Extensibility;
+using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
 
@@ -34,9 +41,9 @@ static class HostServiceCollectionExtensions
 {
     /// <summary>
     /// Registers the services that every command runs with: console, logging, progress, diagnostics,
-    /// telemetry, updates, org access and Git.
+    /// telemetry, updates, org access, metadata and archives, and Git.
     /// </summary>
-    public static IServiceCollection AddHostServices(this IServiceCollection services, HostOptions hostOptions, ServiceEnvironmentOptions serviceEnvironmentOptions, TelemetryInitializer telemetryInitializer, ConsolePrinter printer, LogMessageMasker masker)
+    public static IServiceCollection AddHostServices(this IServiceCollection services, IConfiguration configuration, HostOptions hostOptions, ServiceEnvironmentOptions serviceEnvironmentOptions, TelemetryInitializer telemetryInitializer, ConsolePrinter printer, LogMessageMasker masker)
     {
         services.AddSingleton(printer);
         services.AddSingleton(masker);
@@ -80,6 +87,15 @@ static class HostServiceCollectionExtensions
         services.AddSingleton<IRestClientFactory, RestClientFactory>();
         services.AddSingleton<IToolingClientFactory, ToolingClientFactory>();
         services.AddSingleton<ISourceTrackingService, SourceTrackingService>();
+
+        services.AddForceMetadataServices();
+        services.AddSingleton<IMetadataClientFactory, MetadataClientFactory>();
+        services.AddSingleton<IMetadataDescriptionProvider, MetadataDescriptionProvider>();
+        services.AddSingleton<IDiskFileStorageFactory, DiskFileStorageFactory>();
+        services.AddArchives(configuration);
+        services.AddSingleton<IStatisticsService, StatisticsService>();
+        services.AddSingleton<IRetrievalBatchService, RetrievalBatchService>();
+        services.AddSingleton<IValidateOptions<MetadataApiOptions>, MetadataApiOptionsValidator>();
 
         services.AddLicensing(serviceEnvironmentOptions);
 

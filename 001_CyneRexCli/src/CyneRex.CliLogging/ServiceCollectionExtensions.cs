@@ -17,7 +17,7 @@ using System.Net.Http;
 
 namespace Microsoft.Extensions.DependencyInjection;
 
-static class ServiceCollectionExtensions
+static partial class ServiceCollectionExtensions
 {
     public static ILoggingBuilder AddHostLogging(this ILoggingBuilder logging, bool disposeSerilogLogger)
     {

@@ -1,4 +1,5 @@
 using DotNet.Globbing;
+using Token = DotNet.Globbing.Token;
 
 namespace CyneRex.Metadata;
 

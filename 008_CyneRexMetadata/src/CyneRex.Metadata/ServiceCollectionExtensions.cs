@@ -3,7 +3,7 @@ using CyneRex.Metadata;
 
 namespace Microsoft.Extensions.DependencyInjection;
 
-public static class ServiceCollectionExtensions
+static partial class ServiceCollectionExtensions
 {
     public static IServiceCollection AddForceMetadataServices(this IServiceCollection services)
     {

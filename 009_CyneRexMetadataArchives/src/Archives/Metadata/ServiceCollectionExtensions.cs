@@ -3,7 +3,7 @@ using CyneRex.Metadata.Archives;
 
 namespace Microsoft.Extensions.DependencyInjection;
 
-public static class ServiceCollectionExtensions
+static partial class ServiceCollectionExtensions
 {
     public static IServiceCollection AddArchives(this IServiceCollection services, IConfiguration configuration)
         => services.AddSingleton<IArchiveFactory, ArchiveFactory>()

@@ -1,3 +1,4 @@
+using CyneRex.Core.ExtensionMethods;
 using CyneRex.Metadata.Archives.Diff;
 using System;
 using System.IO;

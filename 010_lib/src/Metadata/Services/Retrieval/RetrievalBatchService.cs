@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Linq;
 using System.Threading;
-using static MoreLinq.Extensions.ShuffleExtension;
 
 namespace CyneRex.Metadata.Services.Retrieval;
 

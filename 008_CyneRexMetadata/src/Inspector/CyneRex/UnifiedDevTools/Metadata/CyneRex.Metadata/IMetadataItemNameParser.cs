@@ -4,7 +4,7 @@ namespace CyneRex.Metadata
 {
 	public interface IMetadataItemNameParser
 	{
-		(string packageName, string ns, string parentName1, string parentName2, string memberName, string memberName2) ParseComponentName( string typeName, string name );
+		(string Folder, string ParentComponentName, string NamespacePrefix, string RootName, string Suffix, string Tag) ParseComponentName( string typeName, string name );
 		string ParsePackageNameFromFilePath( bool archiveIsSinglePackage, IEnumerable<string> packageNames, string filePath );
 	}
 }

@@ -17,29 +17,29 @@ namespace CyneRex.Metadata.Client.Models
 		{
 			return new DeployResult(
 				id: result.id,
-				checkOnly: result.checkOnly,
+				isCheckOnly: result.checkOnly,
 				ignoreWarnings: result.ignoreWarnings,
-				runTestsEnabled: result.runTestsEnabled,
-				rollbackOnError: result.rollbackOnError,
-				createdBy: result.createdBy,
+				isRunTestsEnabled: result.runTestsEnabled,
+				isRollbackOnError: result.rollbackOnError,
+				createdById: result.createdBy,
 				createdByName: result.createdByName,
-				createdDate: result.createdDate.ToUniversalTime(),
-				startDate: result.startDateSpecified ? result.startDate.ToUniversalTime() : null,
+				createdUtc: result.createdDate.ToUniversalTime(),
+				startedUtc: result.startDateSpecified ? result.startDate.ToUniversalTime() : null,
 				status: sMapper.Map<DeployStatus>( result.status ),
-				stateDetail: result.stateDetail,
-				done: result.done,
-				success: result.success,
-				completedDate: result.completedDateSpecified ? result.completedDate.ToUniversalTime() : null,
-				canceledBy: result.canceledBy,
-				canceledByName: result.canceledByName,
+				stateDetails: result.stateDetail,
+				isDone: result.done,
+				isSuccessful: result.success,
+				completedUtc: result.completedDateSpecified ? result.completedDate.ToUniversalTime() : null,
+				cancelledById: result.canceledBy,
+				cancelledByName: result.canceledByName,
 				errorMessage: result.errorMessage,
 				errorStatusCode: result.errorStatusCode.ToString(),
 				numberComponentsTotal: result.numberComponentsTotal,
 				numberComponentsDeployed: result.numberComponentsDeployed,
-				numberComponentErrors: result.numberComponentErrors,
+				numberComponentsFailed: result.numberComponentErrors,
 				numberTestsTotal: result.numberTestsTotal,
 				numberTestsCompleted: result.numberTestsCompleted,
-				numberTestErrors: result.numberTestErrors,
+				numberTestsFailed: result.numberTestErrors,
 				componentFailures: result.details?.componentFailures
 					?.Select( x => x.ToDeployMessage() )
 					.OrderBy( x => x.ComponentId )
@@ -55,7 +55,7 @@ namespace CyneRex.Metadata.Client.Models
 					.ThenBy( x => x.ProblemDescription )
 					.ToArray(),
 				testResults: result.details?.runTestResult?.ToTestResults(),
-				lastModifiedDate: result.lastModifiedDateSpecified ? result.lastModifiedDate.ToUniversalTime() : null
+				lastModifiedUtc: result.lastModifiedDateSpecified ? result.lastModifiedDate.ToUniversalTime() : null
 			);
 		}
 
@@ -83,21 +83,21 @@ namespace CyneRex.Metadata.Client.Models
 
 
 			return new DeployMessage(
-				id: message.id,
+				componentId: message.id,
 				componentType: componentType,
 				componentName: fullName,
-				pseudoNestedType: pseudoNestedType,
-				pseudoNestedTypeMemberName: pseudoNestedTypeMemberName,
-				filePath: message.fileName,
-				created: message.created,
-				createdDate: message.created ? message.createdDate.ToUniversalTime() : null,
-				changed: message.changed,
-				deleted: message.deleted,
-				success: message.success,
-				problem: message.problem,
+				pseudoNestedComponentType: pseudoNestedType,
+				pseudoNestedComponentName: pseudoNestedTypeMemberName,
+				componentArchiveFilePath: message.fileName,
+				componentWasCreated: message.created,
+				componentCreatedUtc: message.created ? message.createdDate.ToUniversalTime() : null,
+				componentWasChanged: message.changed,
+				componentWasDeleted: message.deleted,
+				isSuccessful: message.success,
+				problemDescription: message.problem,
 				problemType: sMapper.Map<DeployProblemType>( message.problemType ),
-				line: message.lineNumberSpecified ? message.lineNumber : null,
-				column: message.columnNumberSpecified ? message.columnNumber : null
+				problemLine: message.lineNumberSpecified ? message.lineNumber : null,
+				problemColumn: message.columnNumberSpecified ? message.columnNumber : null
 			);
 		}
 
@@ -105,14 +105,14 @@ namespace CyneRex.Metadata.Client.Models
 		{
 			return new TestResults(
 				apexLogId: result.apexLogId,
-				numTestsRun: result.numTestsRun,
-				numFailures: result.numFailures,
-				totalTime: TimeSpan.FromMilliseconds( result.totalTime ),
+				numberTestsRun: result.numTestsRun,
+				numberTestsFailed: result.numFailures,
+				totalTestTime: TimeSpan.FromMilliseconds( result.totalTime ),
 				successes: result.successes?.Select( x => x.ToTestSuccess() ).ToArray(),
 				failures: result.failures?.Select( x => x.ToTestFailure() ).ToArray(),
-				codeCoverage: result.codeCoverage?.Select( x => x.ToCodeCoverageResult() ).ToArray(),
+				codeCoverageResults: result.codeCoverage?.Select( x => x.ToCodeCoverageResult() ).ToArray(),
 				codeCoverageWarnings: result.codeCoverageWarnings?.Select( x => x.ToCodeCoverageWarning() ).ToArray(),
-				flowCoverage: result.flowCoverage?.Select( x => x.ToFlowCoverageResult() ).ToArray(),
+				flowCoverageResults: result.flowCoverage?.Select( x => x.ToFlowCoverageResult() ).ToArray(),
 				flowCoverageWarnings: result.flowCoverageWarnings?.Select( x => x.ToFlowCoverageWarning() ).ToArray()
 			);
 		}
@@ -125,7 +125,7 @@ namespace CyneRex.Metadata.Client.Models
 				name: success.name,
 				@namespace: success.@namespace,
 				seeAllData: success.seeAllDataSpecified ? success.seeAllData : null,
-				time: TimeSpan.FromMilliseconds( success.time )
+				testTime: TimeSpan.FromMilliseconds( success.time )
 			);
 		}
 
@@ -140,7 +140,7 @@ namespace CyneRex.Metadata.Client.Models
 				packageName: failure.packageName,
 				seeAllData: failure.seeAllDataSpecified ? failure.seeAllData : null,
 				stackTrace: failure.stackTrace,
-				time: TimeSpan.FromMilliseconds( failure.time ),
+				testTime: TimeSpan.FromMilliseconds( failure.time ),
 				type: failure.type
 			);
 		}
@@ -148,13 +148,13 @@ namespace CyneRex.Metadata.Client.Models
 		public static CodeCoverageResult ToCodeCoverageResult( this ForceMetadata.CodeCoverageResult result )
 		{
 			return new CodeCoverageResult(
-				id: result.id,
-				name: result.name,
-				@namespace: result.@namespace,
-				numLocations: result.numLocations,
-				dmlInfo: result.dmlInfo?.Select( x => x.ToCodeLocation() ).ToArray(),
-				methodInfo: result.methodInfo?.Select( x => x.ToCodeLocation() ).ToArray(),
-				soqlInfo: result.soqlInfo?.Select( x => x.ToCodeLocation() ).ToArray(),
+				componentId: result.id,
+				componentName: result.name,
+				componentNamespace: result.@namespace,
+				numberLocations: result.numLocations,
+				dmlLocations: result.dmlInfo?.Select( x => x.ToCodeLocation() ).ToArray(),
+				methodLocations: result.methodInfo?.Select( x => x.ToCodeLocation() ).ToArray(),
+				soqlLocations: result.soqlInfo?.Select( x => x.ToCodeLocation() ).ToArray(),
 				locationsNotCovered: result.locationsNotCovered?.Select( x => x.ToCodeLocation() ).ToArray()
 			);
 		}
@@ -162,9 +162,9 @@ namespace CyneRex.Metadata.Client.Models
 		public static CodeCoverageWarning ToCodeCoverageWarning( this ForceMetadata.CodeCoverageWarning warning )
 		{
 			return new CodeCoverageWarning(
-				id: warning.id,
-				name: warning.name,
-				@namespace: warning.@namespace,
+				componentId: warning.id,
+				componentName: warning.name,
+				componentNamespace: warning.@namespace,
 				message: warning.message
 			);
 		}
@@ -174,8 +174,8 @@ namespace CyneRex.Metadata.Client.Models
 			return new CodeLocation(
 				line: location.line,
 				column: location.column,
-				numExecutions: location.numExecutions,
-				time: TimeSpan.FromMilliseconds( location.time )
+				numberExecutions: location.numExecutions,
+				executionTime: TimeSpan.FromMilliseconds( location.time )
 			);
 		}
 
@@ -185,8 +185,8 @@ namespace CyneRex.Metadata.Client.Models
 				flowId: result.flowId,
 				flowName: result.flowName,
 				flowNamespace: result.flowNamespace,
-				numElements: result.numElements,
-				numElementsNotCovered: result.numElementsNotCovered,
+				numberElements: result.numElements,
+				numberElementsNotCovered: result.numElementsNotCovered,
 				elementsNotCovered: result.elementsNotCovered
 			);
 		}

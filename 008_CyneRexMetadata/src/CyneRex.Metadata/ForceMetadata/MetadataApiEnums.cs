@@ -1,0 +1,167 @@
+namespace CyneRex.Metadata.ForceMetadata {
+    // Enums carried by the Metadata API calls (Metadata WSDL 57.0).
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    public enum DeployStatus {
+        
+        /// <remarks/>
+        Pending,
+        
+        /// <remarks/>
+        InProgress,
+        
+        /// <remarks/>
+        Succeeded,
+        
+        /// <remarks/>
+        SucceededPartial,
+        
+        /// <remarks/>
+        Failed,
+        
+        /// <remarks/>
+        Canceling,
+        
+        /// <remarks/>
+        Canceled,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    public enum DeployProblemType {
+        
+        /// <remarks/>
+        Warning,
+        
+        /// <remarks/>
+        Error,
+        
+        /// <remarks/>
+        Info,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    public enum RetrieveStatus {
+        
+        /// <remarks/>
+        Pending,
+        
+        /// <remarks/>
+        InProgress,
+        
+        /// <remarks/>
+        Succeeded,
+        
+        /// <remarks/>
+        Failed,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    public enum TestLevel {
+        
+        /// <remarks/>
+        NoTestRun,
+        
+        /// <remarks/>
+        RunSpecifiedTests,
+        
+        /// <remarks/>
+        RunLocalTests,
+        
+        /// <remarks/>
+        RunAllTestsInOrg,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    public enum AsyncRequestState {
+        
+        /// <remarks/>
+        Queued,
+        
+        /// <remarks/>
+        InProgress,
+        
+        /// <remarks/>
+        Completed,
+        
+        /// <remarks/>
+        Error,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    public enum ManageableState {
+        
+        /// <remarks/>
+        released,
+        
+        /// <remarks/>
+        deleted,
+        
+        /// <remarks/>
+        deprecated,
+        
+        /// <remarks/>
+        installed,
+        
+        /// <remarks/>
+        beta,
+        
+        /// <remarks/>
+        unmanaged,
+        
+        /// <remarks/>
+        deprecatedEditable,
+        
+        /// <remarks/>
+        installedEditable,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    public enum APIAccessLevel {
+        
+        /// <remarks/>
+        Unrestricted,
+        
+        /// <remarks/>
+        Restricted,
+    }
+    
+    // Only on the errors of create/update/upsert/delete/renameMetadata, which nothing calls: a few of its WSDL values only (XmlSerializer needs at least one).
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    public enum ExtendedErrorCode {
+        
+        /// <remarks/>
+        ACTIONCALL_DUPLICATE_INPUT_PARAM,
+        
+        /// <remarks/>
+        ACTIONCALL_DUPLICATE_OUTPUT_PARAM,
+        
+        /// <remarks/>
+        ACTIONCALL_MISSING_NAME,
+        
+        /// <remarks/>
+        ACTIONCALL_MISSING_REQUIRED_PARAM,
+        
+        /// <remarks/>
+        ACTIONCALL_MISSING_REQUIRED_TYPE,
+        
+        /// <remarks/>
+        ACTIONCALL_NOT_SUPPORTED_FOR_PROCESSTYPE,
+    }
+}

@@ -1,0 +1,123 @@
+using System.Diagnostics;
+using System.Reactive.Concurrency;
+using System.Reactive.Linq;
+using Microsoft.Extensions.Logging;
+using CyneRex.Core.FileStorage;
+using CyneRex.Metadata.Archives.Normalization;
+using CyneRex.Metadata.Describe;
+
+namespace CyneRex.Metadata.Archives;
+
+/// <summary>
+/// A folder of metadata in Metadata API format in an <see cref="IFileStorage"/>: either one package with its
+/// package.xml and type directories at the root, or one directory for each package. Made by <see cref="IArchiveFactory"/>.
+/// </summary>
+public class Archive
+{
+    private readonly ILogger mLogger;
+    private readonly string mSinglePackageName;
+
+    internal Archive(IFileStorage storage, MetadataDescription metadataDescription, ILoggerFactory loggerFactory, IMetadataItemNameParser metadataItemNameParser,
+        bool isSinglePackage, string singlePackageName, bool containsSourceFilesInMdapiFormat, bool allowServerRestore)
+    {
+        Storage = storage;
+        MetadataDescription = metadataDescription;
+        LoggerFactory = loggerFactory;
+        MetadataItemNameParser = metadataItemNameParser;
+        IsSinglePackage = isSinglePackage;
+        ContainsSourceFilesInMdapiFormat = containsSourceFilesInMdapiFormat;
+        AllowServerRestore = allowServerRestore;
+        mSinglePackageName = singlePackageName;
+        mLogger = loggerFactory.CreateLogger<Archive>();
+    }
+
+    public IFileStorage Storage { get; }
+
+    public MetadataDescription MetadataDescription { get; }
+
+    /// <summary>
+    /// Whether the root of the storage is the one package of the archive.
+    /// </summary>
+    public bool IsSinglePackage { get; }
+
+    /// <summary>
+    /// The flags the archive was loaded or created with.
+    /// </summary>
+    public bool ContainsSourceFilesInMdapiFormat { get; }
+
+    public bool AllowServerRestore { get; }
+
+    internal ILoggerFactory LoggerFactory { get; }
+
+    internal IMetadataItemNameParser MetadataItemNameParser { get; }
+
+    /// <summary>
+    /// The packages: the root of a single-package archive, or each top directory (except hidden ones) of the storage.
+    /// </summary>
+    public async Task<IEnumerable<Package>> GetPackagesAsync()
+    {
+        if (IsSinglePackage)
+            return new[] { new Package(this, mSinglePackageName, string.Empty) };
+        var filePaths = await Storage.ListAsync(string.Empty).ConfigureAwait(false);
+        return filePaths
+            .Select(MetadataPathHelper.SplitPath)
+            .Where(parts => parts.Length > 1 && !parts[0].StartsWith('.'))
+            .Select(parts => parts[0])
+            .Distinct(StringComparer.Ordinal)
+            .OrderBy(name => name, StringComparer.Ordinal)
+            .Select(name => new Package(this, name, name))
+            .ToArray();
+    }
+
+    public async Task<IEnumerable<string>> GetPackageNamesAsync() =>
+        (await GetPackagesAsync().ConfigureAwait(false)).Select(package => package.Name).ToArray();
+
+    /// <summary>
+    /// Normalizes every component of every package that <paramref name="componentFilter"/> includes.
+    /// </summary>
+    public async Task<NormalizationStats> NormalizeAsync(ComponentPredicate componentFilter, bool ensureMetadataIsPortable, CancellationToken cancellationToken = default)
+    {
+        var stopwatch = Stopwatch.StartNew();
+        var packages = await GetPackagesAsync().ConfigureAwait(false);
+        var countsList = await packages.ToObservable(TaskPoolScheduler.Default)
+            .SelectManyParallelAsync(async package =>
+                (await package.GetComponentsAsync().ConfigureAwait(false)).ToObservable(TaskPoolScheduler.Default), TaskPoolScheduler.Default)
+            .SelectParallelAsync(component => component.NormalizeAsync(component.Package, componentFilter, ensureMetadataIsPortable), TaskPoolScheduler.Default)
+            .ToArrayAsync(cancellationToken)
+            .ConfigureAwait(false);
+        var counts = countsList.Aggregate(NormalizationCounts.Zero, (total, item) => total.CombineWith(item));
+        stopwatch.Stop();
+        mLogger.LogDebug($"{counts.NumberComponentsNormalized} components normalized, {counts.NumberComponentsFailed} failed.");
+        return new NormalizationStats(counts, stopwatch.Elapsed);
+    }
+
+    /// <summary>
+    /// Maps the path of each file of each component to its component. The paths are those in the storage, prefixed with
+    /// <paramref name="basePath"/> (e.g. the path of the archive within a git repository).
+    /// </summary>
+    public async Task<IReadOnlyDictionary<string, Component>> GetFilePathToComponentMapAsync(string? basePath = null)
+    {
+        var map = new Dictionary<string, Component>(StringComparer.Ordinal);
+        foreach (var package in await GetPackagesAsync().ConfigureAwait(false))
+        {
+            foreach (var component in await package.GetComponentsAsync().ConfigureAwait(false))
+            {
+                foreach (var filePath in await component.ListFilesAsync().ConfigureAwait(false))
+                    map[MetadataPathHelper.CombinePath(basePath!, filePath)] = component;
+            }
+        }
+        return map;
+    }
+
+    /// <summary>
+    /// Writes the manifest (package.xml) of each package from the components it holds.
+    /// </summary>
+    public async Task WritePackageManifestsAsync(CancellationToken cancellationToken = default)
+    {
+        foreach (var package in await GetPackagesAsync().ConfigureAwait(false))
+        {
+            cancellationToken.ThrowIfCancellationRequested();
+            await package.WriteManifestAsync(cancellationToken).ConfigureAwait(false);
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace CyneRex.Metadata.Archives.Normalization;
+
+internal enum XmlElementOrder
+{
+    Ascending,
+    Descending,
+}
