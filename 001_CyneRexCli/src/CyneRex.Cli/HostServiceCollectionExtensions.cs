@@ -19,6 +19,7 @@ using CyneRex.Licensing.Client.Validation;
 using CyneRex.Licensing.Tokens;
 using CyneRex.Metadata;
 using CyneRex.Metadata.Client;
+using CyneRex.Metadata.Services.Deployment;
 using CyneRex.Metadata.Services.Description;
 using CyneRex.Metadata.Services.Retrieval;
 using CyneRex.Metadata.Services.Statistics;
@@ -94,7 +95,9 @@ static class HostServiceCollectionExtensions
         services.AddSingleton<IDiskFileStorageFactory, DiskFileStorageFactory>();
         services.AddArchives(configuration);
         services.AddSingleton<IStatisticsService, StatisticsService>();
+        services.AddSingleton<IDeploymentService, DeploymentService>();
         services.AddSingleton<IRetrievalBatchService, RetrievalBatchService>();
+        services.AddSingleton<IRetrievalService, RetrievalService>();
         services.AddSingleton<IValidateOptions<MetadataApiOptions>, MetadataApiOptionsValidator>();
 
         services.AddLicensing(serviceEnvironmentOptions);

@@ -116,13 +116,7 @@ public class Package : IEquatable<Package>
                     new XElement(ns + "name", group.Key)))
                 .ToArray();
 
-            // In package.xml the types come after the other elements, before uninstallClass and version.
-            root.Elements(ns + "types").Remove();
-            var elementAfterTypes = root.Elements().FirstOrDefault(x => x.Name == ns + "uninstallClass" || x.Name == ns + "version");
-            if (elementAfterTypes is not null)
-                elementAfterTypes.AddBeforeSelf(typeElements);
-            else
-                root.Add(typeElements);
+            ReplaceManifestTypes(root, typeElements);
 
             await mArchive.Storage.WriteAsync(manifestFilePath, XmlComponent.Serialize(doc)).ConfigureAwait(false);
             mLogger.LogDebug($"Wrote the manifest of package '{Name}' with {typeElements.Length} types.");
@@ -202,4 +196,18 @@ public class Package : IEquatable<Package>
     public override int GetHashCode() => StringComparer.Ordinal.GetHashCode(Name);
 
     public override string ToString() => Name;
+
+    /// <summary>
+    /// Replaces the <c>types</c> of a package.xml root: they come after the other elements, before uninstallClass and version.
+    /// </summary>
+    internal static void ReplaceManifestTypes(XElement root, XElement[] typeElements)
+    {
+        var ns = root.Name.Namespace;
+        root.Elements(ns + "types").Remove();
+        var elementAfterTypes = root.Elements().FirstOrDefault(x => x.Name == ns + "uninstallClass" || x.Name == ns + "version");
+        if (elementAfterTypes is not null)
+            elementAfterTypes.AddBeforeSelf(typeElements);
+        else
+            root.Add(typeElements);
+    }
 }
