@@ -139,29 +139,4 @@ namespace CyneRex.Metadata.ForceMetadata {
         /// <remarks/>
         Restricted,
     }
-    
-    // Only on the errors of create/update/upsert/delete/renameMetadata, which nothing calls: a few of its WSDL values only (XmlSerializer needs at least one).
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
-    public enum ExtendedErrorCode {
-        
-        /// <remarks/>
-        ACTIONCALL_DUPLICATE_INPUT_PARAM,
-        
-        /// <remarks/>
-        ACTIONCALL_DUPLICATE_OUTPUT_PARAM,
-        
-        /// <remarks/>
-        ACTIONCALL_MISSING_NAME,
-        
-        /// <remarks/>
-        ACTIONCALL_MISSING_REQUIRED_PARAM,
-        
-        /// <remarks/>
-        ACTIONCALL_MISSING_REQUIRED_TYPE,
-        
-        /// <remarks/>
-        ACTIONCALL_NOT_SUPPORTED_FOR_PROCESSTYPE,
-    }
 }

@@ -2888,11 +2888,11 @@ namespace CyneRex.Metadata.ForceMetadata {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public class ExtendedErrorDetails {
         
-        private ExtendedErrorCode extendedErrorCodeField;
+        private CyneRex.Metadata.ForcePartner.ExtendedErrorCode extendedErrorCodeField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public ExtendedErrorCode extendedErrorCode {
+        public CyneRex.Metadata.ForcePartner.ExtendedErrorCode extendedErrorCode {
             get {
                 return this.extendedErrorCodeField;
             }
