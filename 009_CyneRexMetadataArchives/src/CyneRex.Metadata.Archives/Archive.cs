@@ -59,15 +59,22 @@ public class Archive
         if (IsSinglePackage)
             return new[] { new Package(this, mSinglePackageName, string.Empty) };
         var filePaths = await Storage.ListAsync(string.Empty).ConfigureAwait(false);
-        return filePaths
+        return GetTopDirectoryNames(filePaths)
+            .Select(name => new Package(this, name, name))
+            .ToArray();
+    }
+
+    /// <summary>
+    /// The top directories of the given file paths, except hidden ones, sorted.
+    /// </summary>
+    internal static string[] GetTopDirectoryNames(IEnumerable<string> filePaths) =>
+        filePaths
             .Select(MetadataPathHelper.SplitPath)
             .Where(parts => parts.Length > 1 && !parts[0].StartsWith('.'))
             .Select(parts => parts[0])
             .Distinct(StringComparer.Ordinal)
             .OrderBy(name => name, StringComparer.Ordinal)
-            .Select(name => new Package(this, name, name))
             .ToArray();
-    }
 
     public async Task<IEnumerable<string>> GetPackageNamesAsync() =>
         (await GetPackagesAsync().ConfigureAwait(false)).Select(package => package.Name).ToArray();

@@ -1,4 +1,3 @@
-using System.Xml.Linq;
 using Microsoft.Extensions.Logging;
 using CyneRex.Core.FileStorage;
 using CyneRex.Metadata.Describe;
@@ -24,7 +23,7 @@ internal class ArchiveFactory : IArchiveFactory
         {
             var filePaths = (await storage.ListAsync(string.Empty).ConfigureAwait(false)).ToArray();
             var hasRootManifest = filePaths.Contains(Package.ManifestFileName, StringComparer.Ordinal);
-            var topDirectoryNames = GetTopDirectoryNames(filePaths);
+            var topDirectoryNames = Archive.GetTopDirectoryNames(filePaths);
             var isSinglePackage = hasRootManifest
                 || !topDirectoryNames.Any()
                 || topDirectoryNames.Any(directoryName => metadataDescription.GetTypesInDirectory(directoryName).Any());
@@ -32,8 +31,7 @@ internal class ArchiveFactory : IArchiveFactory
             var singlePackageName = Package.UnpackagedName;
             if (hasRootManifest)
             {
-                await using var stream = await storage.OpenReadAsync(Package.ManifestFileName).ConfigureAwait(false);
-                var manifest = PackageManifest.Parse(await XDocument.LoadAsync(stream, LoadOptions.None, CancellationToken.None).ConfigureAwait(false));
+                var manifest = PackageManifest.Parse(await XmlComponent.LoadAsync(storage, Package.ManifestFileName).ConfigureAwait(false));
                 singlePackageName = manifest.FullName ?? Package.UnpackagedName;
             }
 
@@ -60,13 +58,4 @@ internal class ArchiveFactory : IArchiveFactory
         return new Archive(storage, metadataDescription, mLoggerFactory, mMetadataItemNameParser, false, Package.UnpackagedName,
             containSourceFilesInMdapiFormat, true);
     }
-
-    private static string[] GetTopDirectoryNames(IEnumerable<string> filePaths) =>
-        filePaths
-            .Select(MetadataPathHelper.SplitPath)
-            .Where(parts => parts.Length > 1 && !parts[0].StartsWith('.'))
-            .Select(parts => parts[0])
-            .Distinct(StringComparer.Ordinal)
-            .OrderBy(name => name, StringComparer.Ordinal)
-            .ToArray();
 }

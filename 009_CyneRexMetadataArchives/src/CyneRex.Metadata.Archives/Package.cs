@@ -70,9 +70,7 @@ public class Package : IEquatable<Package>
         {
             if (!await mArchive.Storage.GetExistsAsync(manifestFilePath).ConfigureAwait(false))
                 return null;
-            await using var stream = await mArchive.Storage.OpenReadAsync(manifestFilePath).ConfigureAwait(false);
-            var doc = await XDocument.LoadAsync(stream, LoadOptions.None, CancellationToken.None).ConfigureAwait(false);
-            return PackageManifest.Parse(doc);
+            return PackageManifest.Parse(await XmlComponent.LoadAsync(mArchive.Storage, manifestFilePath).ConfigureAwait(false));
         }
         catch (Exception ex)
         {
@@ -93,8 +91,7 @@ public class Package : IEquatable<Package>
             XDocument doc;
             if (await mArchive.Storage.GetExistsAsync(manifestFilePath).ConfigureAwait(false))
             {
-                await using var stream = await mArchive.Storage.OpenReadAsync(manifestFilePath).ConfigureAwait(false);
-                doc = await XDocument.LoadAsync(stream, LoadOptions.None, cancellationToken).ConfigureAwait(false);
+                doc = await XmlComponent.LoadAsync(mArchive.Storage, manifestFilePath, cancellationToken).ConfigureAwait(false);
             }
             else
             {
@@ -107,19 +104,10 @@ public class Package : IEquatable<Package>
 
             var components = await GetComponentsAsync().ConfigureAwait(false);
             cancellationToken.ThrowIfCancellationRequested();
-            var typeElements = components
-                .GroupBy(component => GetManifestTypeName(component.TypeDescription), StringComparer.Ordinal)
-                .OrderBy(group => group.Key, StringComparer.Ordinal)
-                .Select(group => new XElement(ns + "types",
-                    group.Select(component => component.Name).Distinct(StringComparer.Ordinal).OrderBy(name => name, StringComparer.Ordinal)
-                        .Select(name => new XElement(ns + "members", name)),
-                    new XElement(ns + "name", group.Key)))
-                .ToArray();
-
-            ReplaceManifestTypes(root, typeElements);
+            var numberTypes = ReplaceManifestTypes(root, components.Select(component => (GetManifestTypeName(component.TypeDescription), (IEnumerable<string>)new[] { component.Name })));
 
             await mArchive.Storage.WriteAsync(manifestFilePath, XmlComponent.Serialize(doc)).ConfigureAwait(false);
-            mLogger.LogDebug($"Wrote the manifest of package '{Name}' with {typeElements.Length} types.");
+            mLogger.LogDebug($"Wrote the manifest of package '{Name}' with {numberTypes} types.");
         }
         catch (Exception ex)
         {
@@ -198,16 +186,27 @@ public class Package : IEquatable<Package>
     public override string ToString() => Name;
 
     /// <summary>
-    /// Replaces the <c>types</c> of a package.xml root: they come after the other elements, before uninstallClass and version.
+    /// Replaces the <c>types</c> of a package.xml root with one element for each type given, types and members sorted;
+    /// they come after the other elements, before uninstallClass and version. Returns the number of types.
     /// </summary>
-    internal static void ReplaceManifestTypes(XElement root, XElement[] typeElements)
+    internal static int ReplaceManifestTypes(XElement root, IEnumerable<(string Type, IEnumerable<string> Members)> types)
     {
-        var ns = root.Name.Namespace;
+        var ns = PackageManifest.MetadataNamespace;
+        var typeElements = types
+            .GroupBy(x => x.Type, StringComparer.Ordinal)
+            .OrderBy(group => group.Key, StringComparer.Ordinal)
+            .Select(group => new XElement(ns + "types",
+                group.SelectMany(x => x.Members).Distinct(StringComparer.Ordinal).OrderBy(name => name, StringComparer.Ordinal)
+                    .Select(name => new XElement(ns + "members", name)),
+                new XElement(ns + "name", group.Key)))
+            .ToArray();
+
         root.Elements(ns + "types").Remove();
         var elementAfterTypes = root.Elements().FirstOrDefault(x => x.Name == ns + "uninstallClass" || x.Name == ns + "version");
         if (elementAfterTypes is not null)
             elementAfterTypes.AddBeforeSelf(typeElements);
         else
             root.Add(typeElements);
+        return typeElements.Length;
     }
 }

@@ -36,8 +36,7 @@ public class XmlComponent : FileComponent
     {
         try
         {
-            await using var stream = await Storage.OpenReadAsync(FilePath).ConfigureAwait(false);
-            return await XDocument.LoadAsync(stream, LoadOptions.None, CancellationToken.None).ConfigureAwait(false);
+            return await LoadAsync(Storage, FilePath).ConfigureAwait(false);
         }
         catch (Exception ex)
         {
@@ -84,6 +83,15 @@ public class XmlComponent : FileComponent
 
     protected virtual void ApplyXmlNormalizations(XDocument doc, Package package, ComponentPredicate componentFilter) =>
         NormalizationHelper.ApplySortOrderNumberingToLegacy(Type, doc.Root!);
+
+    /// <summary>
+    /// Reads an XML file of a storage.
+    /// </summary>
+    internal static async Task<XDocument> LoadAsync(IFileStorage storage, string filePath, CancellationToken cancellationToken = default)
+    {
+        await using var stream = await storage.OpenReadAsync(filePath).ConfigureAwait(false);
+        return await XDocument.LoadAsync(stream, LoadOptions.None, cancellationToken).ConfigureAwait(false);
+    }
 
     /// <summary>
     /// The document as Salesforce writes metadata XML.

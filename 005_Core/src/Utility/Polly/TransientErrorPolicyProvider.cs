@@ -66,25 +66,25 @@ public class TransientErrorPolicyProvider
     /// Retries Refit calls that failed with a transient HTTP status or a network error.
     /// </summary>
     public AsyncRetryPolicy GetTransientErrorPolicyForRefit(int retryCount = 3) =>
-        Policy
-            .Handle<ApiException>(ex => GetIsTransientStatusCode(ex.StatusCode))
-            .Or<HttpRequestException>()
-            .WaitAndRetryAsync(
-                Backoff.DecorrelatedJitterBackoffV2(sMedianFirstRetryDelay, retryCount),
-                (exception, delay, retryNumber, context) =>
-                    mLogger.LogWarning(exception, $"Transient error during REST API call; retrying #{retryNumber}, delay {delay}."));
+        WaitAndRetryWithBackoff(
+            Policy.Handle<ApiException>(ex => GetIsTransientStatusCode(ex.StatusCode)).Or<HttpRequestException>(),
+            retryCount,
+            "REST API");
 
     /// <summary>
     /// Retries SOAP calls that failed on the way (not with a SOAP fault) or timed out.
     /// </summary>
     public AsyncRetryPolicy GetTransientErrorPolicyForSoap(int retryCount = 3) =>
-        Policy
-            .Handle<CommunicationException>(ex => ex is not FaultException)
-            .Or<TimeoutException>()
-            .WaitAndRetryAsync(
-                Backoff.DecorrelatedJitterBackoffV2(sMedianFirstRetryDelay, retryCount),
-                (exception, delay, retryNumber, context) =>
-                    mLogger.LogWarning(exception, $"Transient error during SOAP API call; retrying #{retryNumber}, delay {delay}."));
+        WaitAndRetryWithBackoff(
+            Policy.Handle<CommunicationException>(ex => ex is not FaultException).Or<TimeoutException>(),
+            retryCount,
+            "SOAP API");
+
+    private AsyncRetryPolicy WaitAndRetryWithBackoff(PolicyBuilder policyBuilder, int retryCount, string apiName) =>
+        policyBuilder.WaitAndRetryAsync(
+            Backoff.DecorrelatedJitterBackoffV2(sMedianFirstRetryDelay, retryCount),
+            (exception, delay, retryNumber, context) =>
+                mLogger.LogWarning(exception, $"Transient error during {apiName} call; retrying #{retryNumber}, delay {delay}."));
 
     private static bool GetIsTransientStatusCode(HttpStatusCode statusCode) =>
         statusCode is HttpStatusCode.RequestTimeout or HttpStatusCode.TooManyRequests || (int)statusCode >= 500;

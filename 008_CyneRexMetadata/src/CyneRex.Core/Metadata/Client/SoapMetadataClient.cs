@@ -107,7 +107,7 @@ namespace CyneRex.Metadata.Client
                 throw new RetrieveException(result.errorMessage, result.errorStatusCode.ToString());
             }
 
-            return new RetrieveResult((RetrieveStatus)Enum.Parse(typeof(RetrieveStatus), result.status.ToString()), result.zipFile ?? Array.Empty<byte>());
+            return new RetrieveResult(Enum.Parse<RetrieveStatus>(result.status.ToString()), result.zipFile ?? Array.Empty<byte>());
         }
 
         public async Task<(string, string)> StartDeployAsync(ReadOnlyMemory<byte> zipBuffer, bool isSinglePackage, DeployOptions options, CancellationToken cancellationToken = default)
@@ -122,7 +122,7 @@ namespace CyneRex.Metadata.Client
                 rollbackOnError = options.RollbackOnError,
                 runTests = options.TestClassesToRun.Any() ? options.TestClassesToRun.ToArray() : null,
                 singlePackage = isSinglePackage,
-                testLevel = options.TestLevel is TestLevel testLevel ? (FM.TestLevel)Enum.Parse(typeof(FM.TestLevel), testLevel.ToString()) : default,
+                testLevel = options.TestLevel is TestLevel testLevel ? Enum.Parse<FM.TestLevel>(testLevel.ToString()) : default,
                 testLevelSpecified = options.TestLevel.HasValue,
             };
 

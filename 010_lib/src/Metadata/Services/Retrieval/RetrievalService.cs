@@ -281,29 +281,15 @@ class RetrievalService
     {
         var ns = PackageManifest.MetadataNamespace;
 
-        var doc = await LoadDocumentAsync(storage, filePath).ConfigureAwait(false);
-        var batchDoc = await LoadDocumentAsync(batchStorage, filePath).ConfigureAwait(false);
+        var doc = await XmlComponent.LoadAsync(storage, filePath).ConfigureAwait(false);
+        var batchDoc = await XmlComponent.LoadAsync(batchStorage, filePath).ConfigureAwait(false);
         var root = doc.Root!;
 
-        var typeElements = root.Elements(ns + "types")
+        Package.ReplaceManifestTypes(root, root.Elements(ns + "types")
             .Concat(batchDoc.Root!.Elements(ns + "types"))
-            .GroupBy(types => (string?)types.Element(ns + "name") ?? string.Empty, StringComparer.Ordinal)
-            .OrderBy(group => group.Key, StringComparer.Ordinal)
-            .Select(group => new XElement(ns + "types",
-                group.SelectMany(types => types.Elements(ns + "members")).Select(member => member.Value)
-                    .Distinct(StringComparer.Ordinal).OrderBy(name => name, StringComparer.Ordinal)
-                    .Select(name => new XElement(ns + "members", name)),
-                new XElement(ns + "name", group.Key)))
-            .ToArray();
-
-        Package.ReplaceManifestTypes(root, typeElements);
+            .Select(types => ((string?)types.Element(ns + "name") ?? string.Empty, types.Elements(ns + "members").Select(member => member.Value)))
+            .ToArray());
 
         await storage.WriteAsync(filePath, XmlComponent.Serialize(doc)).ConfigureAwait(false);
-    }
-
-    private static async Task<XDocument> LoadDocumentAsync(IFileStorage storage, string filePath)
-    {
-        await using var stream = await storage.OpenReadAsync(filePath).ConfigureAwait(false);
-        return await XDocument.LoadAsync(stream, LoadOptions.None, CancellationToken.None).ConfigureAwait(false);
     }
 }
