@@ -25,12 +25,7 @@ public class ArchiveTests
 
     private readonly string mRoot = Directory.CreateTempSubdirectory("cynerex-archive-").FullName;
 
-    private void Write(string path, string content)
-    {
-        var fullPath = Path.Combine(mRoot, path);
-        Directory.CreateDirectory(Path.GetDirectoryName(fullPath)!);
-        File.WriteAllText(fullPath, content);
-    }
+    private void Write(string path, string content) => TestHost.WriteFile(mRoot, path, content);
 
     private static string Field(string name) => $"<fields><fullName>{name}</fullName><type>Text</type></fields>";
 

@@ -1,6 +1,5 @@
 using System.IO.Compression;
 using System.Text;
-using CyneRex.Core.OrgAccess;
 using CyneRex.Metadata;
 using CyneRex.Metadata.Client;
 using CyneRex.Metadata.Client.Models;
@@ -19,20 +18,7 @@ public class MetadataClientTests
     public MetadataClientTests(SalesforceOrgFixture org) => mOrg = org;
 
     private async Task<IMetadataClient> CreateClientAsync(ServiceProvider services) =>
-        await services.GetRequiredService<IMetadataClientFactory>().CreateClientAsync(new SfdcUserIdentity(new Uri(mOrg.SignInUrl), SalesforceOrgFixture.Username));
-
-    private ServiceProvider BuildServices() => TestHost.BuildServiceProvider("auth:key:create", new Dictionary<string, string?>
-    {
-        ["Org:Username"] = SalesforceOrgFixture.Username,
-        ["Org:Password"] = SalesforceOrgFixture.Password,
-    });
-
-    private void WriteOrgFile(string path, string content)
-    {
-        var fullPath = Path.Combine(mOrg.OrgFolder, "metadata", path);
-        Directory.CreateDirectory(Path.GetDirectoryName(fullPath)!);
-        File.WriteAllText(fullPath, content);
-    }
+        await services.GetRequiredService<IMetadataClientFactory>().CreateClientAsync(mOrg.Identity);
 
     private static async Task<IReadOnlyDictionary<string, string>> RetrieveAsync(IMetadataClient client, params MetadataItemIdentity[] items)
     {
@@ -72,10 +58,10 @@ public class MetadataClientTests
     [Fact]
     public async Task DescribeRetrieveDeployAndRetrieveAgain()
     {
-        WriteOrgFile("classes/Greeter.cls", "public class Greeter { }");
-        WriteOrgFile("classes/Greeter.cls-meta.xml", ClassMeta);
-        WriteOrgFile("objects/Invoice__c.object", "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"http://soap.sforce.com/2006/04/metadata\"><label>Invoice</label></CustomObject>\n");
-        await using var services = BuildServices();
+        mOrg.WriteMetadataFile("classes/Greeter.cls", "public class Greeter { }");
+        mOrg.WriteMetadataFile("classes/Greeter.cls-meta.xml", ClassMeta);
+        mOrg.WriteMetadataFile("objects/Invoice__c.object", "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"http://soap.sforce.com/2006/04/metadata\"><label>Invoice</label></CustomObject>\n");
+        await using var services = mOrg.BuildServices();
         var client = await CreateClientAsync(services);
 
         var description = await client.GetDescriptionAsync();
@@ -101,7 +87,7 @@ public class MetadataClientTests
     [Fact]
     public async Task BrokenFileIsReportedAsComponentFailure()
     {
-        await using var services = BuildServices();
+        await using var services = mOrg.BuildServices();
         var client = await CreateClientAsync(services);
 
         var result = await DeployAsync(client, new Dictionary<string, string>

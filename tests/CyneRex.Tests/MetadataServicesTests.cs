@@ -21,31 +21,18 @@ public class MetadataServicesTests
 
     public MetadataServicesTests(SalesforceOrgFixture org) => mOrg = org;
 
-    private SfdcUserIdentity Identity => new(new Uri(mOrg.SignInUrl), SalesforceOrgFixture.Username);
-
-    private ServiceProvider BuildServices() => TestHost.BuildServiceProvider("auth:key:create", new Dictionary<string, string?>
-    {
-        ["Org:Username"] = SalesforceOrgFixture.Username,
-        ["Org:Password"] = SalesforceOrgFixture.Password,
-    });
-
-    private static void Write(string root, string path, string content)
-    {
-        var fullPath = Path.Combine(root, path);
-        Directory.CreateDirectory(Path.GetDirectoryName(fullPath)!);
-        File.WriteAllText(fullPath, content);
-    }
+    private SfdcUserIdentity Identity => mOrg.Identity;
 
     [Fact]
     public async Task ArchiveDeploysThroughTheDeploymentService()
     {
         // The stand-in describes the types present in its org folder.
-        Write(mOrg.OrgFolder, "metadata/classes/Existing.cls", "public class Existing { }");
-        await using var services = BuildServices();
+        mOrg.WriteMetadataFile("classes/Existing.cls", "public class Existing { }");
+        await using var services = mOrg.BuildServices();
         var description = await services.GetRequiredService<IMetadataDescriptionProvider>().GetMetadataDescriptionAsync(Identity);
         var source = Directory.CreateTempSubdirectory("cynerex-deploy-").FullName;
-        Write(source, "classes/Shipped.cls", "public class Shipped { }");
-        Write(source, "classes/Shipped.cls-meta.xml", $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<ApexClass xmlns=\"{Ns}\"><apiVersion>57.0</apiVersion></ApexClass>\n");
+        TestHost.WriteFile(source, "classes/Shipped.cls", "public class Shipped { }");
+        TestHost.WriteFile(source, "classes/Shipped.cls-meta.xml", $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<ApexClass xmlns=\"{Ns}\"><apiVersion>57.0</apiVersion></ApexClass>\n");
         var storage = services.GetRequiredService<IDiskFileStorageFactory>().CreateStorageInstance(source);
         var archive = await services.GetRequiredService<IArchiveFactory>().LoadAsync(storage, description);
         await archive.WritePackageManifestsAsync();
@@ -63,10 +50,10 @@ public class MetadataServicesTests
     [Fact]
     public async Task OrgRetrievesIntoAnArchiveThroughTheRetrievalService()
     {
-        Write(mOrg.OrgFolder, "metadata/objects/Order__c.object", $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"{Ns}\"><fields><fullName>Total__c</fullName><type>Number</type></fields><fields><fullName>Code__c</fullName><type>Text</type></fields><label>Order</label></CustomObject>\n");
-        Write(mOrg.OrgFolder, "metadata/classes/Billing.cls", "public class Billing { }");
-        Write(mOrg.OrgFolder, "metadata/classes/Billing.cls-meta.xml", $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<ApexClass xmlns=\"{Ns}\"><apiVersion>57.0</apiVersion></ApexClass>\n");
-        await using var services = BuildServices();
+        mOrg.WriteMetadataFile("objects/Order__c.object", $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"{Ns}\"><fields><fullName>Total__c</fullName><type>Number</type></fields><fields><fullName>Code__c</fullName><type>Text</type></fields><label>Order</label></CustomObject>\n");
+        mOrg.WriteMetadataFile("classes/Billing.cls", "public class Billing { }");
+        mOrg.WriteMetadataFile("classes/Billing.cls-meta.xml", $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<ApexClass xmlns=\"{Ns}\"><apiVersion>57.0</apiVersion></ApexClass>\n");
+        await using var services = mOrg.BuildServices();
         var description = await services.GetRequiredService<IMetadataDescriptionProvider>().GetMetadataDescriptionAsync(Identity);
         var client = await services.GetRequiredService<IMetadataClientFactory>().CreateClientAsync(Identity);
         var retrievalService = services.GetRequiredService<IRetrievalService>();

@@ -14,18 +14,12 @@ public class OrgAccessTests
 
     public OrgAccessTests(SalesforceOrgFixture org) => mOrg = org;
 
-    private SfdcUserIdentity Identity => new(new Uri(mOrg.SignInUrl), SalesforceOrgFixture.Username);
-
-    private ServiceProvider BuildServices(string? password) => TestHost.BuildServiceProvider("auth:key:create", new Dictionary<string, string?>
-    {
-        ["Org:Username"] = SalesforceOrgFixture.Username,
-        ["Org:Password"] = password,
-    });
+    private SfdcUserIdentity Identity => mOrg.Identity;
 
     [Fact]
     public async Task PasswordSignInGivesTokenUrlsAndToolingAccess()
     {
-        await using var services = BuildServices(SalesforceOrgFixture.Password);
+        await using var services = mOrg.BuildServices();
         var orgAccessManager = services.GetRequiredService<IOrgAccessManagerFactory>().GetOrgAccessManager(Identity);
 
         Assert.False(string.IsNullOrEmpty(await orgAccessManager.GetAccessTokenAsync(forceSignIn: true)));
@@ -42,7 +36,7 @@ public class OrgAccessTests
     [Fact]
     public async Task WrongPasswordEndsInTheLoginFault()
     {
-        await using var services = BuildServices("wrong");
+        await using var services = mOrg.BuildServices("wrong");
         var orgAccessManager = services.GetRequiredService<IOrgAccessManagerFactory>().GetOrgAccessManager(Identity);
 
         var fault = await Assert.ThrowsAnyAsync<FaultException>(() => orgAccessManager.GetAccessTokenAsync(forceSignIn: true));
@@ -52,7 +46,7 @@ public class OrgAccessTests
     [Fact]
     public async Task BrowserSignInCompletesWhenItsStartUrlIsOpened()
     {
-        await using var services = BuildServices(null);
+        await using var services = mOrg.BuildServices(null);
         var orgAccessManager = services.GetRequiredService<IOrgAccessManagerFactory>().GetOrgAccessManager(Identity);
 
         var error = new StringWriter();

@@ -1,3 +1,5 @@
+using CyneRex.Core.OrgAccess;
+using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
 namespace CyneRex.Tests;
@@ -22,6 +24,18 @@ public sealed class SalesforceOrgFixture : IDisposable
     public string OrgFolder { get; }
 
     public string SignInUrl => mStandIn.BaseUrl;
+
+    public SfdcUserIdentity Identity => new(new Uri(SignInUrl), Username);
+
+    /// <summary>The program's services, configured to sign in as the org's user with <paramref name="password"/>.</summary>
+    public ServiceProvider BuildServices(string? password = Password) => TestHost.BuildServiceProvider("auth:key:create", new Dictionary<string, string?>
+    {
+        ["Org:Username"] = Username,
+        ["Org:Password"] = password,
+    });
+
+    /// <summary>Writes a file of the org's metadata (Metadata API format).</summary>
+    public void WriteMetadataFile(string path, string content) => TestHost.WriteFile(Path.Combine(OrgFolder, "metadata"), path, content);
 
     public void Dispose() => mStandIn.Dispose();
 }

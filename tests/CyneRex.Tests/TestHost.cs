@@ -33,4 +33,11 @@ internal static class TestHost
         var hostOptions = configuration.Get<HostOptions>()!;
         return Program.BuildServiceProvider(configuration, hostOptions, ServiceEnvironmentOptions.FromConfiguration(configuration), commandInfo);
     }
+
+    public static void WriteFile(string root, string path, string content)
+    {
+        var fullPath = Path.Combine(root, path);
+        Directory.CreateDirectory(Path.GetDirectoryName(fullPath)!);
+        File.WriteAllText(fullPath, content);
+    }
 }
