@@ -34,6 +34,13 @@ public sealed class SalesforceOrgFixture : IDisposable
         ["Org:Password"] = password,
     });
 
+    /// <summary>The command line arguments that point an org command at the stand-in's user.</summary>
+    public string[] OrgArguments => new[] { "--orgType=Production", $"--username={Username}", $"--password={Password}", $"--signInUrl={SignInUrl}" };
+
+    /// <summary>Runs an org command (behind the licence check) with <see cref="OrgArguments"/> and <paramref name="args"/>.</summary>
+    public Task<string> RunCommandAsync(string commandName, params string[] args) =>
+        TestHost.RunCommandAsync(commandName, null, OrgArguments.Concat(args).ToArray());
+
     /// <summary>Writes a file of the org's metadata (Metadata API format).</summary>
     public void WriteMetadataFile(string path, string content) => TestHost.WriteFile(Path.Combine(OrgFolder, "metadata"), path, content);
 

@@ -34,6 +34,25 @@ internal static class TestHost
         return Program.BuildServiceProvider(configuration, hostOptions, ServiceEnvironmentOptions.FromConfiguration(configuration), commandInfo);
     }
 
+    /// <summary>Runs the command behind the licence check as Main does after the check, and returns what it printed.</summary>
+    public static async Task<string> RunCommandAsync(string commandName, IDictionary<string, string?>? settings, params string[] args)
+    {
+        await using var serviceProvider = BuildServiceProvider(commandName, settings, args);
+        var output = new StringWriter();
+        var console = Console.Out;
+        Console.SetOut(output);
+        try
+        {
+            await serviceProvider.GetRequiredService<ICommand>().ExecuteAsync(CancellationToken.None);
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
+
+        return output.ToString();
+    }
+
     public static void WriteFile(string root, string path, string content)
     {
         var fullPath = Path.Combine(root, path);

@@ -24,6 +24,7 @@ using CyneRex.Metadata.Services.Description;
 using CyneRex.Metadata.Services.Retrieval;
 using CyneRex.Metadata.Services.Statistics;
 using CyneRex.ProgressEx;
+using CyneRex.Processes.Org.Statistics;
 using CyneRex.Rest.Client;
 using CyneRex.ServiceEnvironments;
 using CyneRex.Tooling.Client;
@@ -99,6 +100,8 @@ static class HostServiceCollectionExtensions
         services.AddSingleton<IRetrievalBatchService, RetrievalBatchService>();
         services.AddSingleton<IRetrievalService, RetrievalService>();
         services.AddSingleton<IValidateOptions<MetadataApiOptions>, MetadataApiOptionsValidator>();
+
+        services.AddSingleton<IStatisticsProcesses, StatisticsProcesses>();
 
         services.AddLicensing(serviceEnvironmentOptions);
 

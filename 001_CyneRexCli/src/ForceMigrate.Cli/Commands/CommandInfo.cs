@@ -19,7 +19,7 @@ using CyneRex.Cli.Arguments;
 // using CyneRex.Cli.Commands.Metadata.Manifests;
 // using CyneRex.Cli.Commands.Metadata.Prune;
 // using CyneRex.Cli.Commands.Metadata.Retrieve;
-// using CyneRex.Cli.Commands.Metadata.Stats;
+using CyneRex.Cli.Commands.Metadata.Stats;
 // using CyneRex.Cli.Commands.Sandbox.SbCreate;
 // using CyneRex.Cli.Commands.Sandbox.SbDelete;
 // using CyneRex.Cli.Commands.Sandbox.SbList;
@@ -84,7 +84,7 @@ namespace CyneRex.Cli.Commands
 
             // SbDeleteCommand.Info,
 
-            // StatsCommand.Info,
+            StatsCommand.Info,
 
             // Stack.Create.CreateCommand.Info,
 

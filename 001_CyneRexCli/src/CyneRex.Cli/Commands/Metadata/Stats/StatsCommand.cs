@@ -12,10 +12,8 @@ namespace CyneRex.Cli.Commands.Metadata.Stats;
 
 internal class StatsCommand : OrgCommandBase<StatsOptions>
 {
-    public static readonly CommandInfo Info = new("md:stats", "Analyze and output statistics for metadata in a local directory")
-    {
-        AddOptions = spec => spec.AddOptions<StatsOptions>(),
-    };
+    public static readonly CommandInfo Info = new("md:stats", "Analyze and output statistics for metadata in a local directory",
+        spec => spec.AddOptions<StatsOptions>(), (_, _) => { });
 
     public StatsCommand(
         ILogger<StatsCommand> logger,

@@ -1,0 +1,7 @@
+namespace CyneRex.Cli.Commands
+{
+    internal interface IOrgCommandOptions
+    {
+        OrgOptions Org { get; }
+    }
+}
