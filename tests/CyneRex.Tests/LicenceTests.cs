@@ -38,21 +38,9 @@ public class LicenceTests
     [Fact]
     public async Task KeyCreateBehindTheCheckPrintsAUsableKey()
     {
+        var key = (await TestHost.RunCommandAsync("auth:key:create", null)).Trim();
+
         await using var serviceProvider = TestHost.BuildServiceProvider("auth:key:create");
-
-        var output = new StringWriter();
-        var console = Console.Out;
-        Console.SetOut(output);
-        try
-        {
-            await serviceProvider.GetRequiredService<ICommand>().ExecuteAsync(CancellationToken.None);
-        }
-        finally
-        {
-            Console.SetOut(console);
-        }
-
-        var key = output.ToString().Trim();
         var cryptography = serviceProvider.GetRequiredService<ICryptographyService>();
         cryptography.ValidateKey(key);
         Assert.Equal("secret", cryptography.Decrypt(cryptography.Encrypt("secret", key), key));
