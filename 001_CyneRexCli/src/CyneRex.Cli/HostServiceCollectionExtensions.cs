@@ -24,6 +24,11 @@ using CyneRex.Metadata.Services.Description;
 using CyneRex.Metadata.Services.Retrieval;
 using CyneRex.Metadata.Services.Statistics;
 using CyneRex.ProgressEx;
+using CyneRex.Processes.Org.Apply;
+using CyneRex.Processes.Org.Diff;
+using CyneRex.Processes.Org.Manifests;
+using CyneRex.Processes.Org.Normalization;
+using CyneRex.Processes.Org.Pruning;
 using CyneRex.Processes.Org.Statistics;
 using CyneRex.Rest.Client;
 using CyneRex.ServiceEnvironments;
@@ -102,6 +107,11 @@ static class HostServiceCollectionExtensions
         services.AddSingleton<IValidateOptions<MetadataApiOptions>, MetadataApiOptionsValidator>();
 
         services.AddSingleton<IStatisticsProcesses, StatisticsProcesses>();
+        services.AddSingleton<IApplyProcesses, ApplyProcesses>();
+        services.AddSingleton<IDiffProcesses, DiffProcesses>();
+        services.AddSingleton<IPruningProcesses, PruningProcesses>();
+        services.AddSingleton<INormalizationProcesses, NormalizationProcesses>();
+        services.AddSingleton<IManifestProcesses, ManifestProcesses>();
 
         services.AddLicensing(serviceEnvironmentOptions);
 

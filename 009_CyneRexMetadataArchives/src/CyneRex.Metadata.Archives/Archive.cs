@@ -4,6 +4,7 @@ using System.Reactive.Linq;
 using Microsoft.Extensions.Logging;
 using CyneRex.Core.FileStorage;
 using CyneRex.Metadata.Archives.Normalization;
+using CyneRex.Metadata.Archives.Pruning;
 using CyneRex.Metadata.Describe;
 
 namespace CyneRex.Metadata.Archives;
@@ -76,6 +77,15 @@ public class Archive
             .OrderBy(name => name, StringComparer.Ordinal)
             .ToArray();
 
+    /// <summary>
+    /// The package of a single-package archive; otherwise the package of the given name, which is in the directory of that
+    /// name (made when the first file is written into it).
+    /// </summary>
+    public async Task<Package> GetOrAddPackageAsync(string name) =>
+        IsSinglePackage
+            ? (await GetPackagesAsync().ConfigureAwait(false)).Single()
+            : new Package(this, name, name);
+
     public async Task<IEnumerable<string>> GetPackageNamesAsync() =>
         (await GetPackagesAsync().ConfigureAwait(false)).Select(package => package.Name).ToArray();
 
@@ -96,6 +106,27 @@ public class Archive
         stopwatch.Stop();
         mLogger.LogDebug($"{counts.NumberComponentsNormalized} components normalized, {counts.NumberComponentsFailed} failed.");
         return new NormalizationStats(counts, stopwatch.Elapsed);
+    }
+
+    /// <summary>
+    /// Deletes every component and nested component that <paramref name="deleteFilter"/> includes; a component keeps
+    /// those of its nested components that it doesn't.
+    /// </summary>
+    public async Task<PruningStats> PruneAsync(ComponentPredicate deleteFilter, CancellationToken cancellationToken = default)
+    {
+        var stopwatch = Stopwatch.StartNew();
+        var counts = PruningCounts.Zero;
+        foreach (var package in await GetPackagesAsync().ConfigureAwait(false))
+        {
+            foreach (var component in await package.GetComponentsAsync().ConfigureAwait(false))
+            {
+                cancellationToken.ThrowIfCancellationRequested();
+                counts = counts.CombineWith(await component.PruneAsync(package, deleteFilter).ConfigureAwait(false));
+            }
+        }
+        stopwatch.Stop();
+        mLogger.LogDebug($"{counts.NumberComponentsDeleted} components and {counts.NumberNestedComponentsDeleted} nested components deleted.");
+        return new PruningStats(counts, stopwatch.Elapsed);
     }
 
     /// <summary>

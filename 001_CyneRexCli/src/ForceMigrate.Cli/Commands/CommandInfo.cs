@@ -11,13 +11,13 @@ using CyneRex.Cli.Arguments;
 // using CyneRex.Cli.Commands.Env.Tags.Get;
 // using CyneRex.Cli.Commands.Env.Tags.Set;
 // using CyneRex.Cli.Commands.Env.Unlock;
-// using CyneRex.Cli.Commands.Metadata.Apply;
+using CyneRex.Cli.Commands.Metadata.Apply;
 // using CyneRex.Cli.Commands.Metadata.Deploy;
 // using CyneRex.Cli.Commands.Metadata.Describe;
-// using CyneRex.Cli.Commands.Metadata.Diff;
+using CyneRex.Cli.Commands.Metadata.Diff;
 // using CyneRex.Cli.Commands.Metadata.GitCommit;
-// using CyneRex.Cli.Commands.Metadata.Manifests;
-// using CyneRex.Cli.Commands.Metadata.Prune;
+using CyneRex.Cli.Commands.Metadata.Manifests;
+using CyneRex.Cli.Commands.Metadata.Prune;
 // using CyneRex.Cli.Commands.Metadata.Retrieve;
 using CyneRex.Cli.Commands.Metadata.Stats;
 // using CyneRex.Cli.Commands.Sandbox.SbCreate;
@@ -58,11 +58,11 @@ namespace CyneRex.Cli.Commands
         internal static CommandInfo[] All = {
             // RetrieveCommand.Info,
 
-            // ApplyCommand.Info,
+            ApplyCommand.Info,
 
             // GitCommitCommand.Info,
 
-            // DiffCommand.Info,
+            DiffCommand.Info,
 
             // DeployCommand.Info,
 
@@ -70,11 +70,11 @@ namespace CyneRex.Cli.Commands
 
             // Tooling.Test.TestCommand.Info,
 
-            // PruneCommand.Info,
+            PruneCommand.Info,
 
-            // Metadata.Normalize.NormalizeCommand.Info,
+            Metadata.Normalize.NormalizeCommand.Info,
 
-            // ManifestsCommand.Info,
+            ManifestsCommand.Info,
 
             // SbCreateCommand.Info,
 

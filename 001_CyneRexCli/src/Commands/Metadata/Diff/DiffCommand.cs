@@ -14,17 +14,13 @@ namespace CyneRex.Cli.Commands.Metadata.Diff
 		public static readonly CommandInfo Info = new CommandInfo(
 			name: "md:diff",
 			description: "Compare two local directories and write the difference as a deployment archive to a third local directory",
-			argumentSpecificationProvider: argumentSpecification =>
+			registerArguments: argumentSpecification =>
 			{
 				argumentSpecification.AddOptions<DiffOptions>();
 			},
-			serviceRegistrator: (services, configuration) =>
+			registerServices: (services, configuration) =>
 			{
 			},
-			isImplicit: false,
-			showHelpIfNoArguments: true,
-			showHelpIfHelpArgument: true,
-			showHelpIfNoMatch: false,
 			requiredLicenseFeatures: new[] { default(LicenseFeature) }
 		);
 
@@ -65,12 +61,12 @@ namespace CyneRex.Cli.Commands.Metadata.Diff
 
 			if (HostOptions.OutputJson && Console.IsOutputRedirected)
 			{
-				diffResult.Print(Printer, Console.Error, OutputFormat.Pretty, includeBroughtInComponents: true);
+				diffResult.Print(Printer, Console.Error, OutputFormat.Pretty, includeNotDeployable: true);
 			}
 
 			var format = HostOptions.OutputJson ? OutputFormat.Json : OutputFormat.Pretty;
 
-			diffResult.Print(Printer, Console.Out, format, includeBroughtInComponents: true);
+			diffResult.Print(Printer, Console.Out, format, includeNotDeployable: true);
 		}
 	}
 }

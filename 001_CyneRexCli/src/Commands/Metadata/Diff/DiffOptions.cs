@@ -10,7 +10,7 @@ namespace CyneRex.Cli.Commands.Metadata.Diff
 		public OrgOptions Org { get; set; }
 
 		[ScalarArgument(
-			switches: ["s"],
+			aliases: ["s"],
 			Name = "sourceDir",
 			IsRequired = true,
 			Description = "Directory containing source metadata archive",
@@ -20,7 +20,7 @@ namespace CyneRex.Cli.Commands.Metadata.Diff
 		public string SourceDirectoryPath { get; set; }
 
 		[ScalarArgument(
-			switches: ["t"],
+			aliases: ["t"],
 			Name = "targetDir",
 			IsRequired = true,
 			Description = "Directory containing target metadata archive",
@@ -30,7 +30,7 @@ namespace CyneRex.Cli.Commands.Metadata.Diff
 		public string TargetDirectoryPath { get; set; }
 
 		[ScalarArgument(
-			switches: ["d"],
+			aliases: ["d"],
 			Name = "outputDir",
 			IsRequired = true,
 			Description = "Directory where delta deployment archive should be written",

@@ -14,7 +14,7 @@ namespace CyneRex.Processes.Org.Normalization
     public class NormalizationProcesses : INormalizationProcesses
     {
 
-        public NormalizationProcesses(ILogger<CyneRex.Processes.Org.Pruning.PruningProcesses> logger, IProgressScopeProvider progressScopeProvider, IMetadataDescriptionProvider metadataDescriptionProvider, IDiskFileStorageFactory archiveStorageFactory, IArchiveFactory archiveFactory)
+        public NormalizationProcesses(ILogger<NormalizationProcesses> logger, IProgressScopeProvider progressScopeProvider, IMetadataDescriptionProvider metadataDescriptionProvider, IDiskFileStorageFactory archiveStorageFactory, IArchiveFactory archiveFactory)
         {
             mLogger = logger;
             mProgressScopeProvider = progressScopeProvider;
@@ -40,7 +40,7 @@ namespace CyneRex.Processes.Org.Normalization
             mLogger.LogDebug($"Archive was found in '{ targetDirectoryPath }'.");
 
             /* Normalize metadata in target archive */
-            using ProgressScope progressScope = mProgressScopeProvider.CreateScope(caption: "Normalize metadata", progressMonitor: null, cancellationToken: cancellationToken);
+            using ProgressScope progressScope = mProgressScopeProvider.CreateScope(name: "Normalize metadata", unit: null, cancellationToken: cancellationToken);
             mLogger.LogInformation($"Normalizing metadata in target archive at '{ targetDirectoryPath }'.");
             var normalizationStats = await targetArchive.NormalizeAsync((packageName, type, name) => true, ensureMetadataIsPortable, cancellationToken).ConfigureAwait(false);
             mLogger.LogDebug($"Normalization was successfully completed; {normalizationStats.Counts.NumberComponentsNormalized} components normalized, {normalizationStats.Counts.NumberComponentsFailed} components failed.");

@@ -1,17 +1,17 @@
 using Microsoft.Extensions.Logging;
 using CyneRex.Cli.Output;
 using CyneRex.Cli.Shell;
-using CyneRex.Cli.Tooling.Org;
 using CyneRex.Core.OrgAccess;
 using CyneRex.Licensing;
 using CyneRex.Processes.Org.Apply;
 
 namespace CyneRex.Cli.Commands.Metadata.Apply;
 
-[Command("md:apply", "Selectively apply metadata from one local directory onto another")]
-[LicenseFeature(LicenseFeature.Pro)]
 class ApplyCommand : OrgCommandBase<ApplyOptions>
 {
+	public static readonly CommandInfo Info = new("md:apply", "Selectively apply metadata from one local directory onto another",
+		spec => spec.AddOptions<ApplyOptions>(), (_, _) => { }, requiredLicenseFeatures: new[] { LicenseFeature.Pro });
+
 	private readonly IApplyProcesses mApplyProcesses;
 
 

@@ -1,5 +1,4 @@
 using CyneRex.Cli.Arguments.Attributes;
-using CyneRex.Cli.Tooling.Org;
 using CyneRex.Core;
 
 namespace CyneRex.Cli.Commands.Metadata.Apply;

@@ -10,10 +10,8 @@ namespace CyneRex.Cli.Commands.Metadata.Manifests;
 
 internal class ManifestsCommand : OrgCommandBase<ManifestsOptions>
 {
-    public static readonly CommandInfo Info = new("md:manifests", "Create/update package manifests for all metadata in a local directory")
-    {
-        AddOptions = spec => spec.AddOptions<ManifestsOptions>(),
-    };
+    public static readonly CommandInfo Info = new("md:manifests", "Create/update package manifests for all metadata in a local directory",
+        spec => spec.AddOptions<ManifestsOptions>(), (_, _) => { });
 
     public ManifestsCommand(
         ILogger<ManifestsCommand> logger,

@@ -13,10 +13,8 @@ namespace CyneRex.Cli.Commands.Metadata.Normalize;
 
 internal class NormalizeCommand : OrgCommandBase<NormalizeOptions>
 {
-    public static readonly CommandInfo Info = new("md:normalize", "Normalize formatting and ordering of all metadata in a local directory")
-    {
-        AddOptions = spec => spec.AddOptions<NormalizeOptions>(),
-    };
+    public static readonly CommandInfo Info = new("md:normalize", "Normalize formatting and ordering of all metadata in a local directory",
+        spec => spec.AddOptions<NormalizeOptions>(), (_, _) => { });
 
     public NormalizeCommand(
         ILogger<NormalizeCommand> logger,

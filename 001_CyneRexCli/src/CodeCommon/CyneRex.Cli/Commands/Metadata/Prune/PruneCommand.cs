@@ -13,10 +13,8 @@ namespace CyneRex.Cli.Commands.Metadata.Prune;
 
 internal class PruneCommand : OrgCommandBase<PruneOptions>
 {
-    public static readonly CommandInfo Info = new("md:prune", "Deleted unwanted (excluded) metadata from a local directory")
-    {
-        AddOptions = spec => spec.AddOptions<PruneOptions>(),
-    };
+    public static readonly CommandInfo Info = new("md:prune", "Deleted unwanted (excluded) metadata from a local directory",
+        spec => spec.AddOptions<PruneOptions>(), (_, _) => { });
 
     public PruneCommand(
         ILogger<PruneCommand> logger,
