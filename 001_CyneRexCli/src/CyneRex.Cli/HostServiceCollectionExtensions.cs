@@ -24,7 +24,9 @@ using CyneRex.Metadata.Services.Description;
 using CyneRex.Metadata.Services.Retrieval;
 using CyneRex.Metadata.Services.Statistics;
 using CyneRex.ProgressEx;
+using CyneRex.Processes.Org.Sandbox;
 using CyneRex.Processes.Org.Statistics;
+using CyneRex.Processes.Org.Test;
 using CyneRex.Rest.Client;
 using CyneRex.ServiceEnvironments;
 using CyneRex.Tooling.Client;
@@ -102,6 +104,8 @@ static class HostServiceCollectionExtensions
         services.AddSingleton<IValidateOptions<MetadataApiOptions>, MetadataApiOptionsValidator>();
 
         services.AddSingleton<IStatisticsProcesses, StatisticsProcesses>();
+        services.AddSingleton<ITestProcesses, TestProcesses>();
+        services.AddSingleton<ISandboxProcesses, SandboxProcesses>();
 
         services.AddLicensing(serviceEnvironmentOptions);
 

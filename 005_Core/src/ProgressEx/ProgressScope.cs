@@ -30,7 +30,15 @@ public class ProgressScope : IDisposable
     public string? Unit { get; }
     public ProgressScope? Parent { get; }
     public ProgressScopeStatus Status => mStatus;
-    public ProgressInfo Progress => mProgress;
+    public ProgressInfo Progress
+    {
+        get => mProgress;
+        set
+        {
+            mProgress = value;
+            mReporter.OnProgressUpdated(this);
+        }
+    }
     public TimeSpan ExecutionTime => mStopwatch.Elapsed;
     public bool IsCancelled { get; private set; }
 

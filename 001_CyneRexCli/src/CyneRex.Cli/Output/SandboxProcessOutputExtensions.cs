@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using CyneRex.Cli.Commands;
-using CyneRex.Cli.Commands.Org.Sandbox;
 using CyneRex.Cli.Shell;
 using CyneRex.Processes.Org.Sandbox.Models;
 
@@ -171,9 +170,9 @@ internal static class SandboxProcessOutputExtensions
 
         printer.PrintTable(
             writer: writer,
-            cells: cells,
-            baseIndent: baseIndent,
-            columns: columns);
+            values: cells,
+            indent: baseIndent,
+            columnDefinitions: columns);
     }
 
     private static void WritePretty(
@@ -184,49 +183,49 @@ internal static class SandboxProcessOutputExtensions
     {
         printer.PrintLine(
             writer: writer,
-            message: $"Sandbox '{result.Name}':",
-            indentLevel: baseIndent);
+            text: $"Sandbox '{result.Name}':",
+            indent: baseIndent);
         printer.PrintLine(
             writer: writer,
-            message: $"ID: {result.Id}",
-            indentLevel: baseIndent + 1);
+            text: $"ID: {result.Id}",
+            indent: baseIndent + 1);
         printer.PrintLine(
             writer: writer,
-            message: $"Type: {result.Type}",
-            indentLevel: baseIndent + 1);
+            text: $"Type: {result.Type}",
+            indent: baseIndent + 1);
         printer.PrintLine(
             writer: writer,
-            message: $"Description: {result.Description}",
-            indentLevel: baseIndent + 1);
+            text: $"Description: {result.Description}",
+            indent: baseIndent + 1);
         printer.PrintLine(
             writer: writer,
-            message: $"Status: {result.Status}",
-            indentLevel: baseIndent + 1);
+            text: $"Status: {result.Status}",
+            indent: baseIndent + 1);
         printer.PrintLine(
             writer: writer,
-            message: $"Started: {result.StartedUtc?.ToLocalTime()}",
-            indentLevel: baseIndent + 1);
+            text: $"Started: {result.StartedUtc?.ToLocalTime()}",
+            indent: baseIndent + 1);
         printer.PrintLine(
             writer: writer,
-            message: "Completed? " + (result.IsCompleted ? "Yes" : "No"),
-            indentLevel: baseIndent + 1);
+            text: "Completed? " + (result.IsCompleted ? "Yes" : "No"),
+            indent: baseIndent + 1);
         printer.PrintLine(
             writer: writer,
-            message: $"Completed: {result.CompletedUtc?.ToLocalTime()}",
-            indentLevel: baseIndent + 1);
+            text: $"Completed: {result.CompletedUtc?.ToLocalTime()}",
+            indent: baseIndent + 1);
         printer.PrintLine(
             writer: writer,
-            message: $"Activated: {result.ActivatedUtc?.ToLocalTime()}",
-            indentLevel: baseIndent + 1);
+            text: $"Activated: {result.ActivatedUtc?.ToLocalTime()}",
+            indent: baseIndent + 1);
         printer.PrintLine(
             writer: writer,
-            message:
+            text:
             "Can be refreshed? " + (result.IsRefreshable ? "Yes" : "No"),
-            indentLevel: baseIndent + 1);
+            indent: baseIndent + 1);
         printer.PrintLine(
             writer: writer,
-            message: "Can be deleted? " + (result.IsDeletable ? "Yes" : "No"),
-            indentLevel: baseIndent + 1);
+            text: "Can be deleted? " + (result.IsDeletable ? "Yes" : "No"),
+            indent: baseIndent + 1);
     }
 
     private static void WritePretty(
@@ -237,8 +236,8 @@ internal static class SandboxProcessOutputExtensions
     {
         printer.PrintLine(
             writer: writer,
-            message: $"Sandbox ID: {sandboxId}",
-            indentLevel: baseIndent);
+            text: $"Sandbox ID: {sandboxId}",
+            indent: baseIndent);
     }
 
     /// <summary>

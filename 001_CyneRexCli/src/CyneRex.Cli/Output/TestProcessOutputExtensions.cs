@@ -5,6 +5,7 @@ using System.Linq;
 using CyneRex.Cli.Commands;
 using CyneRex.Cli.Shell;
 using CyneRex.Metadata;
+using CyneRex.Metadata.Retrieval;
 using CyneRex.Processes.Org.Test.Models;
 using CyneRex.Tooling.Models;
 using CyneRex.Utility;

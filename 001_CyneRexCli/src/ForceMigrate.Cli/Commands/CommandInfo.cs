@@ -20,10 +20,10 @@ using CyneRex.Cli.Arguments;
 // using CyneRex.Cli.Commands.Metadata.Prune;
 // using CyneRex.Cli.Commands.Metadata.Retrieve;
 using CyneRex.Cli.Commands.Metadata.Stats;
-// using CyneRex.Cli.Commands.Sandbox.SbCreate;
-// using CyneRex.Cli.Commands.Sandbox.SbDelete;
-// using CyneRex.Cli.Commands.Sandbox.SbList;
-// using CyneRex.Cli.Commands.Sandbox.SbRefresh;
+using CyneRex.Cli.Commands.Sandbox.SbCreate;
+using CyneRex.Cli.Commands.Sandbox.SbDelete;
+using CyneRex.Cli.Commands.Sandbox.SbList;
+using CyneRex.Cli.Commands.Sandbox.SbRefresh;
 // using CyneRex.Cli.Commands.Stack.SetDefault;
 using CyneRex.Licensing;
 using Microsoft.Extensions.Configuration;
@@ -68,7 +68,7 @@ namespace CyneRex.Cli.Commands
 
             // DescribeCommand.Info,
 
-            // Tooling.Test.TestCommand.Info,
+            Tooling.Test.TestCommand.Info,
 
             // PruneCommand.Info,
 
@@ -76,13 +76,13 @@ namespace CyneRex.Cli.Commands
 
             // ManifestsCommand.Info,
 
-            // SbCreateCommand.Info,
+            SbCreateCommand.Info,
 
-            // SbListCommand.Info,
+            SbListCommand.Info,
 
-            // SbRefreshCommand.Info,
+            SbRefreshCommand.Info,
 
-            // SbDeleteCommand.Info,
+            SbDeleteCommand.Info,
 
             StatsCommand.Info,
 

@@ -1,5 +1,6 @@
 namespace CyneRex.Core.Metrics;
 
+using System.Collections.Generic;
 using System.Threading.Tasks;
 using Microsoft.ApplicationInsights;
 using Microsoft.Extensions.Logging;
@@ -22,6 +23,13 @@ internal class TelemetryMetricsCollector : IMetricsCollector
     {
         this.mLogger.LogDebug($"Metrics event '{eventName}'.");
         this.mTelemetryClient?.TrackEvent(eventName);
+        return Task.CompletedTask;
+    }
+
+    public Task TrackMetricAsync(string metricName, double value, IDictionary<string, string>? properties = null)
+    {
+        this.mLogger.LogDebug($"Metric '{metricName}': {value}.");
+        this.mTelemetryClient?.TrackMetric(metricName, value, properties);
         return Task.CompletedTask;
     }
 }

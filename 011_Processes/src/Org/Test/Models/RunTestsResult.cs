@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using CyneRex.Metadata;
+using CyneRex.Metadata.Retrieval;
 using CyneRex.Tooling.Models;
 
 namespace CyneRex.Processes.Org.Test.Models;

@@ -3,6 +3,7 @@ using Microsoft.Extensions.Logging;
 using CyneRex.Core.OrgAccess;
 
 using CyneRex.ProgressEx;
+using Progress = CyneRex.ProgressEx.ProgressInfo;
 using CyneRex.Processes.Org.Sandbox.Models;
 using CyneRex.Tooling.Client;
 using CyneRex.Tooling.Models;
@@ -28,7 +29,7 @@ namespace CyneRex.Processes.Org.Sandbox
         public async Task<IEnumerable<SandboxResult>> ListSandboxesAsync(SfdcUserIdentity identity, CancellationToken cancellationToken = default)
         {
             using ProgressScope progressScope = mProgressScopeProvider.CreateScope(
-            "Fetch sandbox information", actionId: null, cancellationToken: cancellationToken);
+            "Fetch sandbox information", unit: null, cancellationToken: cancellationToken);
 
             IToolingClient toolingClient = await mToolingClientFactory.CreateClientAsync(identity).ConfigureAwait(false);
             Task<IEnumerable<SandboxProcess>> sandboxProcessListTask =
@@ -58,7 +59,7 @@ namespace CyneRex.Processes.Org.Sandbox
             var sw = new Stopwatch();
             sw.Start();
             using ProgressScope progressScope = mProgressScopeProvider.CreateScope(
-            "Fetch sandbox information", actionId: null, cancellationToken: cancellationToken);
+            "Fetch sandbox information", unit: null, cancellationToken: cancellationToken);
 
             IToolingClient toolingClient = await mToolingClientFactory.CreateClientAsync(identity).ConfigureAwait(false);
             Task<IEnumerable<SandboxProcess>> sandboxProcessListTask =
@@ -91,7 +92,7 @@ namespace CyneRex.Processes.Org.Sandbox
             var sw = new Stopwatch();
             sw.Start();
             using ProgressScope progressScope = mProgressScopeProvider.CreateScope(
-            $"Create sandbox '{name}'", actionId: null, cancellationToken: cancellationToken);
+            $"Create sandbox '{name}'", unit: null, cancellationToken: cancellationToken);
             IToolingClient toolingClient = await mToolingClientFactory.CreateClientAsync(identity).ConfigureAwait(false);
 
             // Check if the requested name is already in use
@@ -146,7 +147,7 @@ namespace CyneRex.Processes.Org.Sandbox
             var sw = new Stopwatch();
             sw.Start();
             using ProgressScope progressScope = mProgressScopeProvider.CreateScope(
-            $"Refresh sandbox '{name}'", actionId: null, cancellationToken: cancellationToken);
+            $"Refresh sandbox '{name}'", unit: null, cancellationToken: cancellationToken);
             IToolingClient toolingClient = await mToolingClientFactory.CreateClientAsync(identity).ConfigureAwait(false);
 
             SandboxInfo currentSandboxInfo = await GetSandboxInfoIfExistsAsync(name, toolingClient, cancellationToken)
@@ -194,7 +195,7 @@ namespace CyneRex.Processes.Org.Sandbox
             var sw = new Stopwatch();
             sw.Start();
             using ProgressScope progressScope = mProgressScopeProvider.CreateScope(
-                $"Delete sandbox '{name}'", actionId: null, cancellationToken: cancellationToken);
+                $"Delete sandbox '{name}'", unit: null, cancellationToken: cancellationToken);
 
             IToolingClient toolingClient = await mToolingClientFactory.CreateClientAsync(identity).ConfigureAwait(false);
 

@@ -3,7 +3,7 @@ using Microsoft.Extensions.Configuration;
 namespace CyneRex.Cli.Commands.Sandbox.SbCreate;
 
 using CyneRex.Cli.Arguments;
-using CyneRex.Cli.Infrastructure;
+using Microsoft.Extensions.Logging;
 using CyneRex.Cli.Output;
 using CyneRex.Core.OrgAccess;
 using CyneRex.Licensing;
@@ -17,14 +17,14 @@ internal class SbCreateCommand : OrgCommandBase<SbCreateOptions>
     public static readonly CommandInfo Info = new(
         name: "sb:create",
         description: "Create a sandbox",
-        configureArguments: spec =>
+        registerArguments: spec =>
         {
             spec.AddOptions<SbCreateOptions>();
-            var orgType = spec.Arguments.Single(a => a.Name == nameof(OrgOptions.Type));
+            var orgType = spec.Arguments.Single(a => a.Name == OrgOptions.OrgTypeArgumentName);
             spec.Arguments.Remove(orgType);
         },
-        configureServices: (services, config) => services.AddOptionsWithValidator<SbCreateOptions, SbCreateOptionsValidator>(),
-        isVisible: false);
+        registerServices: (_, _) => { },
+        isHidden: true);
 
     private readonly ISandboxProcesses mSandboxProcesses;
 
@@ -45,12 +45,12 @@ internal class SbCreateCommand : OrgCommandBase<SbCreateOptions>
             Options.LicenseType,
             Options.Name,
             description: Options.Description,
-            sourceSandboxName: Options.SourceOrgName,
-            postCreateApexClassName: Options.ApexClassName,
+            sourceOrgName: Options.SourceOrgName,
+            apexClassName: Options.ApexClassName,
             templateName: Options.TemplateName,
             maxHistoryDays: historyDays.GetValueOrDefault(),
             copyChatter: Options.CopyChatter,
-            wait: !Options.NoWait,
+            waitForCompletion: !Options.NoWait,
             cancellationToken).ConfigureAwait(false);
 
         if (HostOptions.OutputJson && Console.IsOutputRedirected)

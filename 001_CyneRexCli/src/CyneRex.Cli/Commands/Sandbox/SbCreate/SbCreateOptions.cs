@@ -10,7 +10,7 @@ internal class SbCreateOptions : IOrgCommandOptions
     public OrgOptions Org { get; set; } = default!;
 
     [ScalarArgument(
-        shortNames: "n",
+        aliases: "n",
         Name = "name",
         Description = "Sandbox name",
         IsRequired = true,
@@ -20,14 +20,14 @@ internal class SbCreateOptions : IOrgCommandOptions
     public string Name { get; set; } = default!;
 
     [ScalarArgument(
-        shortNames: "d",
+        aliases: "d",
         Name = "description",
         Description = "Sandbox description",
         ValueNotation = "<text>")]
     public string? Description { get; set; }
 
     [ScalarArgument(
-        shortNames: "t",
+        aliases: "t",
         Name = "licenseType",
         Description = "Sandbox license type",
         Default = SandboxLicenseType.Developer)]

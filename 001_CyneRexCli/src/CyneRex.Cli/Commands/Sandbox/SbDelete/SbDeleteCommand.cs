@@ -1,4 +1,4 @@
-using CyneRex.Cli.Infrastructure;
+using Microsoft.Extensions.Logging;
 
 namespace CyneRex.Cli.Commands.Sandbox.SbDelete;
 
@@ -13,14 +13,14 @@ internal class SbDeleteCommand : OrgCommandBase<SbDeleteOptions>
     public static readonly CommandInfo Info = new(
         name: "sb:delete",
         description: "Delete a sandbox",
-        configureArguments: spec =>
+        registerArguments: spec =>
         {
             spec.AddOptions<SbDeleteOptions>();
-            var orgType = spec.Arguments.Single(a => a.Name == nameof(OrgOptions.Type));
+            var orgType = spec.Arguments.Single(a => a.Name == OrgOptions.OrgTypeArgumentName);
             spec.Arguments.Remove(orgType);
         },
-        configureServices: (d, _) => d.AddOptionsWithValidator<SbDeleteOptions, SbDeleteOptionsValidator>(),
-        isVisible: false);
+        registerServices: (_, _) => { },
+        isHidden: true);
 
     private readonly ISandboxProcesses mSandboxProcesses;
 

@@ -2,6 +2,7 @@ namespace CyneRex.Cli.Commands.Sandbox.SbDelete;
 
 using CyneRex.Cli.Arguments;
 using CyneRex.Cli.Arguments.Attributes;
+using Microsoft.Extensions.Options;
 
 internal class SbDeleteOptions : IOrgCommandOptions
 {
@@ -9,7 +10,7 @@ internal class SbDeleteOptions : IOrgCommandOptions
     public OrgOptions Org { get; set; } = default!;
 
     [ScalarArgument(
-        shortNames: "n",
+        aliases: "n",
         Name = "name",
         Description = "Sandbox name",
         IsRequired = true,

@@ -1,7 +1,7 @@
 namespace CyneRex.Cli.Commands.Sandbox.SbList;
 
 using CyneRex.Cli.Arguments;
-using CyneRex.Cli.Infrastructure;
+using Microsoft.Extensions.Logging;
 using CyneRex.Cli.Output;
 using CyneRex.Core.OrgAccess;
 using CyneRex.Licensing;
@@ -12,14 +12,14 @@ internal class SbListCommand : OrgCommandBase<SbListOptions>
     public static readonly CommandInfo Info = new(
         name: "sb:list",
         description: "List sandboxes",
-        configureArguments: spec =>
+        registerArguments: spec =>
         {
             spec.AddOptions<SbListOptions>();
-            var orgType = spec.Arguments.Single(a => a.Name == nameof(OrgOptions.Type));
+            var orgType = spec.Arguments.Single(a => a.Name == OrgOptions.OrgTypeArgumentName);
             spec.Arguments.Remove(orgType);
         },
-        configureServices: (d, _) => d.AddOptionsWithValidator<SbListOptions, SbListOptionsValidator>(),
-        isVisible: false);
+        registerServices: (_, _) => { },
+        isHidden: true);
 
     private readonly ISandboxProcesses mSandboxProcesses;
 

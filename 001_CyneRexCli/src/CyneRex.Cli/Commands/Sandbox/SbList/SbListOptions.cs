@@ -2,6 +2,7 @@ namespace CyneRex.Cli.Commands.Sandbox.SbList;
 
 using CyneRex.Cli.Arguments;
 using CyneRex.Cli.Arguments.Attributes;
+using Microsoft.Extensions.Options;
 
 internal class SbListOptions : IOrgCommandOptions
 {

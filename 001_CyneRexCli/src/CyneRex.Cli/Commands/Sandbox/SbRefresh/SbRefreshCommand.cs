@@ -1,7 +1,7 @@
 namespace CyneRex.Cli.Commands.Sandbox.SbRefresh;
 
 using CyneRex.Cli.Arguments;
-using CyneRex.Cli.Infrastructure;
+using Microsoft.Extensions.Logging;
 using CyneRex.Cli.Output;
 using CyneRex.Core.OrgAccess;
 using CyneRex.Licensing;
@@ -15,14 +15,14 @@ internal class SbRefreshCommand : OrgCommandBase<SbRefreshOptions>
     public static readonly CommandInfo Info = new(
         name: "sb:refresh",
         description: "Refresh a sandbox",
-        configureArguments: spec =>
+        registerArguments: spec =>
         {
             spec.AddOptions<SbRefreshOptions>();
-            var orgType = spec.Arguments.Single(a => a.Name == nameof(OrgOptions.Type));
+            var orgType = spec.Arguments.Single(a => a.Name == OrgOptions.OrgTypeArgumentName);
             spec.Arguments.Remove(orgType);
         },
-        configureServices: (d, _) => d.AddOptionsWithValidator<SbRefreshOptions, SbRefreshOptionsValidator>(),
-        isVisible: false);
+        registerServices: (_, _) => { },
+        isHidden: true);
 
     private readonly ISandboxProcesses mSandboxProcesses;
 
@@ -49,15 +49,15 @@ internal class SbRefreshCommand : OrgCommandBase<SbRefreshOptions>
         ToolingParser.TryParseHistoryDays(Options.MaxHistoryDays, out var historyDays);
 
         var result = await mSandboxProcesses.RefreshSandboxAsync(org, Options.LicenseType, Options.Name,
-            renameTo: Options.RenameTo,
+            newName: Options.RenameTo,
             description: Options.Description,
-            sourceSandboxName: Options.SourceOrgName,
-            postCreateApexClassName: Options.ApexClassName,
+            sourceOrgName: Options.SourceOrgName,
+            apexClassName: Options.ApexClassName,
             templateName: Options.TemplateName,
             maxHistoryDays: historyDays,
             autoActivate: !Options.NoAutoActivate,
             copyChatter: Options.CopyChatter,
-            wait: !Options.NoWait,
+            waitForCompletion: !Options.NoWait,
             cancellationToken).ConfigureAwait(false);
 
         if (HostOptions.OutputJson && Console.IsOutputRedirected)

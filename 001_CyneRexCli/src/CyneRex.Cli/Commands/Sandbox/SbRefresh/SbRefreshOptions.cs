@@ -2,6 +2,7 @@ namespace CyneRex.Cli.Commands.Sandbox.SbRefresh;
 
 using CyneRex.Cli.Arguments;
 using CyneRex.Cli.Arguments.Attributes;
+using Microsoft.Extensions.Options;
 using CyneRex.Tooling.Models;
 using SandboxLicenseType = CyneRex.Tooling.Models.SandboxLicenseType;
 
@@ -11,7 +12,7 @@ internal class SbRefreshOptions : IOrgCommandOptions
     public OrgOptions Org { get; set; } = default!;
 
     [ScalarArgument(
-        shortNames: "n",
+        aliases: "n",
         Name = "name",
         Description = "Sandbox name",
         IsRequired = true,
@@ -27,14 +28,14 @@ internal class SbRefreshOptions : IOrgCommandOptions
     public string? RenameTo { get; set; }
 
     [ScalarArgument(
-        shortNames: "d",
+        aliases: "d",
         Name = "description",
         Description = "Sandbox description",
         ValueNotation = "<text>")]
     public string? Description { get; set; }
 
     [ScalarArgument(
-        shortNames: "t",
+        aliases: "t",
         Name = "licenseType",
         Description = "Sandbox license type")]
     public SandboxLicenseType? LicenseType { get; set; }

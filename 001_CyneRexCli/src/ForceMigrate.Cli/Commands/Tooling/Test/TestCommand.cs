@@ -41,8 +41,8 @@ namespace CyneRex.Cli.Commands.Tooling.Test
                 || Options.SuiteNames != null && Options.SuiteNames.Any())
             {
                 testsResult = await mTestProcesses.RunSpecifiedTestsAsync(userIdentity,
-                        testIds:null, testClassNames:Options.ClassNames,
-                        testMethodNames:null, testSuiteNames:Options.SuiteNames,
+                        classIds:null, classNames:Options.ClassNames,
+                        suiteIds:null, suiteNames:Options.SuiteNames,
                         Options.MaxFailedTests, Options.NoCodeCoverage, cancellationToken)
                     .ConfigureAwait(false);
             }
