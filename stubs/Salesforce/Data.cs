@@ -14,16 +14,18 @@ public static class Data
         var data = app.MapGroup("/services/data/v{version}").AddEndpointFilter(RequireSession);
 
         // REST: query, queryMore (nextRecordsUrl), composite update.
-        data.MapGet("/query", (string version, string? q, RecordStore store, QueryPages pages) =>
-            Query(version, q, false, store, pages));
+        data.MapGet("/query", (string version, string? q, RecordStore store, QueryPages pages, Jobs jobs) =>
+            Query(version, q, false, store, pages, jobs));
         data.MapGet("/query/{locator}", (string version, string locator, QueryPages pages) =>
             QueryMore(version, locator, false, pages));
         data.MapPatch("/composite/sobjects", CompositeUpdate);
 
         // Tooling: query, queryMore (queryLocator), describe and the sObject record calls.
         var tooling = data.MapGroup("/tooling");
-        tooling.MapGet("/query", (string version, string? q, RecordStore store, QueryPages pages) =>
-            Query(version, q, true, store, pages));
+        tooling.MapApexTests();  // runTestsAsynchronous
+        tooling.MapSandboxes();  // SandboxInfo create, refresh, delete
+        tooling.MapGet("/query", (string version, string? q, RecordStore store, QueryPages pages, Jobs jobs) =>
+            Query(version, q, true, store, pages, jobs));
         tooling.MapGet("/query/{locator}", (string version, string locator, QueryPages pages) =>
             QueryMore(version, locator, true, pages));
         tooling.MapGet("/sobjects/{name}/describe", Describe);
@@ -40,7 +42,7 @@ public static class Data
             ? await next(context)
             : Results.Json(new[] { new { message = "Session expired or invalid", errorCode = "INVALID_SESSION_ID" } }, statusCode: 401);
 
-    private static IResult Query(string version, string? q, bool tooling, RecordStore store, QueryPages pages)
+    private static IResult Query(string version, string? q, bool tooling, RecordStore store, QueryPages pages, Jobs jobs)
     {
         if (string.IsNullOrWhiteSpace(q))
             return Error(400, "MALFORMED_QUERY", "A query string has to be specified");
@@ -51,6 +53,7 @@ public static class Data
             {
                 var name = store.Resolve(query.ObjectName)
                     ?? throw new SoqlException("INVALID_TYPE", $"sObject type '{query.ObjectName}' is not supported.");
+                jobs.Advance(store, name);
                 var records = store.Read(name).OfType<JsonObject>().ToList();
                 var rows = query.Run(records, record => Head(version, tooling, name, record));
                 var totalSize = query.IsCountOnly ? query.Count(records) : rows.Count;
@@ -202,11 +205,14 @@ public static class Data
         _ => "string",
     };
 
-    private static IResult GetRecord(string version, string name, string id, RecordStore store)
+    private static IResult GetRecord(string version, string name, string id, RecordStore store, Jobs jobs)
     {
         lock (store.Sync)
         {
-            if (store.Resolve(name) is not { } canonical || RecordStore.Find(store.Read(canonical), id) is not { } record)
+            if (store.Resolve(name) is not { } canonical)
+                return NotFound();
+            jobs.Advance(store, canonical);
+            if (RecordStore.Find(store.Read(canonical), id) is not { } record)
                 return NotFound();
             var answer = Head(version, true, canonical, record);
             foreach (var (key, value) in record.Where(pair => pair.Key != "attributes"))
@@ -268,7 +274,7 @@ public static class Data
     }
 
     // Copies the fields of body into record; attributes and Id are not fields to set.
-    private static void Apply(JsonObject record, JsonObject body)
+    internal static void Apply(JsonObject record, JsonObject body)
     {
         foreach (var (key, value) in body)
         {
@@ -277,7 +283,7 @@ public static class Data
         }
     }
 
-    private static async Task<JsonNode?> ReadJsonAsync(HttpRequest request)
+    internal static async Task<JsonNode?> ReadJsonAsync(HttpRequest request)
     {
         try
         {
@@ -292,6 +298,6 @@ public static class Data
 
     private static IResult NotFound() => Error(404, "NOT_FOUND", NotFoundMessage);
 
-    private static IResult Error(int statusCode, string errorCode, string message) =>
+    internal static IResult Error(int statusCode, string errorCode, string message) =>
         Results.Json(new[] { new { errorCode, message } }, statusCode: statusCode);
 }

@@ -13,6 +13,7 @@ builder.Services.AddSingleton<QueryPages>();
 builder.Services.AddSingleton<MetadataFolder>();
 builder.Services.AddSingleton<Retrievals>();
 builder.Services.AddSingleton<Deployments>();
+builder.Services.AddSingleton<Jobs>();
 
 var app = builder.Build();
 

@@ -49,6 +49,13 @@ public sealed class RecordStore
             .Select(Path.GetFileNameWithoutExtension)
             .FirstOrDefault(name => string.Equals(name, objectName, StringComparison.OrdinalIgnoreCase));
 
+    // Makes the objects exist, with no records, where they don't yet.
+    public void Ensure(params string[] objectNames)
+    {
+        foreach (var name in objectNames.Where(name => Resolve(name) == null))
+            Write(name, new JsonArray());
+    }
+
     public JsonArray Read(string name) =>
         JsonNode.Parse(File.ReadAllText(FilePath(name))) as JsonArray
         ?? throw new InvalidDataException($"{FilePath(name)} does not hold a JSON array.");

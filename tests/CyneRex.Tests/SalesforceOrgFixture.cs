@@ -18,7 +18,7 @@ public sealed class SalesforceOrgFixture : IDisposable
     {
         OrgFolder = Directory.CreateTempSubdirectory("cynerex-org-").FullName;
         mStandIn = new StandIn("Salesforce", new Dictionary<string, string>(),
-            "--Org:Username", Username, "--Org:Password", Password, "--Org:Folder", OrgFolder);
+            "--Org:Username", Username, "--Org:Password", Password, "--Org:Folder", OrgFolder, "--Org:SandboxCopySeconds", "0");
     }
 
     public string OrgFolder { get; }

@@ -1,0 +1,97 @@
+using CyneRex.Core;
+using Microsoft.Extensions.Options;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace CyneRex.Tests;
+
+/// <summary>The Tooling API commands (tool:test, sb:*), run behind the licence check against the org stand-in.</summary>
+[Collection(nameof(SalesforceOrgFixture))]
+public class ToolingCommandTests
+{
+    private readonly SalesforceOrgFixture mOrg;
+
+    public ToolingCommandTests(SalesforceOrgFixture org) => mOrg = org;
+
+    // The sandbox commands act on the production org and take no org type.
+    private Task<string> RunSandboxCommandAsync(string commandName, params string[] args) =>
+        TestHost.RunCommandAsync(commandName, null,
+            mOrg.OrgArguments.Where(x => !x.StartsWith("--orgType=")).Concat(args).Append("--noConfirm").Append("--json").ToArray());
+
+    [Fact]
+    public async Task TestRunReportsTheFailingTestAndFails()
+    {
+        mOrg.WriteMetadataFile("classes/PassingTest.cls", "@IsTest\nprivate class PassingTest {\n    @IsTest static void adds() { System.assertEquals(2, 1 + 1); }\n}\n");
+        mOrg.WriteMetadataFile("classes/FailingTest.cls", "@IsTest\nprivate class FailingTest {\n    static testMethod void passes() { }\n    @IsTest static void breaks() { System.assert(false, 'total is wrong'); }\n}\n");
+        var errors = new StringWriter();
+        var error = Console.Error;
+        Console.SetError(errors);
+        try
+        {
+            await Assert.ThrowsAsync<ControlledFailureException>(() => mOrg.RunCommandAsync("tool:test", "--classes=PassingTest,FailingTest"));
+        }
+        finally
+        {
+            Console.SetError(error);
+        }
+
+        Assert.Contains("FailingTest.breaks():", errors.ToString());
+        Assert.Contains("System.AssertException: Assertion Failed: total is wrong", errors.ToString());
+        Assert.DoesNotContain("passes():", errors.ToString());
+    }
+
+    [Fact]
+    public async Task SandboxCreateWaitsForTheCopy()
+    {
+        var output = JObject.Parse(await RunSandboxCommandAsync("sb:create", "--name=Create1", "--description=QA"));
+
+        Assert.Equal("Completed", (string)output.SelectToken("process.process.status")!);
+        Assert.Equal("Developer", (string)output.SelectToken("process.sandbox.type")!);
+        Assert.Equal("QA", (string)output.SelectToken("process.sandbox.description")!);
+    }
+
+    [Fact]
+    public async Task SandboxListListsTheSandboxes()
+    {
+        await RunSandboxCommandAsync("sb:create", "--name=ListA");
+        await RunSandboxCommandAsync("sb:create", "--name=ListB");
+
+        var names = JArray.Parse(await RunSandboxCommandAsync("sb:list")).Select(x => (string)x.SelectToken("sandbox.name")!);
+
+        Assert.Contains("ListA", names);
+        Assert.Contains("ListB", names);
+    }
+
+    [Fact]
+    public async Task SandboxRefreshRenamesAndCopiesAgain()
+    {
+        await RunSandboxCommandAsync("sb:create", "--name=Refresh1");
+
+        var output = JObject.Parse(await RunSandboxCommandAsync("sb:refresh", "--name=Refresh1", "--renameTo=Refresh2"));
+
+        Assert.Equal("Refresh2", (string)output.SelectToken("process.sandbox.name")!);
+        Assert.Equal("Completed", (string)output.SelectToken("process.process.status")!);
+        var names = JArray.Parse(await RunSandboxCommandAsync("sb:list")).Select(x => (string)x.SelectToken("sandbox.name")!);
+        Assert.Contains("Refresh2", names);
+        Assert.DoesNotContain("Refresh1", names);
+    }
+
+    [Fact]
+    public async Task SandboxDeleteRemovesTheSandbox()
+    {
+        await RunSandboxCommandAsync("sb:create", "--name=Delete1");
+
+        await RunSandboxCommandAsync("sb:delete", "--name=Delete1");
+
+        var names = JArray.Parse(await RunSandboxCommandAsync("sb:list")).Select(x => (string)x.SelectToken("sandbox.name")!);
+        Assert.DoesNotContain("Delete1", names);
+    }
+
+    [Fact]
+    public async Task SandboxCreateRefusesANameTooLong()
+    {
+        var error = await Assert.ThrowsAsync<OptionsValidationException>(() => RunSandboxCommandAsync("sb:create", "--name=ElevenChars"));
+
+        Assert.Contains("can not exceed 10 characters", error.Message);
+    }
+}
