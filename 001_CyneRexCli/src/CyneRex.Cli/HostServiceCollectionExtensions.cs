@@ -29,7 +29,9 @@ using CyneRex.Processes.Org.Diff;
 using CyneRex.Processes.Org.Manifests;
 using CyneRex.Processes.Org.Normalization;
 using CyneRex.Processes.Org.Pruning;
+using CyneRex.Processes.Org.Sandbox;
 using CyneRex.Processes.Org.Statistics;
+using CyneRex.Processes.Org.Test;
 using CyneRex.Rest.Client;
 using CyneRex.ServiceEnvironments;
 using CyneRex.Tooling.Client;
@@ -112,6 +114,8 @@ static class HostServiceCollectionExtensions
         services.AddSingleton<IPruningProcesses, PruningProcesses>();
         services.AddSingleton<INormalizationProcesses, NormalizationProcesses>();
         services.AddSingleton<IManifestProcesses, ManifestProcesses>();
+        services.AddSingleton<ITestProcesses, TestProcesses>();
+        services.AddSingleton<ISandboxProcesses, SandboxProcesses>();
 
         services.AddLicensing(serviceEnvironmentOptions);
 
