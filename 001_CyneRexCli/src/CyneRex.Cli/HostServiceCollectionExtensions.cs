@@ -24,6 +24,9 @@ using CyneRex.Metadata.Services.Description;
 using CyneRex.Metadata.Services.Retrieval;
 using CyneRex.Metadata.Services.Statistics;
 using CyneRex.ProgressEx;
+using CyneRex.Processes.Org.Deploy;
+using CyneRex.Processes.Org.GitCommit;
+using CyneRex.Processes.Org.Retrieve;
 using CyneRex.Processes.Org.Sandbox;
 using CyneRex.Processes.Org.Statistics;
 using CyneRex.Processes.Org.Test;
@@ -106,6 +109,9 @@ static class HostServiceCollectionExtensions
         services.AddSingleton<IStatisticsProcesses, StatisticsProcesses>();
         services.AddSingleton<ITestProcesses, TestProcesses>();
         services.AddSingleton<ISandboxProcesses, SandboxProcesses>();
+        services.AddSingleton<IRetrieveProcesses, RetrieveProcesses>();
+        services.AddSingleton<IDeployProcesses, DeployProcesses>();
+        services.AddSingleton<IGitCommitProcesses, GitCommitProcesses>();
 
         services.AddLicensing(serviceEnvironmentOptions);
 

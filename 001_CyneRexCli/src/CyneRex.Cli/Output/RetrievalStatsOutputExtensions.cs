@@ -1,3 +1,4 @@
+using IDeliverable.Utils.Core;
 using CyneRex.Cli.Commands;
 using CyneRex.Cli.Shell;
 using CyneRex.Metadata.Services.Retrieval;

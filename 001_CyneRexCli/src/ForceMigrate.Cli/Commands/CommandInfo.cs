@@ -12,13 +12,13 @@ using CyneRex.Cli.Arguments;
 // using CyneRex.Cli.Commands.Env.Tags.Set;
 // using CyneRex.Cli.Commands.Env.Unlock;
 // using CyneRex.Cli.Commands.Metadata.Apply;
-// using CyneRex.Cli.Commands.Metadata.Deploy;
-// using CyneRex.Cli.Commands.Metadata.Describe;
+using CyneRex.Cli.Commands.Metadata.Deploy;
+using CyneRex.Cli.Commands.Metadata.Describe;
 // using CyneRex.Cli.Commands.Metadata.Diff;
-// using CyneRex.Cli.Commands.Metadata.GitCommit;
+using CyneRex.Cli.Commands.Metadata.GitCommit;
 // using CyneRex.Cli.Commands.Metadata.Manifests;
 // using CyneRex.Cli.Commands.Metadata.Prune;
-// using CyneRex.Cli.Commands.Metadata.Retrieve;
+using CyneRex.Cli.Commands.Metadata.Retrieve;
 using CyneRex.Cli.Commands.Metadata.Stats;
 using CyneRex.Cli.Commands.Sandbox.SbCreate;
 using CyneRex.Cli.Commands.Sandbox.SbDelete;
@@ -56,17 +56,17 @@ namespace CyneRex.Cli.Commands
         public IEnumerable<LicenseFeature> RequiredLicenseFeatures { get; }
 
         internal static CommandInfo[] All = {
-            // RetrieveCommand.Info,
+            RetrieveCommand.Info,
 
             // ApplyCommand.Info,
 
-            // GitCommitCommand.Info,
+            GitCommitCommand.Info,
 
             // DiffCommand.Info,
 
-            // DeployCommand.Info,
+            DeployCommand.Info,
 
-            // DescribeCommand.Info,
+            DescribeCommand.Info,
 
             Tooling.Test.TestCommand.Info,
 

@@ -14,4 +14,19 @@ public static class GitStatusExtensions
 
     public static bool IsUnmergedConflicted(this GitStatus status) =>
         (status & mUnmergedFlags) != 0;
+
+    // Changes in the index (git add'ed, not yet committed).
+    public static bool IsStaged(this GitStatus status) =>
+        !status.IsUnmergedConflicted()
+        && (status & (GitStatus.UpdatedInIndex | GitStatus.AddedToIndex | GitStatus.DeletedFromIndex | GitStatus.RenamedInIndex | GitStatus.CopiedInIndex)) != 0;
+
+    public static bool IsAdded(this GitStatus status) =>
+        !status.IsUnmergedConflicted() && (status & (GitStatus.AddedToIndex | GitStatus.Untracked)) != 0;
+
+    public static bool IsModified(this GitStatus status) =>
+        !status.IsUnmergedConflicted() && !status.IsRenamed()
+        && (status & (GitStatus.UpdatedInIndex | GitStatus.WorkTreeChangedSinceIndex)) != 0;
+
+    public static bool IsDeleted(this GitStatus status) =>
+        !status.IsUnmergedConflicted() && (status & (GitStatus.DeletedFromIndex | GitStatus.DeletedInWorkTree)) != 0;
 }

@@ -8,7 +8,7 @@ using System.Threading.Tasks;
 /// </summary>
 public interface IMetricsCollector
 {
-    Task TrackEventAsync(string eventName);
+    Task TrackEventAsync(string eventName, IDictionary<string, string>? properties = null);
 
     Task TrackMetricAsync(string metricName, double value, IDictionary<string, string>? properties = null);
 }

@@ -19,10 +19,10 @@ internal class TelemetryMetricsCollector : IMetricsCollector
         this.mTelemetryClient = telemetryClient;
     }
 
-    public Task TrackEventAsync(string eventName)
+    public Task TrackEventAsync(string eventName, IDictionary<string, string>? properties = null)
     {
         this.mLogger.LogDebug($"Metrics event '{eventName}'.");
-        this.mTelemetryClient?.TrackEvent(eventName);
+        this.mTelemetryClient?.TrackEvent(eventName, properties);
         return Task.CompletedTask;
     }
 

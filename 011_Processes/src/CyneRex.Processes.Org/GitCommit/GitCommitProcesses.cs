@@ -16,6 +16,7 @@ using CyneRex.Git.Extensions;
 using CyneRex.Git.Models;
 using CyneRex.Metadata;
 using CyneRex.Metadata.Archives;
+using IArchive = CyneRex.Metadata.Archives.Archive;
 using CyneRex.Metadata.Client;
 using CyneRex.Metadata.Describe;
 using CyneRex.Metadata.Services.Description;

@@ -90,7 +90,7 @@ internal static class DeployTestFailureClassExtensions
             (
                 writer,
                 $"{failure.MethodName}(): {failure.Type} {failure.Message}",
-                baseIndent: baseIndent + 1,
+                indent: baseIndent + 1,
                 color: SemanticColor.Failure
             );
         }

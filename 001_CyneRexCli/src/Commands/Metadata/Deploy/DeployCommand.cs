@@ -18,17 +18,13 @@ namespace CyneRex.Cli.Commands.Metadata.Deploy
 		public static readonly CommandInfo Info = new CommandInfo(
 			name: "md:deploy",
 			description: "Upload and deploy metadata from a local directory to an SFDC org",
-			argumentSpecificationProvider: argumentSpecification =>
+			registerArguments: argumentSpecification =>
 			{
 				argumentSpecification.AddOptions<DeployOptions>();
 			},
-			serviceRegistrator: (services, configuration) =>
+			registerServices: (services, configuration) =>
 			{
 			},
-			isImplicit: false,
-			showHelpIfNoArguments: true,
-			showHelpIfHelpArgument: true,
-			showHelpIfNoMatch: false,
 			requiredLicenseFeatures: new[] { default(LicenseFeature) }
 		);
 
@@ -54,7 +50,7 @@ namespace CyneRex.Cli.Commands.Metadata.Deploy
 			{
 				if (!HostOptions.NoConfirm)
 				{
-					if (!Printer.PromptForYesNo("Are you sure you want to continue with non-validation deployment?", defaultAnswer: false))
+					if (!Printer.PromptForYesNo("Are you sure you want to continue with non-validation deployment?", defaultChoiceIsYes: false))
 					{
 						return;
 					}

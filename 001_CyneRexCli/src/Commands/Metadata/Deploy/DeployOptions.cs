@@ -12,7 +12,7 @@ namespace CyneRex.Cli.Commands.Metadata.Deploy
 		public OrgOptions Org { get; set; }
 
 		[ScalarArgument(
-			switches: ["s"],
+			aliases: ["s"],
 			Name = "sourceDir",
 			IsRequired = true,
 			Description = "Directory containing metadata archive to deploy",
@@ -22,7 +22,7 @@ namespace CyneRex.Cli.Commands.Metadata.Deploy
 		public string SourceDirectoryPath { get; set; }
 
 		[SwitchArgument(
-			switches: ["c"],
+			aliases: ["c"],
 			Description = "Perform a validation deployment only",
 			PromptWhenUnset = true,
 			PromptText = "Perform a validation deployment only?",
@@ -30,42 +30,42 @@ namespace CyneRex.Cli.Commands.Metadata.Deploy
 		public bool CheckOnly { get; set; }
 
 		[SwitchArgument(
-			switches: ["w"],
+			aliases: ["w"],
 			Description = "Allow deployment to complete with warnings")]
 		public bool IgnoreWarnings { get; set; }
 
 		[SwitchArgument(
-			switches: ["d"],
+			aliases: ["d"],
 			Description = "Delete components permanently (no recycle bin)")]
 		public bool PurgeOnDelete { get; set; }
 
 		[SwitchArgument(
-			switches: ["r"],
+			aliases: ["r"],
 			Description = "Roll back deployment if any errors occur",
 			Default = true)]
 		public bool RollbackOnError { get; set; }
 
 		[ScalarArgument(
-			switches: [],
+			aliases: [],
 			Description = "Which tests to run during deployment; omit to let Salesforce determine automatically")]
 		public TestLevel? TestLevel { get; set; }
 
 		[ListArgument(
-			switches: [],
+			aliases: [],
 			Name = "tests",
 			Description = "Names of test classes to run if --testLevel=RunSpecifiedTests",
 			ValueNotation = "<testClass>")]
 		public IEnumerable<string> TestClassesToRun { get; set; }
 
 		[ScalarArgument(
-			switches: [],
+			aliases: [],
 			Name = "testResultsTo",
 			Description = "Write test results in JUnit format to file",
 			ValueNotation = "<filePath>")]
 		public string TestResultsFilePath { get; set; }
 
 		[ScalarArgument(
-			switches: [],
+			aliases: [],
 			Name = "failuresTo",
 			Description = "Add failed components as exclusions to file",
 			ValueNotation = "<filePath>")]

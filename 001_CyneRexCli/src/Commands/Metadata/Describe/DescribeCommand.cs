@@ -13,17 +13,13 @@ namespace CyneRex.Cli.Commands.Metadata.Describe
 		public static readonly CommandInfo Info = new CommandInfo(
 			name: "md:describe",
 			description: "Fetch and output metadata description from an SFDC org",
-			argumentSpecificationProvider: argumentSpecification =>
+			registerArguments: argumentSpecification =>
 			{
 				argumentSpecification.AddOptions<DescribeOptions>();
 			},
-			serviceRegistrator: (services, configuration) =>
+			registerServices: (services, configuration) =>
 			{
-			},
-			isImplicit: false,
-			showHelpIfNoArguments: true,
-			showHelpIfHelpArgument: true,
-			showHelpIfNoMatch: false
+			}
 		);
 
 		public override string Name => Info.Name;

@@ -18,17 +18,13 @@ namespace CyneRex.Cli.Commands.Metadata.GitCommit
 		public static readonly CommandInfo Info = new CommandInfo(
 			name: "md:gitcommit",
 			description: "Commit metadata changes by Salesforce author to a local Git repository",
-			argumentSpecificationProvider: argumentSpecification =>
+			registerArguments: argumentSpecification =>
 			{
 				argumentSpecification.AddOptions<GitCommitOptions>();
 			},
-			serviceRegistrator: (services, configuration) =>
+			registerServices: (services, configuration) =>
 			{
 			},
-			isImplicit: false,
-			showHelpIfNoArguments: true,
-			showHelpIfHelpArgument: true,
-			showHelpIfNoMatch: false,
 			requiredLicenseFeatures: new[] { default(LicenseFeature) }
 		);
 
@@ -72,12 +68,12 @@ namespace CyneRex.Cli.Commands.Metadata.GitCommit
 
 			var commitResult = await mCommitProcesses.CommitDirectoryAsync(
 				identity: userIdentity,
-				gitRepositoryDirectoryPath: Options.GitRepositoryDirectoryPath,
+				gitRepositoryPath: Options.GitRepositoryDirectoryPath,
 				archive: archive,
-				customCommitMessage: string.IsNullOrEmpty(Options.CommitMessage) ? BuildDefaultCommitMessage(Options.Org.Type, Options.Org.Username) : Options.CommitMessage,
-				defaultAuthorName: Options.DefaultAuthorName,
-				defaultAuthorEmailAddress: Options.DefaultAuthorEmailAddress,
-				allowedComponents: allowedComponents,
+				gitCommitMessage: string.IsNullOrEmpty(Options.CommitMessage) ? BuildDefaultCommitMessage(Options.Org.Type, Options.Org.Username) : Options.CommitMessage,
+				gitDefaultAuthorName: Options.DefaultAuthorName,
+				gitDefaultAuthorEmail: Options.DefaultAuthorEmailAddress,
+				filePathToComponentMap: allowedComponents,
 				cancellationToken: cancellationToken).ConfigureAwait(false);
 
 			if (HostOptions.OutputJson && Console.IsOutputRedirected)

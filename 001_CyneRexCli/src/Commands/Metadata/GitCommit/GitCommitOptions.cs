@@ -10,7 +10,7 @@ namespace CyneRex.Cli.Commands.Metadata.GitCommit
 		public OrgOptions Org { get; set; }
 
 		[ScalarArgument(
-			switches: ["r"],
+			aliases: ["r"],
 			Name = "repoDir",
 			IsRequired = true,
 			Description = "Directory containing Git repository",
@@ -20,7 +20,7 @@ namespace CyneRex.Cli.Commands.Metadata.GitCommit
 		public string GitRepositoryDirectoryPath { get; set; }
 
 		[ScalarArgument(
-			switches: ["a"],
+			aliases: ["a"],
 			Name = "archivePath",
 			Description = "Relative path to subdirectory containing metadata archive",
 			ValueNotation = "<relativePath>",
@@ -29,7 +29,7 @@ namespace CyneRex.Cli.Commands.Metadata.GitCommit
 		public string RelativeMetadataArchivePath { get; set; }
 
 		[ScalarArgument(
-			switches: ["m"],
+			aliases: ["m"],
 			Name = "message",
 			Description = "Commit message; omit to use a default message",
 			ValueNotation = "<text>",
@@ -38,14 +38,14 @@ namespace CyneRex.Cli.Commands.Metadata.GitCommit
 		public string CommitMessage { get; set; }
 
 		[ScalarArgument(
-			switches: [],
+			aliases: [],
 			Name = "name",
 			Description = "Commit author name (default is repository committer)",
 			ValueNotation = "<name>")]
 		public string DefaultAuthorName { get; set; }
 
 		[ScalarArgument(
-			switches: [],
+			aliases: [],
 			Name = "email",
 			Description = "Commit author email address (default is repository committer)",
 			ValueNotation = "<email>")]

@@ -21,6 +21,7 @@ public interface IRetrievalService
     /// <summary>
     /// Retrieves the items and packages in batches and writes them into <paramref name="storage"/> in Metadata API
     /// format, one directory for each package ('unpackaged' for the items); files that several batches return are merged.
+    /// With <paramref name="zipFileDirectoryPath"/>, each batch's zip is also saved there as it came.
     /// </summary>
     Task<RetrievalStats> RetrieveAsync(
         IMetadataClient metadataClient,
@@ -28,5 +29,6 @@ public interface IRetrievalService
         IFileStorage storage,
         IEnumerable<MetadataItemIdentity> unpackagedItemsToRetrieve,
         IEnumerable<string> packageNamesToRetrieve,
+        string? zipFileDirectoryPath = null,
         CancellationToken cancellationToken = default);
 }

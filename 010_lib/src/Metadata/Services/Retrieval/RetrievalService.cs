@@ -103,6 +103,7 @@ class RetrievalService
         IFileStorage storage,
         IEnumerable<MetadataItemIdentity> unpackagedItemsToRetrieve,
         IEnumerable<string> packageNamesToRetrieve,
+        string? zipFileDirectoryPath = null,
         CancellationToken cancellationToken = default)
     {
         var sw = Stopwatch.StartNew();
@@ -118,6 +119,7 @@ class RetrievalService
         mLogger.LogDebug($"{batches.Length} retrieval batches created.");
 
         long numberBytes = 0;
+        var numberZipFiles = 0;
         var packageNames = new HashSet<string>(StringComparer.Ordinal);
         var components = new HashSet<Component>();
 
@@ -129,6 +131,12 @@ class RetrievalService
             .Select(zipBuffer => Observable.FromAsync(async ct =>
             {
                 var (batchPackageNames, batchComponents) = await WriteBatchAsync(metadataDescription, storage, zipBuffer, ct).ConfigureAwait(false);
+
+                if (zipFileDirectoryPath != null)
+                {
+                    Directory.CreateDirectory(zipFileDirectoryPath);
+                    await File.WriteAllBytesAsync(Path.Combine(zipFileDirectoryPath, $"retrieve-{++numberZipFiles}.zip"), zipBuffer, ct).ConfigureAwait(false);
+                }
 
                 numberBytes += zipBuffer.Length;
                 packageNames.UnionWith(batchPackageNames);

@@ -13,10 +13,8 @@ namespace CyneRex.Cli.Commands.Metadata.Retrieve;
 
 internal class RetrieveCommand : OrgCommandBase<RetrieveOptions>
 {
-    public static readonly CommandInfo Info = new("md:retrieve", "Download metadata from an SFDC org to a local directory")
-    {
-        AddOptions = spec => spec.AddOptions<RetrieveOptions>(),
-    };
+    public static readonly CommandInfo Info = new("md:retrieve", "Download metadata from an SFDC org to a local directory",
+        spec => spec.AddOptions<RetrieveOptions>(), (_, _) => { });
 
     public RetrieveCommand(
         ILogger<RetrieveCommand> logger,
@@ -39,7 +37,7 @@ internal class RetrieveCommand : OrgCommandBase<RetrieveOptions>
         if(!string.IsNullOrWhiteSpace(originalZipFilesDirectoryPath))
         {
             saveOriginalZipFiles = true;
-            Printer.PrintLineToError($"Saving downloaded ZIP files to: {originalZipFilesDirectoryPath}", color: SemanticColor.UserAction);
+            Printer.PrintLineToError($"Saving downloaded ZIP files to: {originalZipFilesDirectoryPath}", semantic: SemanticColor.UserAction);
         }
 
         var processOutput = await mRetrieveProcesses.DownloadToDirectoryAsync(

@@ -13,6 +13,7 @@ using CyneRex.Metadata.Archives;
 using CyneRex.Metadata.Client;
 using CyneRex.Metadata.Client.Models;
 using CyneRex.Metadata.Services.Deployment;
+using CyneRex.Metadata.Retrieval;
 using CyneRex.Metadata.Services.Description;
 using CyneRex.ProgressEx;
 using CyneRex.Processes.Org.Deploy.Models;
@@ -73,7 +74,7 @@ namespace CyneRex.Processes.Org.Deploy
                 .ConfigureAwait(false);
 
             mLogger.LogDebug($"Creating ZIP file from source archive '{sourceDirectoryPath}'.");
-            scope.UpdateProgress(step: "creating ZIP file");
+            scope.UpdateProgress(status: "creating ZIP file");
 
             var sourceArchiveRootStorage = mFileStorageFactory.CreateStorageInstance(sourceDirectoryPath);
             var sourceArchive = await mArchiveFactory.LoadAsync(sourceArchiveRootStorage, describeInfo)
@@ -87,7 +88,7 @@ namespace CyneRex.Processes.Org.Deploy
                 .ConfigureAwait(false);
 
             mLogger.LogDebug($"Deploying metadata.");
-            scope.UpdateProgress(step: "deploying");
+            scope.UpdateProgress(status: "deploying");
 
 
             mLogger.LogInformation($"Starting deployment from source archive '{sourceDirectoryPath}' to org '{identity}'.");
