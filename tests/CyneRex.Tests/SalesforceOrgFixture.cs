@@ -41,6 +41,10 @@ public sealed class SalesforceOrgFixture : IDisposable
     public Task<string> RunCommandAsync(string commandName, params string[] args) =>
         TestHost.RunCommandAsync(commandName, null, OrgArguments.Concat(args).ToArray());
 
+    /// <summary>Runs an org command as <see cref="RunCommandAsync(string, string[])"/> does, printing to <paramref name="output"/>.</summary>
+    public Task RunCommandAsync(string commandName, TextWriter output, params string[] args) =>
+        TestHost.RunCommandAsync(commandName, output, null, OrgArguments.Concat(args).ToArray());
+
     /// <summary>Writes a file of the org's metadata (Metadata API format).</summary>
     public void WriteMetadataFile(string path, string content) => TestHost.WriteFile(Path.Combine(OrgFolder, "metadata"), path, content);
 

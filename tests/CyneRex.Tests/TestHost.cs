@@ -37,8 +37,15 @@ internal static class TestHost
     /// <summary>Runs the command behind the licence check as Main does after the check, and returns what it printed.</summary>
     public static async Task<string> RunCommandAsync(string commandName, IDictionary<string, string?>? settings, params string[] args)
     {
-        await using var serviceProvider = BuildServiceProvider(commandName, settings, args);
         var output = new StringWriter();
+        await RunCommandAsync(commandName, output, settings, args);
+        return output.ToString();
+    }
+
+    /// <summary>Runs the command as <see cref="RunCommandAsync(string, IDictionary{string, string?}?, string[])"/> does, printing to <paramref name="output"/> (which keeps what was printed when the command fails).</summary>
+    public static async Task RunCommandAsync(string commandName, TextWriter output, IDictionary<string, string?>? settings, params string[] args)
+    {
+        await using var serviceProvider = BuildServiceProvider(commandName, settings, args);
         var console = Console.Out;
         Console.SetOut(output);
         try
@@ -49,8 +56,6 @@ internal static class TestHost
         {
             Console.SetOut(console);
         }
-
-        return output.ToString();
     }
 
     public static void WriteFile(string root, string path, string content)
