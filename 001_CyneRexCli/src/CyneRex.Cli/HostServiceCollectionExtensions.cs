@@ -29,6 +29,9 @@ using CyneRex.Processes.Org.Diff;
 using CyneRex.Processes.Org.Manifests;
 using CyneRex.Processes.Org.Normalization;
 using CyneRex.Processes.Org.Pruning;
+using CyneRex.Processes.Org.Deploy;
+using CyneRex.Processes.Org.GitCommit;
+using CyneRex.Processes.Org.Retrieve;
 using CyneRex.Processes.Org.Sandbox;
 using CyneRex.Processes.Org.Statistics;
 using CyneRex.Processes.Org.Test;
@@ -116,6 +119,9 @@ static class HostServiceCollectionExtensions
         services.AddSingleton<IManifestProcesses, ManifestProcesses>();
         services.AddSingleton<ITestProcesses, TestProcesses>();
         services.AddSingleton<ISandboxProcesses, SandboxProcesses>();
+        services.AddSingleton<IRetrieveProcesses, RetrieveProcesses>();
+        services.AddSingleton<IDeployProcesses, DeployProcesses>();
+        services.AddSingleton<IGitCommitProcesses, GitCommitProcesses>();
 
         services.AddLicensing(serviceEnvironmentOptions);
 
