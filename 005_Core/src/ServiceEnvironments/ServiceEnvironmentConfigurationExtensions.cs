@@ -16,6 +16,7 @@ public static class ServiceEnvironmentConfigurationExtensions
             [prefix + nameof(ServiceEnvironmentOptions.ServiceEnvironmentName)] = serviceEnvironmentName,
             [prefix + nameof(ServiceEnvironmentOptions.LicensingServiceBaseUrl)] = $"https://{serviceEnvironmentName}.services.product-site.example/licensing/__VERSION__/",
             [prefix + nameof(ServiceEnvironmentOptions.DownloadServiceBaseUrl)] = $"https://{serviceEnvironmentName}.services.product-site.example/download/__VERSION__/",
+            [prefix + nameof(ServiceEnvironmentOptions.StacksServiceBaseUrl)] = $"https://{serviceEnvironmentName}.services.product-site.example/stacks/__VERSION__/",
         };
         return builder.AddInMemoryCollection(values);
     }

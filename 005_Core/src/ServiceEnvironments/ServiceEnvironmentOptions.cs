@@ -19,6 +19,8 @@ public class ServiceEnvironmentOptions
 
     public Uri? DownloadServiceBaseUrl { get; set; }
 
+    public Uri? StacksServiceBaseUrl { get; set; }
+
     public static ServiceEnvironmentOptions FromConfiguration(IConfiguration configuration) =>
         configuration.GetSection(SectionName).Get<ServiceEnvironmentOptions>() ?? new ServiceEnvironmentOptions();
 }

@@ -1,4 +1,5 @@
 using CyneRex.Cosmos;
+using CyneRex.Metadata.Client.Models;
 using Newtonsoft.Json;
 
 #nullable disable
