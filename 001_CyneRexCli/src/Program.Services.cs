@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using CyneRex.Cli.Commands;
+using CyneRex.Cli.Stacks;
 using CyneRex.Core.DependencyInjection;
 using CyneRex.Core.OrgAccess;
 using CyneRex.Core.OrgAccess.Native;
@@ -9,6 +10,7 @@ using CyneRex.Metadata.Services;
 using CyneRex.Metadata.Services.Deployment;
 using CyneRex.Processes.Org.Test;
 using CyneRex.Processes.Stack.Services;
+using CyneRex.Processes.Stack.Services.SignIn;
 using CyneRex.ServiceEnvironments;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
@@ -77,6 +79,15 @@ internal static class CommandServiceCollectionExtensions
 
         return services.AddSingleton(typeof(ICommand), commandType);
     }
+
+    /// <summary>
+    /// Registers what a stack command needs beyond <see cref="AddCommand"/>: the encryption key from its options or the key storage.
+    /// </summary>
+    public static IServiceCollection AddStackCommand<TCommand, TOptions, TValidator>(this IServiceCollection services, IConfiguration configuration)
+        where TCommand : StackCommandBase<TOptions>
+        where TOptions : class, IStackCommandOptions, new()
+        where TValidator : StackCommandOptionsValidatorBase<TOptions> =>
+        services.AddSingleton<IEncryptionKeyAccessor, EncryptionKeyAccessor<TOptions>>();
 
     private static void AddBoundOptions<TOptions>(IServiceCollection services, IConfiguration configuration)
         where TOptions : class =>

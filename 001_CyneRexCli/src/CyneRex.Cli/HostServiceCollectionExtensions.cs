@@ -2,6 +2,7 @@ using CyneRex.Cli;
 using CyneRex.Cli.Diagnostics;
 using CyneRex.Cli.Logging;
 using CyneRex.Cli.Shell;
+using CyneRex.Cli.Stacks;
 using CyneRex.Cli.UserData;
 using CyneRex.Core.Cryptography;
 using CyneRex.Core.Diagnostics;
@@ -24,13 +25,17 @@ using CyneRex.Metadata.Services.Description;
 using CyneRex.Metadata.Services.Retrieval;
 using CyneRex.Metadata.Services.Statistics;
 using CyneRex.ProgressEx;
+using CyneRex.Processes.Org.GitAuthProcesses;
 using CyneRex.Processes.Org.Statistics;
+using CyneRex.Processes.Stack.Services.SignIn;
+using CyneRex.Processes.Stack.Stacks.Messages;
 using CyneRex.Rest.Client;
 using CyneRex.ServiceEnvironments;
 using CyneRex.Tooling.Client;
 using CyneRex.Tooling.Services;
 using CyneRex.Utility.PersistentCache;
 using CyneRex.Utility.Polly;
+using IDeliverable.Utils.Core.Handlers;
 using Microsoft.ApplicationInsights;
 using Microsoft.ApplicationInsights.Extensibility;
 using Microsoft.Extensions.Configuration;
@@ -43,7 +48,7 @@ static class HostServiceCollectionExtensions
 {
     /// <summary>
     /// Registers the services that every command runs with: console, logging, progress, diagnostics,
-    /// telemetry, updates, org access, metadata and archives, and Git.
+    /// telemetry, updates, org access, metadata and archives, Git, and stacks.
     /// </summary>
     public static IServiceCollection AddHostServices(this IServiceCollection services, IConfiguration configuration, HostOptions hostOptions, ServiceEnvironmentOptions serviceEnvironmentOptions, TelemetryInitializer telemetryInitializer, ConsolePrinter printer, LogMessageMasker masker)
     {
@@ -109,6 +114,11 @@ static class HostServiceCollectionExtensions
         services.AddSingleton<GitCommandExecutor>();
         services.AddSingleton<IGitService, GitService>();
         services.AddSingleton<IGitRepositoryServiceFactory, GitRepositoryServiceFactory>();
+
+        // A stack command's own options give the encryption key (AddStackCommand); other commands have none.
+        services.AddStackProcesses<LicenseKeyStackClientProvider, LocalStorageDefaultStackManager, ConfigurationSelectedStackNameResolver, CredentialsStoreFactory, StaticEncryptionKeyAccessor>(configuration);
+        services.AddSingleton<IHandler<StackDeleted>>(serviceProvider => (CredentialsStoreFactory)serviceProvider.GetRequiredService<ICredentialsStoreFactory>());
+        services.AddSingleton<IGitAuthStore, LocalGitAuthStore>();
 
         return services;
     }

@@ -14,6 +14,8 @@ using CyneRex.Cli.Shell;
 
 namespace CyneRex.Cli.Commands
 {
+    using Stacks = CyneRex.Stacks;
+
     internal abstract class StackCommandBase<TOptions> : CommandBase<TOptions>
         where TOptions : IStackCommandOptions
     {
@@ -33,7 +35,7 @@ namespace CyneRex.Cli.Commands
 
             progressScope.UpdateProgress("reading stack");
             Stacks.Data.Models.Stack currentStack = await CurrentStackAccessor
-                .ReadCurrentStackAsync(autoSelectEnvironment:true, cancellationToken:cancellationToken)
+                .ReadCurrentStackAsync(throwIfUnset:true, cancellationToken:cancellationToken)
                 .ConfigureAwait(false);
 
             Logger.LogDebug("Target stack: " + currentStack.GetLoggableDescription());

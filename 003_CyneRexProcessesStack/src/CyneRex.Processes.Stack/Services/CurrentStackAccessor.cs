@@ -1,6 +1,5 @@
 using IDeliverable.Utils.Core.Handlers;
 using Microsoft.Extensions.Logging;
-using CyneRex.Processes.Stack.Commands;
 using CyneRex.Processes.Stack.Stacks;
 using CyneRex.Stacks.Data;
 using CyneRex.Stacks.Data.Models;

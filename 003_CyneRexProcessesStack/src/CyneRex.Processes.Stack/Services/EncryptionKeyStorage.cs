@@ -4,6 +4,7 @@ using IDeliverable.Utils.Core.Handlers;
 using CyneRex.Core.SecureStorage;
 using CyneRex.Processes.Stack.Stacks.Messages;
 using CyneRex.Stacks.Data.Models;
+using Environment = CyneRex.Stacks.Data.Models.Environment;
 
 namespace CyneRex.Processes.Stack.Services;
 

@@ -232,7 +232,7 @@ namespace CyneRex.Processes.Stack.Stacks
                 if (defaultStack == null || defaultStack.Id == stackToDelete.Id)
                 {
                     mLogger.LogDebug($"Stack '{stackName}' was the default stack; clearing default selection.");
-                    await mDefaultStackManager.SetDefaultStackNameAsync(defaultStackName: null).ConfigureAwait(false);
+                    await mDefaultStackManager.SetDefaultStackNameAsync(stackName: null).ConfigureAwait(false);
                 }
             }
 

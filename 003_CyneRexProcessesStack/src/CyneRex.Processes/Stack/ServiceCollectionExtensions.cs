@@ -5,7 +5,7 @@ using CyneRex.Processes.Stack.Services.SignIn;
 
 namespace Microsoft.Extensions.DependencyInjection;
 
-public static partial class ServiceCollectionExtensions
+static partial class ServiceCollectionExtensions
 {
     public static IServiceCollection AddStackProcesses<
         TStackClientProvider,

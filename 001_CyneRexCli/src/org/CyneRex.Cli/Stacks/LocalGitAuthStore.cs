@@ -40,7 +40,7 @@ namespace CyneRex.Cli.Stacks
 
         public async Task<(string Username, string? Password)?> GetGitAuthAsync(CancellationToken cancellationToken = default)
         {
-            var stack = await mCurrentStackAccessor.ReadCurrentStackAsync(throwOnNotFound: false, cancellationToken).ConfigureAwait(false);
+            var stack = await mCurrentStackAccessor.ReadCurrentStackAsync(throwIfUnset: false, cancellationToken).ConfigureAwait(false);
 
             if (stack == null)
             {
@@ -73,7 +73,7 @@ namespace CyneRex.Cli.Stacks
 
         public async Task SetGitAuthAsync(string? username, string? password, CancellationToken cancellationToken = default)
         {
-            var stack = await mCurrentStackAccessor.ReadCurrentStackAsync(throwOnNotFound: false, cancellationToken).ConfigureAwait(false);
+            var stack = await mCurrentStackAccessor.ReadCurrentStackAsync(throwIfUnset: false, cancellationToken).ConfigureAwait(false);
             if (stack == null)
             {
                 return;

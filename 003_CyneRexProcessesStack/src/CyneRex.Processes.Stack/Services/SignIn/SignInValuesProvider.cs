@@ -12,7 +12,7 @@ using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
 using CyneRex.Stacks.Data.Models;
-using TorvaVan.Utils.Core.Handlers;
+using IDeliverable.Utils.Core.Handlers;
 using Environment = CyneRex.Stacks.Data.Models.Environment;
 using System.Runtime.CompilerServices;
 using MoreLinq;
@@ -187,7 +187,7 @@ internal class SignInValuesProvider : ISignInValuesProvider
                     // We made it!  Cache the working/probed URL
                     stack = await mCurrentStackAccessor.ModifyCurrentStackAsync(stack =>
                     {
-                        environment = stack.GetEnvironmentByName(environment.Name);
+                        environment = stack.GetEnvironmentByName(environment.Name, throwIfMissing: true);
                         environment.SfdcSignInUrl = verifiedSignInUrl;
                     }, cancellationToken).ConfigureAwait(false);
 

@@ -1,6 +1,6 @@
 using System.Threading;
 using System.Threading.Tasks;
-using TorvaVan.Utils.Core.Handlers;
+using IDeliverable.Utils.Core.Handlers;
 using Microsoft.Extensions.Logging;
 using CyneRex.Core.OrgAccess.Password;
 
@@ -24,7 +24,7 @@ public class StackPasswordQueryMessageHandler : IHandler<PasswordQueryMessage>
 
     public async Task HandleAsync(PasswordQueryMessage message, CancellationToken cancellationToken = default)
     {
-        var stack = await mCurrentStackAccessor.ReadCurrentStackAsync(allowNull: false, cancellationToken).ConfigureAwait(false);
+        var stack = await mCurrentStackAccessor.ReadCurrentStackAsync(throwIfUnset: false, cancellationToken).ConfigureAwait(false);
         if (stack == null) return;
 
         mLogger.LogDebug($"Looking for environment with stored credentials matching '{message.Identity}'...'");

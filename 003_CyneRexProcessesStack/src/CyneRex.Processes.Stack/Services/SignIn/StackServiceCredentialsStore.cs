@@ -68,7 +68,7 @@ public class StackServiceCredentialsStore : ICredentialsStore
         {
             if (environment != null)
             {
-                var thisEnvironment = stack.GetEnvironmentByName(environment!.Name);
+                var thisEnvironment = stack.GetEnvironmentByName(environment!.Name, throwIfMissing: true);
                 thisEnvironment.SfdcUsername = encryptedCredentials!.Username!;
                 thisEnvironment.SfdcPassword = encryptedCredentials!.Password;
             }
@@ -86,7 +86,7 @@ public class StackServiceCredentialsStore : ICredentialsStore
         {
             if (environment != null)
             {
-                var thisEnvironment = stack.GetEnvironmentByName(environment!.Name);
+                var thisEnvironment = stack.GetEnvironmentByName(environment!.Name, throwIfMissing: true);
                 thisEnvironment.SfdcUsername = null;
                 thisEnvironment.SfdcPassword = null;
             }

@@ -23,7 +23,7 @@ internal class StackServiceGitAuthStore : IGitAuthStore
 
     public async Task<(string Username, string Password)?> GetGitAuthAsync(CancellationToken cancellationToken = default)
     {
-        var stack = await mCurrentStackAccessor.ReadCurrentStackAsync(cancellationToken: cancellationToken).ConfigureAwait(false);
+        var stack = await mCurrentStackAccessor.ReadCurrentStackAsync(throwIfUnset: false, cancellationToken: cancellationToken).ConfigureAwait(false);
         if (stack?.GitSettings?.Username is null &&
             stack?.GitSettings?.Password is null)
         {

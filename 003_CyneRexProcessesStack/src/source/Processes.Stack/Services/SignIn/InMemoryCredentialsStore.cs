@@ -7,6 +7,8 @@ using System.Threading.Tasks;
 
 namespace CyneRex.Processes.Stack.Services.SignIn
 {
+    using Stacks = CyneRex.Stacks;
+
     public class InMemoryCredentialsStore : ICredentialsStore
     {
         private readonly ConcurrentDictionary<(Guid StackId, Guid? EnvironmentId), SfdcCredentials> mCredentials;

@@ -3,6 +3,8 @@ using System;
 
 namespace CyneRex.Processes.Stack.Services.SignIn
 {
+	using Stacks = CyneRex.Stacks;
+
 	public static class SignInValuesInfer
 	{
 		public static SignInUrl[] GetPossibleSignInUrlsForEnvironment(Uri baseSignInUrl, Stacks.Data.Models.Environment environment)

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace CyneRex.Cli.Commands
+{
+    internal interface IStackCommandOptions
+    {
+        string EncryptionKey { get; }
+
+        IEnumerable<string> EnvironmentNames { get; }
+    }
+}

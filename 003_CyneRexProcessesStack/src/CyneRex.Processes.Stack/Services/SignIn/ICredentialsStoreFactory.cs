@@ -1,0 +1,6 @@
+namespace CyneRex.Processes.Stack.Services.SignIn;
+
+public interface ICredentialsStoreFactory
+{
+    ICredentialsStore GetCredentialsStore(CredentialsStoreLocation location);
+}
