@@ -6,12 +6,14 @@ using CyneRex.Cli.Stacks;
 using CyneRex.Core.DependencyInjection;
 using CyneRex.Core.OrgAccess;
 using CyneRex.Core.OrgAccess.Native;
+using CyneRex.Core.OrgAccess.Password;
 using CyneRex.Metadata.Services;
 using CyneRex.Metadata.Services.Deployment;
 using CyneRex.Processes.Org.Test;
 using CyneRex.Processes.Stack.Services;
 using CyneRex.Processes.Stack.Services.SignIn;
 using CyneRex.ServiceEnvironments;
+using IDeliverable.Utils.Core.Handlers;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.DependencyInjection.Extensions;
@@ -81,13 +83,16 @@ internal static class CommandServiceCollectionExtensions
     }
 
     /// <summary>
-    /// Registers what a stack command needs beyond <see cref="AddCommand"/>: the encryption key from its options or the key storage.
+    /// Registers what a stack command needs beyond <see cref="AddCommand"/>: the encryption key from its options or the key
+    /// storage, and the passwords saved for the stack's environments when the command signs in to them.
     /// </summary>
     public static IServiceCollection AddStackCommand<TCommand, TOptions, TValidator>(this IServiceCollection services, IConfiguration configuration)
         where TCommand : StackCommandBase<TOptions>
         where TOptions : class, IStackCommandOptions, new()
         where TValidator : StackCommandOptionsValidatorBase<TOptions> =>
-        services.AddSingleton<IEncryptionKeyAccessor, EncryptionKeyAccessor<TOptions>>();
+        services
+            .AddSingleton<IEncryptionKeyAccessor, EncryptionKeyAccessor<TOptions>>()
+            .AddSingleton<IHandler<PasswordQueryMessage>, StackPasswordQueryMessageHandler>();
 
     private static void AddBoundOptions<TOptions>(IServiceCollection services, IConfiguration configuration)
         where TOptions : class =>

@@ -101,9 +101,9 @@ internal static class StacksOutputExtensions
 
         printer.PrintTable(
             writer: writer,
-            cells: cells,
-            baseIndent: baseIndent,
-            columns: columns);
+            values: cells,
+            indent: baseIndent,
+            columnDefinitions: columns);
     }
 
     /// <summary>

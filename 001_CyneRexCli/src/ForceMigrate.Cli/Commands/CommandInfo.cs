@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using CyneRex.Cli.Arguments;
-// using CyneRex.Cli.Commands.Auth.Git.CredentialHelper;
+using CyneRex.Cli.Commands.Auth.Git.CredentialHelper;
 // using CyneRex.Cli.Commands.Env.Branch.Switch;
 // using CyneRex.Cli.Commands.Env.FlowIn;
 // using CyneRex.Cli.Commands.Env.FlowMerge;
@@ -24,7 +24,7 @@ using CyneRex.Cli.Commands.Metadata.Stats;
 // using CyneRex.Cli.Commands.Sandbox.SbDelete;
 // using CyneRex.Cli.Commands.Sandbox.SbList;
 // using CyneRex.Cli.Commands.Sandbox.SbRefresh;
-// using CyneRex.Cli.Commands.Stack.SetDefault;
+using CyneRex.Cli.Commands.Stack.SetDefault;
 using CyneRex.Licensing;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
@@ -88,21 +88,21 @@ namespace CyneRex.Cli.Commands
 
             // Stack.Create.CreateCommand.Info,
 
-            // Stack.List.ListCommand.Info,
+            Stack.List.ListCommand.Info,
 
-            // Stack.Delete.DeleteCommand.Info,
+            Stack.Delete.DeleteCommand.Info,
 
-            // SetDefaultCommand.Info,
+            SetDefaultCommand.Info,
 
             Auth.Key.Create.CreateCommand.Info,
 
-            // Auth.Key.Save.SaveCommand.Info,
+            Auth.Key.Save.SaveCommand.Info,
 
-            // Auth.Salesforce.Save.SaveCommand.Info,
+            Auth.Salesforce.Save.SaveCommand.Info,
 
-            // CredentialHelperCommand.Info,
+            CredentialHelperCommand.Info,
 
-            // Auth.Git.Save.SaveCommand.Info,
+            Auth.Git.Save.SaveCommand.Info,
 
             // Env.Branch.List.ListCommand.Info,
 

@@ -1,6 +1,5 @@
 using IDeliverable.Utils.Core.Handlers;
 using Microsoft.Extensions.Configuration;
-using CyneRex.Core.OrgAccess.Password;
 using CyneRex.Processes.Org.GitAuthProcesses;
 using CyneRex.Processes.Stack.Services;
 using CyneRex.Processes.Stack.Services.SignIn;
@@ -31,7 +30,6 @@ static partial class ServiceCollectionExtensions
 
         services.AddHttpClient<ISignInValuesProvider, SignInValuesProvider>()
             .ConfigurePrimaryHttpMessageHandler(() => new HttpClientHandler { AllowAutoRedirect = false });
-        services.AddSingleton<IHandler<PasswordQueryMessage>, StackPasswordQueryMessageHandler>();
 
         services.AddSingleton<IGitAuthProcesses, GitAuthProcesses>();
         services.AddSingleton<IGitAuthStore, StackServiceGitAuthStore>();

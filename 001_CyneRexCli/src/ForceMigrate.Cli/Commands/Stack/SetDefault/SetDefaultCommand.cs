@@ -35,7 +35,7 @@ namespace CyneRex.Cli.Commands.Stack.SetDefault
                 throw new Exception($"Cannot set stack '{Options.StackName}' as default because it does not exist.");
             }
             await mDefaultStackManager.SetDefaultStackNameAsync(Options.StackName, cancellationToken).ConfigureAwait(false);
-            Printer.PrintLineToError($"Stack '{Options.StackName}' was set as the default stack.", semanticColor:SemanticColor.Success);
+            Printer.PrintLineToError($"Stack '{Options.StackName}' was set as the default stack.", semantic:SemanticColor.Success);
         }
     }
 }

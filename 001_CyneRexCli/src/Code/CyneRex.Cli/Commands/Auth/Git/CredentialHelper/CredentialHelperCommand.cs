@@ -16,6 +16,8 @@ using CommandInfo = CyneRex.Cli.Commands.CommandInfo;
 
 namespace CyneRex.Cli.Commands.Auth.Git.CredentialHelper;
 
+using Stacks = CyneRex.Stacks;
+
 internal class CredentialHelperCommand : StackCommandBase<CredentialHelperOptions>
 {
 	private readonly ICurrentStackAccessor mCurrentStackAccessor;
@@ -23,9 +25,9 @@ internal class CredentialHelperCommand : StackCommandBase<CredentialHelperOption
 
 	public static readonly CommandInfo Info = new CommandInfo(
 		name: "auth:git:credentialhelper",
-		summary: "Git credential helper for credentials saved in CyneRex",
-		configureArguments: argumentSpecification => argumentSpecification.AddOptions<CredentialHelperOptions>(),
-		configureServices: null,
+		description: "Git credential helper for credentials saved in CyneRex",
+		registerArguments: argumentSpecification => argumentSpecification.AddOptions<CredentialHelperOptions>(),
+		registerServices: (services, configuration) => services.AddStackCommand<CredentialHelperCommand, CredentialHelperOptions, CredentialHelperOptionsValidator>(configuration),
 		isHidden: false
 		);
 
@@ -70,7 +72,7 @@ internal class CredentialHelperCommand : StackCommandBase<CredentialHelperOption
 		var knownHost = GetKeyFromInputLines("host");
 		var knownPath = GetKeyFromInputLines("path");
 
-		var stack = await mCurrentStackAccessor.ReadCurrentStackAsync(throwIfUnavailable: true, cancellationToken).ConfigureAwait(false);
+		var stack = await mCurrentStackAccessor.ReadCurrentStackAsync(throwIfUnset: true, cancellationToken).ConfigureAwait(false);
 
 		if (!GitContextIsApplicable(knownProtocol, knownHost, knownPath, stack!))
 		{

@@ -25,7 +25,7 @@ namespace CyneRex.Cli.Commands.Auth.Git.Save
             {
                 services.AddStackCommand<SaveCommand, SaveOptions, SaveOptionsValidator>(configuration);
             },
-            requireStack: false
+            isStackBasedCommand: false
         );
 
         private readonly ICurrentStackAccessor mCurrentStackAccessor;

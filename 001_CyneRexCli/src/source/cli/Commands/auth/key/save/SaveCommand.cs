@@ -24,7 +24,7 @@ namespace CyneRex.Cli.Commands.Auth.Key.Save
             {
                 services.AddStackCommand<SaveCommand, SaveOptions, SaveOptionsValidator>(configuration);
             },
-            requireStack: true
+            isStackBasedCommand: true
         );
 
         private readonly IEncryptionKeyStorage mEncryptionKeyStorage;
@@ -67,7 +67,7 @@ namespace CyneRex.Cli.Commands.Auth.Key.Save
             }
             else
             {
-                var environment = stack.GetEnvironmentByName(Options.EnvironmentName, isExpected: true);
+                var environment = stack.GetEnvironmentByName(Options.EnvironmentName, throwIfMissing: true);
                 if (clearKey)
                 {
                     //  Clear the saved key

@@ -1,7 +1,5 @@
 using Microsoft.Extensions.Options;
 using CyneRex.Core.Cryptography;
-using CyneRex.Processes.Org.OrgLocks;
-using CyneRex.Processes.Org.UserSets;
 using CyneRex.Stacks.Data;
 using System;
 

@@ -9,6 +9,8 @@ using System.Threading.Tasks;
 
 namespace CyneRex.Cli.Commands.Auth.Salesforce.Save
 {
+    using Stacks = CyneRex.Stacks;
+
     internal class SaveCommand
         : StackCommandBase<SaveOptions>
     {
@@ -23,7 +25,7 @@ namespace CyneRex.Cli.Commands.Auth.Salesforce.Save
             {
                 services.AddStackCommand<SaveCommand, SaveOptions, SaveOptionsValidator>(configuration);
             },
-            requireStack: true
+            isStackBasedCommand: true
         );
 
         private readonly ICredentialsStoreFactory mCredentialsStoreFactory;
@@ -56,7 +58,7 @@ namespace CyneRex.Cli.Commands.Auth.Salesforce.Save
             Stacks.Data.Models.Environment environment = null;
             if(!string.IsNullOrEmpty(Options.EnvironmentName))
             {
-                environment = stack.GetEnvironmentByName(Options.EnvironmentName, isExpected: true);
+                environment = stack.GetEnvironmentByName(Options.EnvironmentName, throwIfMissing: true);
             }
 
             //  Perform the appropriate action

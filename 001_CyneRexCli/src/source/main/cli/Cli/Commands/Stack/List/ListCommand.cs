@@ -7,10 +7,11 @@ using CyneRex.Cli.Arguments.Attributes;
 using CyneRex.Cli.Output;
 using CyneRex.Processes.Stack.Services;
 using CyneRex.Processes.Stack.Stacks;
-using CyneRex.Utility.Text;
 
 namespace CyneRex.Cli.Commands.Stack.List
 {
+    using Stacks = CyneRex.Stacks;
+
     internal class ListCommand : CommandBase<ListOptions>
     {
         public static readonly CommandInfo Info = new("stack:list", "List available stacks", x =>
