@@ -107,7 +107,7 @@ public static class Stacks
                     return Results.Conflict($"Snapshot '{body["id"]}' exists already.");
 
                 body["environmentId"] = environmentId;
-                body["number"] = snapshots.Count + 1;
+                body["number"] = (long)snapshots.Count + 1;
                 body["createdUtc"] = DateTime.UtcNow;
                 body["isDeleted"] = false;
                 snapshots.Add(body);
