@@ -7,10 +7,10 @@ using CyneRex.Cli.Commands.Auth.Git.CredentialHelper;
 // using CyneRex.Cli.Commands.Env.FlowMerge;
 // using CyneRex.Cli.Commands.Env.FlowOut;
 // using CyneRex.Cli.Commands.Env.Rollback;
-// using CyneRex.Cli.Commands.Env.Tags.Delete;
-// using CyneRex.Cli.Commands.Env.Tags.Get;
-// using CyneRex.Cli.Commands.Env.Tags.Set;
-// using CyneRex.Cli.Commands.Env.Unlock;
+using CyneRex.Cli.Commands.Env.Tags.Delete;
+using CyneRex.Cli.Commands.Env.Tags.Get;
+using CyneRex.Cli.Commands.Env.Tags.Set;
+using CyneRex.Cli.Commands.Env.Unlock;
 using CyneRex.Cli.Commands.Metadata.Apply;
 using CyneRex.Cli.Commands.Metadata.Deploy;
 using CyneRex.Cli.Commands.Metadata.Describe;
@@ -104,7 +104,7 @@ namespace CyneRex.Cli.Commands
 
             Auth.Git.Save.SaveCommand.Info,
 
-            // Env.Branch.List.ListCommand.Info,
+            Env.Branch.List.ListCommand.Info,
 
             // SwitchCommand.Info,
 
@@ -112,21 +112,21 @@ namespace CyneRex.Cli.Commands
 
             // Env.Delete.DeleteCommand.Info,
 
-            // UnlockCommand.Info,
+            UnlockCommand.Info,
 
-            // Env.List.ListCommand.Info,
+            Env.List.ListCommand.Info,
 
-            // TagsSetCommand.Info,
+            TagsSetCommand.Info,
 
-            // TagsGetCommand.Info,
+            TagsGetCommand.Info,
 
-            // TagsDeleteCommand.Info,
+            TagsDeleteCommand.Info,
 
             // RollbackCommand.Info,
 
-            // Env.Snapshot.Delete.DeleteCommand.Info,
+            Env.Snapshot.Delete.DeleteCommand.Info,
 
-            // Env.Snapshot.List.ListCommand.Info,
+            Env.Snapshot.List.ListCommand.Info,
 
             // Env.Test.TestCommand.Info,
 

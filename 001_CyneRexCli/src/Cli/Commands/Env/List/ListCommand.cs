@@ -16,8 +16,8 @@ internal class ListCommand : CommandBase<ListOptions>
 {
     public static readonly CommandInfo Info = new(
         "env:list", "List environments in stack",
-        argumentSpecification => argumentSpecification.AddOptions<ListOptions>(), _ => { },
-        enableRemoteIfNeeded: true, useStackFromWorkingDirIfNoneSpecified: true);
+        argumentSpecification => argumentSpecification.AddOptions<ListOptions>(), (_, _) => { },
+        isStackBasedCommand: true);
 
     private readonly ICurrentStackAccessor mCurrentStackAccessor;
 
@@ -36,7 +36,7 @@ internal class ListCommand : CommandBase<ListOptions>
         using (ProgressScopeProvider.CreateScope("Read environments from state store", cancellationToken: cancellationToken))
         {
             var stack = await mCurrentStackAccessor
-                .ReadCurrentStackAsync(stackCommandEnabledOnly: true, cancellationToken)
+                .ReadCurrentStackAsync(throwIfUnset: true, cancellationToken)
                 .ConfigureAwait(continueOnCapturedContext: false);
             environments = stack.Environments;
         }

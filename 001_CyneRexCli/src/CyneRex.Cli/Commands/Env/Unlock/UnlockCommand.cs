@@ -3,9 +3,12 @@ using CyneRex.Cli.Shell;
 
 namespace CyneRex.Cli.Commands.Env.Unlock;
 
-[Command("env:unlock", "Unlock an environment")]
 class UnlockCommand : StackCommandBase<UnlockOptions>
 {
+	public static readonly CommandInfo Info = new("env:unlock", "Unlock an environment",
+		spec => spec.AddOptions<UnlockOptions>(),
+		(services, configuration) => services.AddStackCommand<UnlockCommand, UnlockOptions, UnlockOptionsValidator>(configuration),
+		isStackBasedCommand: true);
 
 	public UnlockCommand(
 		ILogger<UnlockCommand> logger,
@@ -20,7 +23,7 @@ class UnlockCommand : StackCommandBase<UnlockOptions>
 	public override async Task ExecuteAsync(CancellationToken cancellationToken = default)
 	{
 		if (Printer.CanPrompt() && !HostOptions.NoConfirm &&
-			!Printer.PromptForYesNo($"Are you sure you want to unlock the environment '{Options.EnvironmentName}'?", defaultVal: false))
+			!Printer.PromptForYesNo($"Are you sure you want to unlock the environment '{Options.EnvironmentName}'?", defaultChoiceIsYes: false))
 		{
 			Printer.PrintLineToError($"Environment was not unlocked.");
 			return;

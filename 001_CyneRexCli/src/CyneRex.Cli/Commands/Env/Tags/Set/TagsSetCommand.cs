@@ -9,9 +9,13 @@ using Environment = CyneRex.Stacks.Data.Models.Environment;
 
 namespace CyneRex.Cli.Commands.Env.Tags.Set;
 
-[Command("env:tags:set", "Set tags on environments")]
+using Stacks = CyneRex.Stacks;
+
 class TagsSetCommand : CommandBase<TagsSetOptions>
 {
+	public static readonly CommandInfo Info = new("env:tags:set", "Set tags on environments",
+		spec => spec.AddOptions<TagsSetOptions>(), (_, _) => { }, isStackBasedCommand: true);
+
 	private readonly ICurrentStackAccessor mCurrentStackAccessor;
 
 
@@ -33,7 +37,7 @@ class TagsSetCommand : CommandBase<TagsSetOptions>
 
 		if (!tags.Any()) return;
 
-		var stack = await mCurrentStackAccessor.ReadCurrentStackAsync(rereadWhenCached: true,
+		var stack = await mCurrentStackAccessor.ReadCurrentStackAsync(throwIfUnset: true,
 				cancellationToken)
 			.ConfigureAwait(false);
 
@@ -88,7 +92,7 @@ class TagsSetCommand : CommandBase<TagsSetOptions>
 		{
 			if (!Printer.PromptForYesNo(
 					$"{modificationCount} existing tag values will be replaced in stack '{stack.Name}'. Are you sure you want to continue?",
-					defaultVal: false))
+					defaultChoiceIsYes: false))
 			{
 				Printer.PrintLineToError("No changes were made.");
 				return;
@@ -97,7 +101,7 @@ class TagsSetCommand : CommandBase<TagsSetOptions>
 
 		if (additionCount > 0 || modificationCount > 0)
 		{
-			stack = await mCurrentStackAccessor.ModifyCurrentStackAsync((Stack @in) =>
+			stack = await mCurrentStackAccessor.ModifyCurrentStackAsync((Stacks.Data.Models.Stack @in) =>
 			{
 				foreach (var envName in Options.EnvironmentNames)
 				{

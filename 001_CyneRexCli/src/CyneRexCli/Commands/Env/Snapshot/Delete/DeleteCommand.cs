@@ -33,8 +33,8 @@ namespace CyneRex.Cli.Commands.Env.Snapshot.Delete
             using var progressScope = ProgressScopeProvider.CreateScope("Delete snapshots", cancellationToken: cancellationToken);
 
             progressScope.UpdateProgress("reading stack");
-            var environment = (await CurrentStackAccessor.ReadCurrentStackAsync(allowCache: true, cancellationToken).ConfigureAwait(false))
-                                .GetEnvironmentByName(Options.EnvironmentName, ensureExists: true);
+            var environment = (await CurrentStackAccessor.ReadCurrentStackAsync(throwIfUnset: true, cancellationToken).ConfigureAwait(false))
+                                .GetEnvironmentByName(Options.EnvironmentName, throwIfMissing: true);
 
             var snapshotNumbers = Options.SnapshotNumberRanges.SelectMany(rangeValue => rangeValue).Distinct();
 
@@ -54,7 +54,7 @@ namespace CyneRex.Cli.Commands.Env.Snapshot.Delete
 
             if (Printer.CanPrompt() && !HostOptions.NoConfirm)
             {
-                if (!Printer.PromptForYesNo($"Are you sure you want to delete snapshot(s) '{string.Join("', '", snapshotRanges)}'? {snapshots.Length} snapshot(s) will be deleted.", yesIsDefault: false))
+                if (!Printer.PromptForYesNo($"Are you sure you want to delete snapshot(s) '{string.Join("', '", snapshotRanges)}'? {snapshots.Length} snapshot(s) will be deleted.", defaultChoiceIsYes: false))
                 {
                     Logger.LogDebug("Snapshot deletion was aborted because the action was not confirmed.");
                     Printer.PrintLineToError("Snapshots were not deleted.");
@@ -67,12 +67,12 @@ namespace CyneRex.Cli.Commands.Env.Snapshot.Delete
             progressScope.UpdateProgress("deleting snapshots");
             Logger.LogDebug($"Deleting {snapshots.Length} snapshot(s).");
             await mStackRepository.DeleteEnvironmentSnapshotsAsync(snapshots, cancellationToken).ConfigureAwait(false);
-            Printer.PrintLineToError($"{snapshots.Length} snapshot(s) numbered '{string.Join("', '", snapshotRanges)}' were deleted.", semanticColor: Shell.SemanticColor.Success);
+            Printer.PrintLineToError($"{snapshots.Length} snapshot(s) numbered '{string.Join("', '", snapshotRanges)}' were deleted.", semantic: Shell.SemanticColor.Success);
         }
 
 
         public static readonly CommandInfo Info = new CommandInfo(name: "env:snapshot:delete",
-                                                                  usageText: "Delete snapshots of an environment",
+                                                                  description: "Delete snapshots of an environment",
                                                                   argumentSpecification =>
                                                                   {
                                                                       argumentSpecification.AddOptions<DeleteOptions>();
@@ -81,9 +81,7 @@ namespace CyneRex.Cli.Commands.Env.Snapshot.Delete
                                                                   {
                                                                       services.AddStackCommand<DeleteCommand, DeleteOptions, DeleteOptionsValidator>(configuration);
                                                                   },
-                                                                  extractIntoSubDirectory: true,
-                                                                  addRequiredServices: true,
-                                                                  namedAsOptionsRecipient: true,
-                                                                  features: new[] { LicenseFeature.Snapshots });
+                                                                  isStackBasedCommand: true,
+                                                                  requiredLicenseFeatures: new[] { LicenseFeature.Snapshots });
     }
 }

@@ -30,8 +30,8 @@ namespace CyneRex.Cli.Commands.Env.Snapshot.List
 
         public override async Task ExecuteAsync(CancellationToken cancellationToken)
         {
-            var environment = (await CurrentStackAccessor.ReadCurrentStackAsync(allowCache: true, cancellationToken).ConfigureAwait(false))
-                                .GetEnvironmentByName(Options.EnvironmentName, ensureExists: true);
+            var environment = (await CurrentStackAccessor.ReadCurrentStackAsync(throwIfUnset: true, cancellationToken).ConfigureAwait(false))
+                                .GetEnvironmentByName(Options.EnvironmentName, throwIfMissing: true);
 
             IEnumerable<EnvironmentSnapshot> snapshots;
 
@@ -44,12 +44,12 @@ namespace CyneRex.Cli.Commands.Env.Snapshot.List
                 snapshots = await mStackRepository.ListEnvironmentSnapshotsAsync(environment.Id, environment.GitBranchName, cancellationToken).ConfigureAwait(false);
             }
 
-            snapshots.PrintAsList(Options.ShowAllBranches, Printer, outputStream: Console.Out, HostOptions.OutputJson ? OutputFormat.Json : OutputFormat.Text, indentLevel: 0);
+            snapshots.PrintAsList(Options.ShowAllBranches, Printer, writer: Console.Out, HostOptions.OutputJson ? OutputFormat.Json : OutputFormat.Pretty, baseIndent: 0);
         }
 
 
         public static readonly CommandInfo Info = new CommandInfo(name: "env:snapshot:list",
-                                                                  usageText: "List snapshots of an environment",
+                                                                  description: "List snapshots of an environment",
                                                                   argumentSpecification =>
                                                                   {
                                                                       argumentSpecification.AddOptions<ListOptions>();
@@ -58,9 +58,7 @@ namespace CyneRex.Cli.Commands.Env.Snapshot.List
                                                                   {
                                                                       services.AddStackCommand<ListCommand, ListOptions, ListOptionsValidator>(configuration);
                                                                   },
-                                                                  extractIntoSubDirectory: true,
-                                                                  addRequiredServices: true,
-                                                                  namedAsOptionsRecipient: true,
-                                                                  features: new[] { LicenseFeature.Snapshots });
+                                                                  isStackBasedCommand: true,
+                                                                  requiredLicenseFeatures: new[] { LicenseFeature.Snapshots });
     }
 }

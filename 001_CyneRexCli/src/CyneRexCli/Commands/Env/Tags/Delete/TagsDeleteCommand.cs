@@ -30,7 +30,7 @@ namespace CyneRex.Cli.Commands.Env.Tags.Delete
                 return;
             }
 
-            var stack = await mCurrentStackAccessor.ReadCurrentStackAsync(allowCache: true, cancellationToken).ConfigureAwait(false);
+            var stack = await mCurrentStackAccessor.ReadCurrentStackAsync(throwIfUnset: true, cancellationToken).ConfigureAwait(false);
 
             var nonExistingEnvironments = Options.EnvironmentNames.Where(x => stack.GetEnvironmentByName(x, false) == null)
                                                                   .OrderBy(x => x)
@@ -44,7 +44,7 @@ namespace CyneRex.Cli.Commands.Env.Tags.Delete
             var tagsToBeDeleted = 0;
             foreach (var environmentName in Options.EnvironmentNames.OrderBy(x => x))
             {
-                var environment = stack.GetEnvironmentByName(environmentName, ensureExists: true);
+                var environment = stack.GetEnvironmentByName(environmentName, throwIfMissing: true);
                 Printer.PrintLineToError($"Environment '{environmentName}':");
 
                 foreach (var tagName in Options.TagNames.OrderBy(x => x))
@@ -52,7 +52,7 @@ namespace CyneRex.Cli.Commands.Env.Tags.Delete
                     if (environment.Tags.ContainsKey(tagName))
                     {
                         var tagText = environment.Tags[tagName] == null ? tagName : tagName + ":" + environment.Tags[tagName];
-                        Printer.PrintLineToError("[-] " + tagText, indentLevel: 1, SemanticColor.Deletion);
+                        Printer.PrintLineToError("[-] " + tagText, indent: 1, SemanticColor.Deletion);
                         tagsToBeDeleted++;
                     }
                 }
@@ -60,7 +60,7 @@ namespace CyneRex.Cli.Commands.Env.Tags.Delete
 
             if (!HostOptions.NoConfirm && Printer.CanPrompt() && tagsToBeDeleted > 0)
             {
-                if (!Printer.PromptForYesNo($"{tagsToBeDeleted} tags will be deleted in stack '{stack.Name}'. Are you sure you want to continue?", yesIsDefault: false))
+                if (!Printer.PromptForYesNo($"{tagsToBeDeleted} tags will be deleted in stack '{stack.Name}'. Are you sure you want to continue?", defaultChoiceIsYes: false))
                 {
                     Printer.PrintLineToError("No changes were made.");
                     return;
@@ -73,7 +73,7 @@ namespace CyneRex.Cli.Commands.Env.Tags.Delete
                 {
                     foreach (var environmentName in Options.EnvironmentNames)
                     {
-                        var environment = stack.GetEnvironmentByName(environmentName, ensureExists: true);
+                        var environment = stack.GetEnvironmentByName(environmentName, throwIfMissing: true);
 
                         foreach (var tagName in Options.TagNames)
                         {
@@ -97,17 +97,14 @@ namespace CyneRex.Cli.Commands.Env.Tags.Delete
 
 
         public static readonly CommandInfo Info = new CommandInfo(name: "env:tags:delete",
-                                                                  usageText: "Delete tags from environments",
+                                                                  description: "Delete tags from environments",
                                                                   argumentSpecification =>
                                                                   {
                                                                       argumentSpecification.AddOptions<TagsDeleteOptions>();
                                                                   },
                                                                   (services, configuration) =>
                                                                   {
-                                                                      services.AddOptions<TagsDeleteOptions, TagsDeleteOptionsValidator>(configuration);
                                                                   },
-                                                                  extractIntoSubDirectory: false,
-                                                                  addRequiredServices: true,
-                                                                  namedAsOptionsRecipient: true);
+                                                                  isStackBasedCommand: true);
     }
 }

@@ -25,16 +25,16 @@ namespace CyneRex.Cli.Commands.Env.Tags.Get
 
         public override async Task ExecuteAsync(CancellationToken cancellationToken)
         {
-            var stack = await mCurrentStackAccessor.ReadCurrentStackAsync(allowCache: true, cancellationToken).ConfigureAwait(false);
+            var stack = await mCurrentStackAccessor.ReadCurrentStackAsync(throwIfUnset: true, cancellationToken).ConfigureAwait(false);
 
             if (Options.ValueOnly)
             {
-                var env = stack.GetEnvironmentByName(Options.EnvironmentNames.Single(), ensureExists: true);
+                var env = stack.GetEnvironmentByName(Options.EnvironmentNames.Single(), throwIfMissing: true);
                 var tag = Options.TagNames.Single();
 
                 if (env.Tags.TryGetValue(tag, out var value))
                 {
-                    value.Print(Printer, Console.Out, HostOptions.OutputJson ? OutputFormat.Json : OutputFormat.Text);
+                    value.Print(Printer, Console.Out, HostOptions.OutputJson ? OutputFormat.Json : OutputFormat.Pretty);
                 }
                 else
                 {
@@ -57,7 +57,7 @@ namespace CyneRex.Cli.Commands.Env.Tags.Get
 
                 var environmentsWithTags = Options.EnvironmentNames
                                                   .OrderBy(name => name, comparer)
-                                                  .Select(name => stack.GetEnvironmentByName(name, ensureExists: true))
+                                                  .Select(name => stack.GetEnvironmentByName(name, throwIfMissing: true))
                                                   .ToDictionary(environment => environment.Name,
                                                                 environment => environment.Tags
                                                                                           .Where(tag => getAllTags || Options.TagNames.Contains(tag.Key, StringComparer.OrdinalIgnoreCase))
@@ -74,16 +74,16 @@ namespace CyneRex.Cli.Commands.Env.Tags.Get
                     {
                         var environmentName = environmentWithTags.Key;
 
-                        Printer.PrintLine(Console.Out, $"{environmentName}:", indentLevel: 0, SemanticColor.Emphasis);
+                        Printer.PrintLine(Console.Out, $"{environmentName}:", indent: 0, SemanticColor.Emphasis);
 
                         if (!environmentWithTags.Value.Any())
                         {
-                            Printer.PrintLine(Console.Out, "(no tags)", indentLevel: 1);
+                            Printer.PrintLine(Console.Out, "(no tags)", indent: 1);
                         }
 
                         foreach (var tagWithValue in environmentWithTags.Value)
                         {
-                            Printer.PrintLine(Console.Out, $"{tagWithValue.Key}{(tagWithValue.Value != null ? $": {tagWithValue.Value}" : "")}", indentLevel: 1);
+                            Printer.PrintLine(Console.Out, $"{tagWithValue.Key}{(tagWithValue.Value != null ? $": {tagWithValue.Value}" : "")}", indent: 1);
                         }
                     }
                 }
@@ -92,17 +92,14 @@ namespace CyneRex.Cli.Commands.Env.Tags.Get
 
 
         public static readonly CommandInfo Info = new CommandInfo(name: "env:tags:get",
-                                                                  usageText: "Get tags on environments",
+                                                                  description: "Get tags on environments",
                                                                   argumentSpecification =>
                                                                   {
                                                                       argumentSpecification.AddOptions<TagsGetOptions>();
                                                                   },
                                                                   (services, configuration) =>
                                                                   {
-                                                                      services.AddOptions<TagsGetOptions, TagsGetOptionsValidator>(configuration);
                                                                   },
-                                                                  extractIntoSubDirectory: false,
-                                                                  addRequiredServices: true,
-                                                                  namedAsOptionsRecipient: true);
+                                                                  isStackBasedCommand: true);
     }
 }

@@ -1,12 +1,9 @@
 using Microsoft.Extensions.Logging;
-using CyneRex.Cli.Commands.Env.Branch.Update;
 using CyneRex.Cli.Output;
-using CyneRex.Cli.Services;
 using CyneRex.Cli.Shell;
 using CyneRex.Core.Cryptography;
 using CyneRex.Licensing;
 using CyneRex.Processes.Stack.Stacks;
-using CyneRex.Processes.Tooling;
 using Semver;
 using System;
 using System.Collections.Generic;
@@ -15,7 +12,6 @@ using System.Reactive.Linq;
 using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
-using static CyneRex.Cli.Streams.IncrementalRxStream;
 
 namespace CyneRex.Cli.Commands.Env.Branch.List
 {
@@ -46,7 +42,7 @@ namespace CyneRex.Cli.Commands.Env.Branch.List
             //  Read stack and environment
 
             var stack = await CurrentStackAccessor.ReadCurrentStackAsync(true, cancellationToken).ConfigureAwait(false);
-            var environment = stack.GetEnvironmentByName(Options.EnvironmentName, isExpected: true);
+            var environment = stack.GetEnvironmentByName(Options.EnvironmentName, throwIfMissing: true);
 
             //  Write environment snapshots
 
@@ -55,7 +51,7 @@ namespace CyneRex.Cli.Commands.Env.Branch.List
                 .GroupBy(s => s.Environment.GitBranchName)
                 .Select(g => g.OrderByDescending(s => s.Number).First());
 
-            var outputFormat = HostOptions.OutputJson ? OutputFormat.Json : OutputFormat.Text;
+            var outputFormat = HostOptions.OutputJson ? OutputFormat.Json : OutputFormat.Pretty;
             snapshots.PrintAsGitBranches(environment.GitBranchName, Printer, Console.Out, outputFormat);
         }
 
@@ -70,12 +66,10 @@ namespace CyneRex.Cli.Commands.Env.Branch.List
             },
             (services, configuration) =>
             {
+                services.AddStackCommand<ListCommand, ListOptions, ListOptionsValidator>(configuration);
             },
-            requireStack: true,
-            createNotNeeded: true,
-            simulateNotAllowed: true,
-            requiredFeatures:
-                LicenseFeature.ConfigurationAccess
+            isStackBasedCommand: true,
+            requiredLicenseFeatures: new[] { LicenseFeature.ConfigurationAccess }
         );
     }
 }
