@@ -4,7 +4,8 @@ namespace CyneRex.Cli.Commands
     {
         Pretty,
         Json,
-        Text,
-        Flat
+        Flat,
+        /// <summary>Plain text for a terminal: the same output as <see cref="Pretty"/>.</summary>
+        Text = Pretty
     }
 }

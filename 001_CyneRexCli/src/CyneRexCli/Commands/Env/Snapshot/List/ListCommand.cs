@@ -44,7 +44,7 @@ namespace CyneRex.Cli.Commands.Env.Snapshot.List
                 snapshots = await mStackRepository.ListEnvironmentSnapshotsAsync(environment.Id, environment.GitBranchName, cancellationToken).ConfigureAwait(false);
             }
 
-            snapshots.PrintAsList(Options.ShowAllBranches, Printer, writer: Console.Out, HostOptions.OutputJson ? OutputFormat.Json : OutputFormat.Pretty, baseIndent: 0);
+            snapshots.PrintAsList(Options.ShowAllBranches, Printer, writer: Console.Out, HostOptions.OutputJson ? OutputFormat.Json : OutputFormat.Text, baseIndent: 0);
         }
 
 

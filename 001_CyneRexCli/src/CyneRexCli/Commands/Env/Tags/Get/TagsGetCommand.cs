@@ -34,7 +34,7 @@ namespace CyneRex.Cli.Commands.Env.Tags.Get
 
                 if (env.Tags.TryGetValue(tag, out var value))
                 {
-                    value.Print(Printer, Console.Out, HostOptions.OutputJson ? OutputFormat.Json : OutputFormat.Pretty);
+                    value.Print(Printer, Console.Out, HostOptions.OutputJson ? OutputFormat.Json : OutputFormat.Text);
                 }
                 else
                 {

@@ -51,7 +51,7 @@ namespace CyneRex.Cli.Commands.Env.Branch.List
                 .GroupBy(s => s.Environment.GitBranchName)
                 .Select(g => g.OrderByDescending(s => s.Number).First());
 
-            var outputFormat = HostOptions.OutputJson ? OutputFormat.Json : OutputFormat.Pretty;
+            var outputFormat = HostOptions.OutputJson ? OutputFormat.Json : OutputFormat.Text;
             snapshots.PrintAsGitBranches(environment.GitBranchName, Printer, Console.Out, outputFormat);
         }
 
