@@ -35,7 +35,7 @@ internal class BranchingCommitBranchStrategyFactory : ICommitBranchStrategyFacto
 				component => MetadataItemIncludeSpec
 					.ForItem
 					(
-						isInclude: true,
+						isExclude: false,
 						component.PackageName,
 						mMetadataItemNameParser.ParseComponentName(component.ComponentType, component.ComponentName).Item3,
 						component.ComponentType,
@@ -67,7 +67,7 @@ internal class BranchingCommitBranchStrategyFactory : ICommitBranchStrategyFacto
 						componentsGroupedByParityCommitHash => new CommitBranch
 						(
 							componentsGroupedByParityCommitHash.Key, //Use the parity commit hash to restore components to last known parity...
-							components: mEnvironmentState
+							includeSpecs: mEnvironmentState
 								.UndeployableComponents
 								.Select
 								(

@@ -1,6 +1,8 @@
 using IDeliverable.Utils.Core.Handlers;
 using Microsoft.Extensions.Configuration;
+using CyneRex.Core.Diagnostics;
 using CyneRex.Processes.Org.GitAuthProcesses;
+using CyneRex.Processes.Stack;
 using CyneRex.Processes.Stack.Services;
 using CyneRex.Processes.Stack.Services.SignIn;
 using CyneRex.Processes.Stack.Stacks;
@@ -23,6 +25,12 @@ static partial class ServiceCollectionExtensions
         services.AddSingleton<IStackRepository, StackRepository>();
         services.AddSingleton<ICurrentStackAccessor, CurrentStackAccessor>();
         services.AddSingleton<IEnvironmentLeaseManager, EnvironmentLeaseManager>();
+        services.AddSingleton<WorkspaceManager>();
+        services.AddSingleton<IWorkspaceManager>(serviceProvider => serviceProvider.GetRequiredService<WorkspaceManager>());
+        services.AddSingleton<IDiagnosticContentProvider>(serviceProvider => serviceProvider.GetRequiredService<WorkspaceManager>());
+        services.AddSingleton<IDiagnosticContentProvider, StackStateDiagnosticContentProvider>();
+        services.AddSingleton<IEnvironmentContextFactory, EnvironmentContextFactory>();
+        services.AddSingleton<ISourceTrackingValidator, SourceTrackingValidator>();
 
         services.AddSingleton<EncryptionKeyStorage>();
         services.AddSingleton<IEncryptionKeyStorage>(serviceProvider => serviceProvider.GetRequiredService<EncryptionKeyStorage>());

@@ -183,7 +183,7 @@ internal class EnvironmentContextFactory : IEnvironmentContextFactory
         return contexts;
     }
 
-    private async Task TrackComponentCountsAsync(Stacks.Data.Models.Stack stack, Stacks.Data.Models.Environment environment, IWorkspace workspace, CancellationToken cancellationToken)
+    private async Task TrackComponentCountsAsync(CyneRex.Stacks.Data.Models.Stack stack, CyneRex.Stacks.Data.Models.Environment environment, IWorkspace workspace, CancellationToken cancellationToken)
     {
         if (Debugger.IsAttached)
         {

@@ -27,7 +27,7 @@ namespace CyneRex.Processes.Stack
         }
 
         public async Task<SourceTrackingValidationResult> ValidateSourceTrackingAsync(
-            Stacks.Data.Models.Stack stack,
+            CyneRex.Stacks.Data.Models.Stack stack,
             EnvironmentContext environmentContext,
             CancellationToken cancellationToken = default)
         {
@@ -87,7 +87,7 @@ namespace CyneRex.Processes.Stack
 
             if (environmentParityRevisionNumberIsMissing)
             {
-                mLogger.LogDebug($"Environment '{environmentContext.Environment.Name}' does not have a value for {nameof(Stacks.Data.Models.Environment.LatestKnownParityRevisionNumber)}.");
+                mLogger.LogDebug($"Environment '{environmentContext.Environment.Name}' does not have a value for {nameof(CyneRex.Stacks.Data.Models.Environment.LatestKnownParityRevisionNumber)}.");
             }
 
             var includeSettings = await environmentContext.Workspace.ReadIncludeSettingsAsync()

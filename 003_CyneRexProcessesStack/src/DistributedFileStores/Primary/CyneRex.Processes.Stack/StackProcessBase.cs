@@ -1,17 +1,12 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Extensions.DependencyInjection;
-using CyneRex.Core.Local;
 using CyneRex.Core.OrgAccess;
 using CyneRex.Core.TempStorage;
 using CyneRex.Metadata.Archives;
-using CyneRex.Metadata.Mutations;
-using CyneRex.Metadata.Services.LocalDevelopmentService;
-using CyneRex.Processes.Org.Utility;
 using CyneRex.Processes.Stack.Services;
 using CyneRex.Processes.Stack.Services.SignIn;
 using CyneRex.ProgressEx;
-using CyneRex.ProgressEx.ChannelRelay.CommandLine;
 using CyneRex.Stacks.Data;
 using CyneRex.Stacks.Data.Models;
 

@@ -53,13 +53,13 @@ namespace CyneRex.Processes.Stack.Services
 			mLogger.LogDebug($"Creating new workspace from remote repository with initial branch '{initialBranchName}'.");
 
 			using var progressScope = mProgressScopeProvider.CreateScope(
-				title: $"Create workspace from remote repository",
+				name: $"Create workspace from remote repository",
 				cancellationToken: cancellationToken
 			);
 			try
 			{
 				progressScope.UpdateProgress("reading stack");
-				var stack = await mCurrentStackAccessor.ReadCurrentStackAsync(throwIfMissing: true, cancellationToken).ConfigureAwait(false);
+				var stack = await mCurrentStackAccessor.ReadCurrentStackAsync(throwIfUnset: true, cancellationToken).ConfigureAwait(false);
 				var remoteRepositoryUrl = stack.GitSettings.RepositoryUrl
 					?? throw new Exception($"The stack '{stack.Name}' does not have a Git repository URL configured.");
 				var metadataDirectoryRelativePath = stack.GitSettings.MetadataDirectoryRelativePath;
@@ -99,13 +99,13 @@ namespace CyneRex.Processes.Stack.Services
 			mLogger.LogDebug($"Creating new workspace from local repository at path '{repositoryDirectoryPath}'.");
 
 			using var progressScope = mProgressScopeProvider.CreateScope(
-				title: $"Create workspace from local repository",
+				name: $"Create workspace from local repository",
 				cancellationToken: cancellationToken
 			);
 			try
 			{
 				progressScope.UpdateProgress("reading stack");
-				var stack = await mCurrentStackAccessor.ReadCurrentStackAsync(throwIfMissing: true, cancellationToken).ConfigureAwait(false);
+				var stack = await mCurrentStackAccessor.ReadCurrentStackAsync(throwIfUnset: true, cancellationToken).ConfigureAwait(false);
 				var metadataDirectoryRelativePath = stack.GitSettings.MetadataDirectoryRelativePath;
 
 				progressScope.UpdateProgress("inspecting repository");

@@ -1,0 +1,6 @@
+namespace CyneRex.Processes.Stack.In;
+
+internal interface ICommitBranchStrategyFactory
+{
+	CommitBranchStrategy GetCommitBranchStrategy();
+}
