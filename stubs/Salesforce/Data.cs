@@ -24,6 +24,7 @@ public static class Data
         var tooling = data.MapGroup("/tooling");
         tooling.MapApexTests();  // runTestsAsynchronous
         tooling.MapSandboxes();  // SandboxInfo create, refresh, delete
+        app.ServiceProvider.GetRequiredService<SourceTracking>().Begin();  // SourceMember, DeployRequest
         tooling.MapGet("/query", (string version, string? q, RecordStore store, QueryPages pages, Jobs jobs) =>
             Query(version, q, true, store, pages, jobs));
         tooling.MapGet("/query/{locator}", (string version, string locator, QueryPages pages) =>
@@ -177,12 +178,13 @@ public static class Data
         ["errors"] = error == null ? new JsonArray() : new JsonArray(error),
     };
 
-    private static IResult Describe(string name, RecordStore store)
+    private static IResult Describe(string name, RecordStore store, Jobs jobs)
     {
         lock (store.Sync)
         {
             if (store.Resolve(name) is not { } canonical)
                 return NotFound();
+            jobs.Advance(store, canonical);
             var records = store.Read(canonical).OfType<JsonObject>().ToList();
             var fields = new JsonArray { new JsonObject { ["name"] = "Id", ["type"] = "id" } };
             var seen = new HashSet<string>(["Id", "attributes"], StringComparer.OrdinalIgnoreCase);

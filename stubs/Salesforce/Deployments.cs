@@ -2,7 +2,8 @@
 // (default 300), then InProgress for as long again: package.xml names the components of the zip to deploy, and
 // destructiveChanges*.xml those to delete; a component's XML files must be well-formed. Unless checkOnly, or
 // rollbackOnError with any failure, the good components are then written into the metadata folder (children merged into
-// their parent's file, as the org keeps children a deploy does not name). cancelDeploy stops it before that.
+// their parent's file, as the org keeps children a deploy does not name), and source tracking records them (SourceTracking).
+// cancelDeploy stops it before that.
 using System.Collections.Concurrent;
 using System.IO.Compression;
 using System.Xml;
@@ -51,13 +52,15 @@ public sealed class Deployments
     private static readonly string[] sDestructiveManifests = ["destructiveChangesPre.xml", "destructiveChanges.xml", "destructiveChangesPost.xml"];
 
     private readonly MetadataFolder mFolder;
+    private readonly SourceTracking mTracking;
     private readonly int mDelay;
     private readonly ConcurrentDictionary<string, Deployment> mDeployments = new(StringComparer.Ordinal);
     private long mCounter;
 
-    public Deployments(MetadataFolder folder, IConfiguration configuration)
+    public Deployments(MetadataFolder folder, SourceTracking tracking, IConfiguration configuration)
     {
         mFolder = folder;
+        mTracking = tracking;
         mDelay = int.TryParse(configuration["Org:DeployDelayMilliseconds"], out var delay) ? delay : 300;
     }
 
@@ -139,6 +142,7 @@ public sealed class Deployments
             {
                 lock (mFolder.Sync)
                     changes.ForEach(change => change());
+                mTracking.Update();
             }
             deployment.Set(status);
         }

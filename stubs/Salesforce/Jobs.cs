@@ -1,11 +1,12 @@
 // Stand-in for one Salesforce org: the time its background jobs take, Apex test runs (Org:TestRunSeconds, default 2) and
-// sandbox copies (Org:SandboxCopySeconds, default 2). A read of their records first moves them on as far as that time has.
+// sandbox copies (Org:SandboxCopySeconds, default 2). A read of their records first moves them on as far as that time has;
+// a read of SourceMember first brings source tracking up to date with the metadata folder.
 using System.Globalization;
 using System.Text.Json.Nodes;
 
 namespace Salesforce;
 
-public sealed class Jobs(IConfiguration configuration)
+public sealed class Jobs(IConfiguration configuration, SourceTracking tracking)
 {
     private readonly TimeSpan mTestRun = TimeSpan.FromSeconds(double.Parse(configuration["Org:TestRunSeconds"] ?? "2", CultureInfo.InvariantCulture));
     private readonly TimeSpan mSandboxCopy = TimeSpan.FromSeconds(double.Parse(configuration["Org:SandboxCopySeconds"] ?? "2", CultureInfo.InvariantCulture));
@@ -17,6 +18,8 @@ public sealed class Jobs(IConfiguration configuration)
             ApexTests.Advance(store, mTestRun);
         else if (objectName.Equals("SandboxProcess", StringComparison.OrdinalIgnoreCase))
             Sandboxes.Advance(store, mSandboxCopy);
+        else if (objectName.Equals("SourceMember", StringComparison.OrdinalIgnoreCase))
+            tracking.Update();
     }
 
     // Date-times as the REST API writes them.

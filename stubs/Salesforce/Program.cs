@@ -11,6 +11,7 @@ builder.Services.AddSingleton<Sessions>();
 builder.Services.AddSingleton(new RecordStore(org));
 builder.Services.AddSingleton<QueryPages>();
 builder.Services.AddSingleton<MetadataFolder>();
+builder.Services.AddSingleton<SourceTracking>();
 builder.Services.AddSingleton<Retrievals>();
 builder.Services.AddSingleton<Deployments>();
 builder.Services.AddSingleton<Jobs>();
