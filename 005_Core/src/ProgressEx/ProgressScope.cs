@@ -68,6 +68,9 @@ public class ProgressScope : IDisposable
         mReporter.OnProgressUpdated(this);
     }
 
+    /// <summary>Adds to the number of items completed.</summary>
+    public void UpdateProgress(int processedUnits) => UpdateProgress(processedUnits, 0);
+
     /// <summary>Adds to the number of items completed and the total number of items.</summary>
     public void UpdateProgress(int processedUnits, int totalUnits)
     {

@@ -5,7 +5,7 @@ using CyneRex.Cli.Commands.Auth.Git.CredentialHelper;
 // using CyneRex.Cli.Commands.Env.Branch.Switch;
 // using CyneRex.Cli.Commands.Env.FlowIn;
 // using CyneRex.Cli.Commands.Env.FlowMerge;
-// using CyneRex.Cli.Commands.Env.FlowOut;
+using CyneRex.Cli.Commands.Env.FlowOut;
 // using CyneRex.Cli.Commands.Env.Rollback;
 using CyneRex.Cli.Commands.Env.Tags.Delete;
 using CyneRex.Cli.Commands.Env.Tags.Get;
@@ -134,7 +134,7 @@ namespace CyneRex.Cli.Commands
 
             // FlowInCommand.Info,
 
-            // FlowOutCommand.Info,
+            FlowOutCommand.Info,
 
             // FlowMergeCommand.Info
         };

@@ -146,7 +146,7 @@ internal class OutProcesses
    }
 
    public async Task<OutProcessOutput> FlowEnvironmentOutAsync(
-      Stacks.Data.Models.Stack stack
+      CyneRex.Stacks.Data.Models.Stack stack
       , EnvironmentContext environmentContext
       , string existingDiffTargetDirectoryPath
       , OutDiffMode diffMode
@@ -741,9 +741,9 @@ internal class OutProcesses
          .SelectMany( packagePair =>
             {
                var (package, diff) = packagePair;
-               return diff.GetAddedComponents().Select( x => ( x, OutComponentChangeType.Added ) )
-                  .Union( diff.GetModifiedComponents().Select( x => ( x, OutComponentChangeType.Modified ) ) )
-                  .Union( diff.GetDeletedComponents().Select( x => ( x, OutComponentChangeType.Deleted ) ) )
+               return diff.GetAddedComponents().Select( x => ( x, OutComponentChangeType.Add ) )
+                  .Union( diff.GetModifiedComponents().Select( x => ( x, OutComponentChangeType.Modify ) ) )
+                  .Union( diff.GetDeletedComponents().Select( x => ( x, OutComponentChangeType.Delete ) ) )
                   .Select( x => ( package, x.x, x.Item2 ) )
                   .ToArray();
             }
@@ -822,9 +822,9 @@ internal class OutProcesses
          problem.Type switch
          {
             null => null,
-            Metadata.Client.Models.DeployProblemType.Error => Stacks.Data.Models.DeployProblemType.Error,
-            Metadata.Client.Models.DeployProblemType.TestFailure => Stacks.Data.Models.DeployProblemType.TestFailure,
-            Metadata.Client.Models.DeployProblemType.TestCoverage => Stacks.Data.Models.DeployProblemType.TestCoverage,
+            Metadata.Client.Models.DeployProblemType.Error => Metadata.Client.Models.DeployProblemType.Error,
+            Metadata.Client.Models.DeployProblemType.TestFailure => Metadata.Client.Models.DeployProblemType.TestFailure,
+            Metadata.Client.Models.DeployProblemType.TestCoverage => Metadata.Client.Models.DeployProblemType.TestCoverage,
             _ => throw new Exception( $"Unexpected problem type '{problem.Type}'" )
          },
          problem.ArchiveFilePath,
@@ -912,8 +912,8 @@ internal class OutProcesses
    }
 
    private async Task<( string DiffTargetDirectoryPath, ITempStorage tempStorage, RetrieveProcessOutput retrieveProcessOutput)> BuildDiffTargetAsync(
-      Stacks.Data.Models.Stack stack
-      , Stacks.Data.Models.Environment environment
+      CyneRex.Stacks.Data.Models.Stack stack
+      , CyneRex.Stacks.Data.Models.Environment environment
       , SfdcUserIdentity identity
       , EnvironmentState initialEnvironmentState
       , IWorkspace workspace

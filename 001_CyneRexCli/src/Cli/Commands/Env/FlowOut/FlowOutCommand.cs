@@ -1,5 +1,8 @@
+using IDeliverable.Utils.Core.Handlers;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using CyneRex.Cli.Arguments;
+using CyneRex.Cli.Handlers;
 using CyneRex.Cli.Output;
 using CyneRex.Cli.Output.Out;
 using CyneRex.Metadata.Client.Models;
@@ -13,7 +16,11 @@ internal class FlowOutCommand : StackCommandBase<FlowOutOptions>
 {
     public static readonly CommandInfo Info = new("env:flowout", "Flow metadata from an environment's Git branch out to its Salesforce org",
         argumentSpecification => argumentSpecification.AddOptions<FlowOutOptions>(),
-        services => { });
+        (services, configuration) => services
+            .AddStackCommand<FlowOutCommand, FlowOutOptions, FlowOutOptionsValidator>(configuration)
+            .AddSingleton<IHandler<OutDeployStartingMessage>, OutDeployStartingHandler>()
+            .AddSingleton<IHandler<OutDeployAttempt>, OutDeployAttemptHandler>(),
+        isStackBasedCommand: true);
 
     private readonly IOutProcesses mOutProcesses;
 
@@ -35,7 +42,7 @@ internal class FlowOutCommand : StackCommandBase<FlowOutOptions>
                     Options.DiffMode, Options.CheckOnly, Options.AllOrNothing, Options.ClobberStrategy,
                     Options.TestLevel, Options.TestClassesToRun,
                     Options.DeltaDirectoryPath,
-                    postProcessingStat: "After outbound flow",
+                    snapshotTitle: "After outbound flow",
                     cancellationToken)
                 .ConfigureAwait(continueOnCapturedContext: false);
 
@@ -60,11 +67,11 @@ internal class FlowOutCommand : StackCommandBase<FlowOutOptions>
         if (testResults is not null && String.IsNullOrEmpty(Options.JUnitTestResultsFilePath) is false)
         {
             var stack = await CurrentStackAccessor
-                .ReadCurrentStackAsync(stackCommandEnabledOnly: true, cancellationToken)
+                .ReadCurrentStackAsync(throwIfUnset: true, cancellationToken)
                 .ConfigureAwait(continueOnCapturedContext: false);
 
             var environment = stack
-                .GetEnvironmentByName(Options.EnvironmentName!, enabledOnly: true);
+                .GetEnvironmentByName(Options.EnvironmentName!, throwIfMissing: true);
 
             TestResultsWriters.WriteToJUnitResultsFile(testResults, Options.JUnitTestResultsFilePath,
                 environment.GetSfdcOrgDisplayName());

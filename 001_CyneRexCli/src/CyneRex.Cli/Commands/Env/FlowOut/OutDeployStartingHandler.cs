@@ -25,7 +25,7 @@ internal class OutDeployStartingHandler : IDeliverable.Utils.Core.Handlers.IHand
     public Task HandleAsync(OutDeployStartingMessage message, CancellationToken cancellationToken = new())
     {
         mPrinter.PrintLineToError("Changes to deploy:");
-        message.DiffResult.Print(mPrinter, Console.Error, OutputFormat.Pretty);
+        message.DiffResult.Print(mPrinter, Console.Error, OutputFormat.Pretty, false);
 
         if (message.ClobberedOrgChanges?.Any() == true)
         {
@@ -36,7 +36,7 @@ internal class OutDeployStartingHandler : IDeliverable.Utils.Core.Handlers.IHand
         }
 
         if (!string.IsNullOrEmpty(message.WarningText))
-            mPrinter.PrintLineToError(message.WarningText, semanticColor: SemanticColor.ProcessingWarning);
+            mPrinter.PrintLineToError(message.WarningText, semantic: SemanticColor.ProcessingWarning);
 
         if (!message.IsCheckOnly && !mHostOptions.NoConfirm && mPrinter.CanPrompt())
         {

@@ -53,7 +53,7 @@ internal static class OutDeployAttemptExtensions
         return new
         {
             number = attempt.Index + 1,
-            diff = attempt.DiffOutput?.ToObjectForOutput(printIds: false),
+            diff = attempt.DiffOutput?.ToObjectForOutput(includeNotDeployable: false),
             deploy = attempt.DeployOutput?.ToObjectForOutput(),
             isSuccessful = attempt.IsSuccessful,
         };

@@ -4,6 +4,8 @@ namespace CyneRex.Metadata.Client.Models
 	{
 		Warning,
 		Error,
-		Info
+		Info,
+		TestFailure,
+		TestCoverage
 	}
 }

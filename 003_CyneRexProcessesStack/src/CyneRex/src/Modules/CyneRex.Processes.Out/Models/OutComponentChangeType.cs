@@ -1,0 +1,11 @@
+namespace CyneRex.Processes.Stack.Out.Models
+{
+    public enum OutComponentChangeType
+    {
+        Unknown,
+        Add,
+        Modify,
+        Delete,
+        Unchanged
+    }
+}
