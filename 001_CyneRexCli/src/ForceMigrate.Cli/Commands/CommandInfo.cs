@@ -110,7 +110,7 @@ namespace CyneRex.Cli.Commands
 
             // Env.Create.CreateCommand.Info,
 
-            // Env.Delete.DeleteCommand.Info,
+            Env.Delete.DeleteCommand.Info,
 
             UnlockCommand.Info,
 
@@ -128,9 +128,9 @@ namespace CyneRex.Cli.Commands
 
             Env.Snapshot.List.ListCommand.Info,
 
-            // Env.Test.TestCommand.Info,
+            Env.Test.TestCommand.Info,
 
-            // Env.Normalize.NormalizeCommand.Info,
+            Env.Normalize.NormalizeCommand.Info,
 
             // FlowInCommand.Info,
 

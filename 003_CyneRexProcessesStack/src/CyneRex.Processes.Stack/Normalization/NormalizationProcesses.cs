@@ -43,7 +43,7 @@ namespace CyneRex.Processes.Stack.Normalization
             string? updatedEnvironmentParityCommitHash = null;
             var updatedUndeployableComponentRecords = new List<UndeployableComponent>();
 
-            Stacks.Data.Models.Stack stack = await CurrentStackAccessor.ReadCurrentStackAsync(true, cancellationToken).ConfigureAwait(false);
+            CyneRex.Stacks.Data.Models.Stack stack = await CurrentStackAccessor.ReadCurrentStackAsync(true, cancellationToken).ConfigureAwait(false);
 
             await using EnvironmentContext environmentContext = await EnvironmentContextFactory.CreateEnvironmentContextAsync(environmentName, !checkOnly, environmentLeaseTimeout, cancellationToken).ConfigureAwait(false);
             IWorkspace workspace = environmentContext.Workspace;
@@ -104,7 +104,7 @@ namespace CyneRex.Processes.Stack.Normalization
                 {
                     updatedEnvironmentParityCommitHash = await workspace.GitRepositoryService.GetCurrentHeadCommitHashAsync().ConfigureAwait(false);
 
-                    progressScope.UpdateProgress(1);
+                    progressScope.UpdateProgress(1, 0);
 
                     continue;
                 }
@@ -118,7 +118,7 @@ namespace CyneRex.Processes.Stack.Normalization
                         updatedUndeployableComponentRecords.Add(undeployableComponent);
                     }
 
-                    progressScope.UpdateProgress(1);
+                    progressScope.UpdateProgress(1, 0);
 
                     continue;
                 }
@@ -164,7 +164,7 @@ namespace CyneRex.Processes.Stack.Normalization
 
                     try
                     {
-                        await workspace.MergeFromAsync(sharedBranchName, "Merge from normalization working branch", MergeContext.Normalization, "normalized HEAD", $"normalized {shortHashString}", fastForward: false, cancellationToken).ConfigureAwait(false);
+                        await workspace.MergeFromAsync(sharedBranchName, "Merge from normalization working branch", MergeContext.Normalization, "normalized HEAD", $"normalized {shortHashString}", noFastForward: true, cancellationToken).ConfigureAwait(false);
                     }
                     catch (MergeConflictsException ex)
                     {
@@ -176,7 +176,7 @@ namespace CyneRex.Processes.Stack.Normalization
 
                 await workspace.GitRepositoryService.ExecuteGitCommandAsync($"branch --delete --force \"{sharedBranchName}\"", default(CancellationToken)).ConfigureAwait(false);
 
-                progressScope.UpdateProgress(1);
+                progressScope.UpdateProgress(1, 0);
             }
 
             string? updatedEnvironmentHeadCommitHash = await workspace.GitRepositoryService.GetCurrentHeadCommitHashAsync().ConfigureAwait(false);

@@ -3,10 +3,12 @@ using Microsoft.Extensions.Configuration;
 using CyneRex.Core.Diagnostics;
 using CyneRex.Processes.Org.GitAuthProcesses;
 using CyneRex.Processes.Stack;
+using CyneRex.Processes.Stack.Normalization;
 using CyneRex.Processes.Stack.Services;
 using CyneRex.Processes.Stack.Services.SignIn;
 using CyneRex.Processes.Stack.Stacks;
 using CyneRex.Processes.Stack.Stacks.Messages;
+using CyneRex.Processes.Stack.Teardown;
 using CyneRex.Stacks.Client;
 
 namespace Microsoft.Extensions.DependencyInjection;
@@ -41,6 +43,9 @@ static partial class ServiceCollectionExtensions
 
         services.AddSingleton<IGitAuthProcesses, GitAuthProcesses>();
         services.AddSingleton<IGitAuthStore, StackServiceGitAuthStore>();
+
+        services.AddSingleton<INormalizationProcesses, NormalizationProcesses>();
+        services.AddSingleton<ITeardownProcesses, TeardownProcesses>();
 
         return services;
     }

@@ -9,7 +9,8 @@ internal class NormalizeCommand : StackCommandBase<NormalizeOptions>
 {
     public static readonly CommandInfo Info = new("env:normalize", "Normalize metadata in an environment's Git branch",
         argumentSpecification => argumentSpecification.AddOptions<NormalizeOptions>(),
-        services => { });
+        (services, configuration) => services.AddStackCommand<NormalizeCommand, NormalizeOptions, NormalizeOptionsValidator>(configuration),
+        isStackBasedCommand: true);
 
     private readonly INormalizationProcesses mNormalizationProcesses;
 
@@ -29,7 +30,7 @@ internal class NormalizeCommand : StackCommandBase<NormalizeOptions>
             .NormalizeEnvironmentAsync(Options.EnvironmentName!,
                 TimeSpan.FromMinutes(Options.EnvironmentLeaseTimeoutMinutes),
                 Options.CheckOnly,
-                postProcessingStat: "After normalization flow",
+                snapshotTitle: "After normalization flow",
                 cancellationToken)
             .ConfigureAwait(continueOnCapturedContext: false);
     }

@@ -1,6 +1,5 @@
 using Microsoft.Extensions.Logging;
 using CyneRex.Cli.Output;
-using CyneRex.Cli.Tooling.Org;
 using CyneRex.Core;
 using CyneRex.Licensing;
 using CyneRex.Processes.Org.Test;
@@ -8,11 +7,14 @@ using CyneRex.Processes.Org.Test.Models;
 
 namespace CyneRex.Cli.Commands.Env.Test;
 
-[Command("env:test", "Run tests in an environment")]
-[LicenseFeature(LicenseFeature.Pro)]
-[LicenseFeature(LicenseFeature.Business)]
 class TestCommand : StackCommandBase<TestOptions>
 {
+	public static readonly CommandInfo Info = new("env:test", "Run tests in an environment",
+		spec => spec.AddOptions<TestOptions>(),
+		(services, configuration) => services.AddStackCommand<TestCommand, TestOptions, TestOptionsValidator>(configuration),
+		isStackBasedCommand: true,
+		requiredLicenseFeatures: new[] { LicenseFeature.Pro, LicenseFeature.Business });
+
 	private readonly ITestProcesses mTestProcesses;
 
 	public TestCommand(
@@ -30,7 +32,7 @@ class TestCommand : StackCommandBase<TestOptions>
 
 	public override async Task ExecuteAsync(CancellationToken cancellationToken = default)
 	{
-		var stack = await CurrentStackAccessor.ReadCurrentStackAsync(rereadWhenCached: true,
+		var stack = await CurrentStackAccessor.ReadCurrentStackAsync(throwIfUnset: true,
 			cancellationToken).ConfigureAwait(false);
 
 		var environment = stack.GetEnvironmentByName(Options.EnvironmentName, true);
@@ -43,7 +45,7 @@ class TestCommand : StackCommandBase<TestOptions>
 		if ((Options.ClassNames?.Any() == true) || (Options.SuiteNames?.Any() == true))
 		{
 			testRun = await mTestProcesses.RunSpecifiedTestsAsync(identity,
-				fileNames: null, Options.ClassNames, testIds: null,
+				classIds: null, Options.ClassNames, suiteIds: null,
 				Options.SuiteNames, Options.MaxFailedTests, Options.NoCodeCoverage,
 				cancellationToken).ConfigureAwait(false);
 		}

@@ -9,15 +9,13 @@ namespace CyneRex.Cli.Commands.Env.Delete
     /// <summary>
     ///     Deletes an environment from a stack.
     /// </summary>
-    [CommandInfo(
-        Name = "env:delete",
-        Description = "Delete a sandbox environment from the stack")]
-    [CommandArgumentProvider(typeof(DeleteArgumentProvider))]
-    [RequiresPersistedStack]
-    [RequiresCurrentStack(Required = true)]
     internal class DeleteCommand : StackCommandBase<DeleteOptions>
     {
-        public static readonly CommandInfo Info = CommandInfo.Get<DeleteCommand>();
+        public static readonly CommandInfo Info = new CommandInfo("env:delete", "Delete a sandbox environment from the stack",
+            argumentSpecification => argumentSpecification.AddOptions<DeleteOptions>(),
+            (services, configuration) => services.AddStackCommand<DeleteCommand, DeleteOptions, DeleteOptionsValidator>(configuration),
+            isStackBasedCommand: true);
+
         private readonly ITeardownProcesses mTeardownProcesses;
 
         public DeleteCommand(ILogger<DeleteCommand> logger,

@@ -53,10 +53,10 @@ namespace CyneRex.Processes.Stack.Teardown
 				// Read the stack.
 				progressScope.UpdateProgress("reading stack");
 
-				Stack stack = await CurrentStackAccessor.ReadCurrentStackAsync(forceReadFromDisk: true, cancellationToken)
+				Stack stack = await CurrentStackAccessor.ReadCurrentStackAsync(throwIfUnset: true, cancellationToken)
 					.ConfigureAwait(continueOnCapturedContext: false);
 
-				Environment environment = stack.GetEnvironmentByName(environmentName);
+				Environment environment = stack.GetEnvironmentByName(environmentName, throwIfMissing: true);
 
 				if (!environment.IsSfdcSandbox())
 					throw new Exception($"Environment '{environmentName}' is a production environment, and cannot be torn down.");
@@ -129,7 +129,7 @@ namespace CyneRex.Processes.Stack.Teardown
 								{
 									cancellationToken.ThrowIfCancellationRequested();
 
-									if (IsUnsafeGitArgument(stack.GitSettings.RepositoryUrl) || IsUnsafeGitArgument(environment.GitBranchName))
+									if (IsUnsafeGitArgument(stack.GitSettings.RepositoryUrl?.ToString()) || IsUnsafeGitArgument(environment.GitBranchName))
 										throw new Exception("The repository URL or branch name contains characters that are not allowed in a Git command.");
 
 									mLogger.LogDebug($"Deleting remote branch '{environment.GitBranchName}' at '{stack.GitSettings.RepositoryUrl}'.");
@@ -189,7 +189,7 @@ namespace CyneRex.Processes.Stack.Teardown
 					stack = await CurrentStackAccessor.ModifyCurrentStackAsync(
 						stack =>
 						{
-							Environment? environmentState = stack.GetEnvironmentByName(environmentName, throwOnNotFound: false);
+							Environment? environmentState = stack.GetEnvironmentByName(environmentName, throwIfMissing: false);
 
 							if (environmentState is not null)
 								stack.Environments.Remove(environmentState);
