@@ -104,7 +104,7 @@ namespace CyneRex.Processes.Stack.Normalization
                 {
                     updatedEnvironmentParityCommitHash = await workspace.GitRepositoryService.GetCurrentHeadCommitHashAsync().ConfigureAwait(false);
 
-                    progressScope.UpdateProgress(1, 0);
+                    progressScope.UpdateProgress(1);
 
                     continue;
                 }
@@ -118,7 +118,7 @@ namespace CyneRex.Processes.Stack.Normalization
                         updatedUndeployableComponentRecords.Add(undeployableComponent);
                     }
 
-                    progressScope.UpdateProgress(1, 0);
+                    progressScope.UpdateProgress(1);
 
                     continue;
                 }
@@ -176,7 +176,7 @@ namespace CyneRex.Processes.Stack.Normalization
 
                 await workspace.GitRepositoryService.ExecuteGitCommandAsync($"branch --delete --force \"{sharedBranchName}\"", default(CancellationToken)).ConfigureAwait(false);
 
-                progressScope.UpdateProgress(1, 0);
+                progressScope.UpdateProgress(1);
             }
 
             string? updatedEnvironmentHeadCommitHash = await workspace.GitRepositoryService.GetCurrentHeadCommitHashAsync().ConfigureAwait(false);
