@@ -108,7 +108,7 @@ namespace CyneRex.Cli.Commands
 
             // SwitchCommand.Info,
 
-            // Env.Create.CreateCommand.Info,
+            Env.Create.CreateCommand.Info,
 
             Env.Delete.DeleteCommand.Info,
 

@@ -7,6 +7,7 @@ using CyneRex.Processes.Stack.Out;
 using CyneRex.Processes.Stack.Normalization;
 using CyneRex.Processes.Stack.Services;
 using CyneRex.Processes.Stack.Services.SignIn;
+using CyneRex.Processes.Stack.Setup;
 using CyneRex.Processes.Stack.Stacks;
 using CyneRex.Processes.Stack.Stacks.Messages;
 using CyneRex.Processes.Stack.Teardown;
@@ -48,6 +49,7 @@ static partial class ServiceCollectionExtensions
 
         services.AddSingleton<INormalizationProcesses, NormalizationProcesses>();
         services.AddSingleton<ITeardownProcesses, TeardownProcesses>();
+        services.AddSingleton<ISetupProcesses, SetupProcesses>();
 
         return services;
     }

@@ -1,7 +1,6 @@
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using Microsoft.VisualStudio.Threading;
-using CyneRex.Core.Exceptions;
 using CyneRex.Core.OrgAccess;
 using CyneRex.ProgressEx;
 using CyneRex.Processes.Org.Sandbox;
@@ -14,7 +13,6 @@ using CyneRex.Processes.Stack.Setup.Models;
 using CyneRex.Processes.Stack.Stacks;
 using CyneRex.Stacks.Data.Models;
 using CyneRex.Tooling.Client;
-using CyneRex.Tooling.Models.Query;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -224,7 +222,7 @@ internal class SetupProcesses : StackProcessBase, ISetupProcesses
 
                     createSandboxTask = mSandboxProcesses.CreateSandboxAsync(productionIdentity, sandboxLicenseType, sandboxName, sandboxDescription,
                         environmentSource, sandboxApexClassName, sandboxTemplateName,
-                        sandboxMaxHistoryDays, sandboxCopyChatter, autoActivateUser: true, cancellationToken);
+                        sandboxMaxHistoryDays, sandboxCopyChatter, waitForCompletion: true, cancellationToken);
                 }
                 else
                 {
@@ -300,7 +298,7 @@ internal class SetupProcesses : StackProcessBase, ISetupProcesses
                                 // Acquire access token (or silently leverage Connect Session if marker token)
 
                                 markerToken = await newEnvironmentOrgAccessManager
-                                    .GetAccessTokenAsync(markerToken, silent: markerToken == null, TimeSpan.FromMinutes(45))
+                                    .GetAccessTokenAsync(markerToken, forceSignIn: markerToken == null, TimeSpan.FromMinutes(45))
                                     .ConfigureAwait(false);
 
                                 await toolingClient.GetTypeExistsAsync<Tooling.Models.ApexClass>(signInCancellationToken)
@@ -354,25 +352,25 @@ internal class SetupProcesses : StackProcessBase, ISetupProcesses
                         (
                             stack:
                                 stack,
-                            myEnvironmentContext:
+                            environmentContext:
                                 newEnvironmentContext,
-                            specification:
+                            existingDiffTargetDirectoryPath:
                                 null,
                             diffMode:
                                 OutDiffMode.Org,
-                            ignoreChangedSinceCheckpoint:
+                            checkOnly:
                                 false,
-                            performValidate:
+                            allOrNothing:
                                 false,
                             clobberStrategy:
                                 OutClobberStrategy.Accept,
                             testLevel:
                                 null,
-                            runTestNames:
+                            testClassesToRun:
                                 Enumerable.Empty<string>(),
                             deltaDirectoryPath:
                                 deltaDirectoryPath,
-                            commitMessageTitle:
+                            snapshotTitle:
                                 "After outbound flow during environment create",
                             cancellationToken:
                                 cancellationToken

@@ -14,18 +14,18 @@ using EnvironmentModel = CyneRex.Stacks.Data.Models.Environment;
 
 namespace CyneRex.Cli.Commands.Env.Create
 {
+    using Stack = CyneRex.Stacks.Data.Models.Stack;
+
     /// <summary>
     ///     Creates an environment in a stack.
     /// </summary>
-    [CommandInfo(
-        Name = "env:create",
-        Description = "Add a sandbox environment to the stack")]
-    [CommandArgumentProvider(typeof(CreateArgumentProvider))]
-    [RequiresPersistedStack]
-    [RequiresCurrentStack(Required = true)]
     internal class CreateCommand : StackCommandBase<CreateOptions>
     {
-        public static readonly CommandInfo Info = CommandInfo.Get<CreateCommand>();
+        public static readonly CommandInfo Info = new CommandInfo("env:create", "Add a sandbox environment to the stack",
+            argumentSpecification => argumentSpecification.AddOptions<CreateOptions>(),
+            (services, configuration) => services.AddStackCommand<CreateCommand, CreateOptions, CreateOptionsValidator>(configuration),
+            isStackBasedCommand: true);
+
         private readonly ISetupProcesses mSetupProcesses;
         private readonly ISandboxProcesses mSandboxProcesses;
 
@@ -46,7 +46,7 @@ namespace CyneRex.Cli.Commands.Env.Create
             // Confirm
             if (Options.UseExistingSandboxIfAny && Printer.CanPrompt() && !HostOptions.NoConfirm)
             {
-                Stack stack = await CurrentStackAccessor.ReadCurrentStackAsync(flush: true, cancellationToken)
+                Stack stack = await CurrentStackAccessor.ReadCurrentStackAsync(throwIfUnset: true, cancellationToken)
                     .ConfigureAwait(false);
                 EnvironmentModel productionEnvironment = stack.GetProductionEnvironment();
                 Core.OrgAccess.SfdcUserIdentity productionIdentity = await SignInValuesProvider.GetEnvironmentIdentityAsync(stack, productionEnvironment, cancellationToken)

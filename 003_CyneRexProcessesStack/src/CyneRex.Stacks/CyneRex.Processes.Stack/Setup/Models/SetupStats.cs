@@ -1,0 +1,13 @@
+using System;
+
+namespace CyneRex.Processes.Stack.Setup.Models;
+
+public class SetupStats
+{
+    public SetupStats(TimeSpan totalTime)
+    {
+        TotalTime = totalTime;
+    }
+
+    public TimeSpan TotalTime { get; }
+}
