@@ -1,5 +1,7 @@
 // Stand-in for one Salesforce org (Partner SOAP login, OAuth browser sign-in, REST and Tooling data, Metadata API), written from the CLI's callers.
 // Start: dotnet run --project stubs/Salesforce -- --urls http://127.0.0.1:PORT --Org:Username u@x.example --Org:Password secret --Org:Folder DIR
+// Sandboxes made in it (Tooling SandboxInfo) are signed into here too, once their copy has completed: the user
+// {Org:Username}.{sandbox name} with the org's password, working on the same org content.
 // Each part lives in its own file and maps its own routes; all answers use the request's scheme://host:port as base URL.
 using Salesforce;
 

@@ -1,6 +1,8 @@
 // Stand-in for one Salesforce org as a production org with sandboxes: Tooling SandboxInfo create (POST), refresh (PATCH) and
 // delete. Each create or refresh starts a copy, a SandboxProcess record, Processing until its time (Jobs) is up, then Completed.
-// Delete removes the SandboxInfo and marks its copies Deleted. Queries and record reads are Data's.
+// Delete removes the SandboxInfo and marks its copies Deleted. Queries and record reads are Data's. Once a copy has
+// completed, the sandbox's copy of the org's user ({Org:Username}.{sandbox name}, same password) can sign in (SignIn's
+// Partner login), to the same org content, since the stand-in plays one org; after the delete it no longer can.
 using System.Text.Json.Nodes;
 
 namespace Salesforce;
@@ -93,6 +95,25 @@ public static class Sandboxes
             copy["IsRefreshable"] = true;
         }
         store.Write("SandboxProcess", copies);
+    }
+
+    // A sandbox's copy of the org's user is named as Salesforce names it, the org's username, '.', the sandbox name
+    // (e.g. u@x.example.dev). Answers the name of the sandbox whose user username is, when that sandbox stands and a copy
+    // of it has completed; null otherwise. The stand-in plays one org, so a sandbox user signs in to that same org content.
+    public static string? SandboxOfUser(RecordStore store, Jobs jobs, OrgSettings org, string username)
+    {
+        var prefix = org.Username + ".";
+        if (!username.StartsWith(prefix, StringComparison.OrdinalIgnoreCase))
+            return null;
+        lock (store.Sync)
+        {
+            jobs.Advance(store, "SandboxProcess");
+            if (Find(store, username[prefix.Length..]) is not { } info)
+                return null;
+            var completed = Copies(store.Read("SandboxProcess"), RecordStore.Text(info["Id"])!)
+                .Any(copy => RecordStore.Text(copy["Status"]) == "Completed");
+            return completed ? RecordStore.Text(RecordStore.Get(info, "SandboxName")) : null;
+        }
     }
 
     private static void StartCopy(RecordStore store, string infoId, JsonObject info) =>

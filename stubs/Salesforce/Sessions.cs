@@ -11,20 +11,24 @@ public sealed record AuthCode(string ClientId, string RedirectUri, string? CodeC
 public sealed class Sessions
 {
     private readonly OrgSettings mOrg;
-    private readonly ConcurrentDictionary<string, bool> mTokens = new(StringComparer.Ordinal);
+    private readonly ConcurrentDictionary<string, string> mTokens = new(StringComparer.Ordinal);  // token -> username
     private readonly ConcurrentDictionary<string, string> mRefreshTokens = new(StringComparer.Ordinal);
     private readonly ConcurrentDictionary<string, AuthCode> mCodes = new(StringComparer.Ordinal);
     private readonly byte[] mSigningKey = RandomNumberGenerator.GetBytes(32);
 
     public Sessions(OrgSettings org) => mOrg = org;
 
-    // A session id looks like the org's: the 15-char org id, '!', a random part.
-    public string Issue()
+    // A session id looks like the org's: the 15-char org id, '!', a random part. It is the session of the user username.
+    public string Issue(string username)
     {
         var token = $"{mOrg.Id[..Math.Min(15, mOrg.Id.Length)]}!{Random(48)}";
-        mTokens[token] = true;
+        mTokens[token] = username;
         return token;
     }
+
+    // The user whose session the request's bearer token is.
+    public string? Username(HttpRequest request) =>
+        BearerToken(request) is { } token && mTokens.TryGetValue(token, out var username) ? username : null;
 
     public bool IsValid(string? token) => !string.IsNullOrEmpty(token) && mTokens.ContainsKey(token);
 

@@ -1,4 +1,5 @@
-// Stand-in for one Salesforce org: sign-in. Partner SOAP login, the OAuth browser flow (authorize plays the org's
+// Stand-in for one Salesforce org: sign-in. Partner SOAP login (the org's user, or the copy of that user in one of the
+// org's completed sandboxes, {Org:Username}.{sandbox name} with the same password), the OAuth browser flow (authorize plays the org's
 // sign-in page for its configured user and redirects with a one-time code; token redeems codes and refresh tokens),
 // and the identity URL. Every session comes from Sessions; nothing is canned.
 using System.Security.Cryptography;
@@ -29,14 +30,18 @@ public static class SignIn
         return app;
     }
 
-    private static async Task<IResult> Login(string version, HttpRequest request, OrgSettings org, Sessions sessions)
+    private static async Task<IResult> Login(
+        string version, HttpRequest request, OrgSettings org, Sessions sessions, RecordStore store, Jobs jobs)
     {
         var operation = Soap.Operation(await Soap.ReadAsync(request));
         if (operation?.Name.LocalName != "login")
             return Soap.Fault(PartnerFault, "soapenv:Client", "No operation available for request");
 
-        if (!string.Equals(Soap.Child(operation, "username")?.Trim(), org.Username, StringComparison.OrdinalIgnoreCase)
-            || Soap.Child(operation, "password") != org.Password)
+        // The org's user, or its copy in one of the org's sandboxes (see Sandboxes.SandboxOfUser).
+        var username = Soap.Child(operation, "username")?.Trim() ?? "";
+        var isOrgUser = string.Equals(username, org.Username, StringComparison.OrdinalIgnoreCase);
+        var sandbox = isOrgUser ? null : Sandboxes.SandboxOfUser(store, jobs, org, username);
+        if ((!isOrgUser && sandbox == null) || Soap.Child(operation, "password") != org.Password)
         {
             XNamespace sf = PartnerFault;
             return Soap.Fault(PartnerFault, "sf:INVALID_LOGIN", "INVALID_LOGIN: " + InvalidLoginMessage,
@@ -46,6 +51,7 @@ public static class SignIn
                     new XElement(sf + "exceptionMessage", InvalidLoginMessage)));
         }
 
+        var signedInUsername = sandbox == null ? org.Username : $"{org.Username}.{sandbox}";
         var baseUrl = OrgSettings.BaseUrl(request);
         XElement E(string name, object? value) => new(Partner + name, value);
         XElement Nil(string name) => new(Partner + name, new XAttribute(Soap.Xsi + "nil", "true"));
@@ -72,7 +78,7 @@ public static class SignIn
             E("userId", org.UserId),
             E("userLanguage", "en_US"),
             E("userLocale", "en_US"),
-            E("userName", org.Username),
+            E("userName", signedInUsername),
             E("userTimeZone", "America/Los_Angeles"),
             E("userType", "Standard"),
             E("userUiSkin", "Theme3"));
@@ -82,9 +88,9 @@ public static class SignIn
                 new XElement(Partner + "result",
                     E("metadataServerUrl", $"{baseUrl}/services/Soap/m/{version}/{org.Id}"),
                     E("passwordExpired", "false"),
-                    E("sandbox", "false"),
+                    E("sandbox", sandbox == null ? "false" : "true"),
                     E("serverUrl", $"{baseUrl}/services/Soap/u/{version}/{org.Id}"),
-                    E("sessionId", sessions.Issue()),
+                    E("sessionId", sessions.Issue(signedInUsername)),
                     E("userId", org.UserId),
                     userInfo))));
     }
@@ -154,7 +160,7 @@ public static class SignIn
         var id = $"{baseUrl}/id/{org.Id}/{org.UserId}";
         var issuedAt = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds().ToString();
 
-        var answer = new JsonObject { ["access_token"] = sessions.Issue() };
+        var answer = new JsonObject { ["access_token"] = sessions.Issue(org.Username) };
         if (refreshToken != null)
             answer["refresh_token"] = refreshToken;
         answer["instance_url"] = baseUrl;
@@ -186,7 +192,7 @@ public static class SignIn
             ["asserted_user"] = true,
             ["user_id"] = org.UserId,
             ["organization_id"] = org.Id,
-            ["username"] = org.Username,
+            ["username"] = sessions.Username(request),
             ["nick_name"] = org.DisplayName,
             ["display_name"] = org.DisplayName,
             ["email"] = org.Email,
