@@ -60,9 +60,9 @@ internal static class RollbackProcessOutputExtensions
         {
             printer.PrintLine(
                 writer: writer,
-                message:
+                text:
                 $"Remote Git branch was rolled back to commit hash '{shortenedCommitHash}'.",
-                indentLevel: baseIndent);
+                indent: baseIndent);
         }
 
         if (output.OutOutput is not null)
@@ -71,15 +71,15 @@ internal static class RollbackProcessOutputExtensions
             {
                 printer.PrintLine(
                     writer: writer,
-                    message:
+                    text:
                     $"Salesforce org was rolled back to commit hash '{shortenedCommitHash}'.",
-                    indentLevel: baseIndent);
+                    indent: baseIndent);
             }
 
             printer.PrintLine(
                 writer: writer,
-                message: $"Outbound flow of environment '{output.Result.EnvironmentName}'.",
-                indentLevel: baseIndent);
+                text: $"Outbound flow of environment '{output.Result.EnvironmentName}'.",
+                indent: baseIndent);
             output.OutOutput.Print(
                 printer: printer,
                 writer: writer,

@@ -6,7 +6,7 @@ using CyneRex.Cli.Commands.Auth.Git.CredentialHelper;
 // using CyneRex.Cli.Commands.Env.FlowIn;
 // using CyneRex.Cli.Commands.Env.FlowMerge;
 using CyneRex.Cli.Commands.Env.FlowOut;
-// using CyneRex.Cli.Commands.Env.Rollback;
+using CyneRex.Cli.Commands.Env.Rollback;
 using CyneRex.Cli.Commands.Env.Tags.Delete;
 using CyneRex.Cli.Commands.Env.Tags.Get;
 using CyneRex.Cli.Commands.Env.Tags.Set;
@@ -122,7 +122,7 @@ namespace CyneRex.Cli.Commands
 
             TagsDeleteCommand.Info,
 
-            // RollbackCommand.Info,
+            RollbackCommand.Info,
 
             Env.Snapshot.Delete.DeleteCommand.Info,
 

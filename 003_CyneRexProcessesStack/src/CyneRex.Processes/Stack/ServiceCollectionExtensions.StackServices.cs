@@ -5,6 +5,7 @@ using CyneRex.Processes.Org.GitAuthProcesses;
 using CyneRex.Processes.Stack;
 using CyneRex.Processes.Stack.Out;
 using CyneRex.Processes.Stack.Normalization;
+using CyneRex.Processes.Stack.Rollback;
 using CyneRex.Processes.Stack.Services;
 using CyneRex.Processes.Stack.Services.SignIn;
 using CyneRex.Processes.Stack.Stacks;
@@ -48,6 +49,7 @@ static partial class ServiceCollectionExtensions
 
         services.AddSingleton<INormalizationProcesses, NormalizationProcesses>();
         services.AddSingleton<ITeardownProcesses, TeardownProcesses>();
+        services.AddSingleton<IRollbackProcesses, RollbackProcesses>();
 
         return services;
     }

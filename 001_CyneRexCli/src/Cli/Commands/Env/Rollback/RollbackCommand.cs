@@ -10,7 +10,6 @@ using CyneRex.Processes.Stack.Out;
 using CyneRex.Processes.Stack.Rollback;
 using CyneRex.Processes.Stack.Stacks;
 using CyneRex.ServiceEnvironments;
-using CyneRex.Utility.DependencyInjection;
 
 namespace CyneRex.Cli.Commands.Env.Rollback;
 
@@ -19,7 +18,8 @@ internal class RollbackCommand : StackCommandBase<RollbackOptions>
     public static readonly CommandInfo Info = new(
         "env:rollback", "Roll back an environment to a snapshot",
         argumentSpecification => argumentSpecification.AddOptions<RollbackOptions>(),
-        _ => { });
+        (services, configuration) => services.AddStackCommand<RollbackCommand, RollbackOptions, RollbackOptionsValidator>(configuration),
+        isStackBasedCommand: true);
 
     private readonly IStackRepository mStackRepository;
     private readonly IRollbackProcesses mRollbackProcesses;
@@ -38,10 +38,10 @@ internal class RollbackCommand : StackCommandBase<RollbackOptions>
     public override async Task ExecuteAsync(CancellationToken cancellationToken)
     {
         var stack = await CurrentStackAccessor
-            .ReadCurrentStackAsync(stackCommandEnabledOnly: true, cancellationToken)
+            .ReadCurrentStackAsync(throwIfUnset: true, cancellationToken)
             .ConfigureAwait(continueOnCapturedContext: false);
 
-        var environment = stack.GetEnvironmentByName(Options.EnvironmentName, enabledOnly: true);
+        var environment = stack.GetEnvironmentByName(Options.EnvironmentName, throwIfMissing: true);
 
         var targetSnapshot = await mStackRepository.ReadEnvironmentSnapshotAsync(
                 environment.Id, Options.TargetSnapshotNumber, cancellationToken)
@@ -76,7 +76,7 @@ internal class RollbackCommand : StackCommandBase<RollbackOptions>
 
             if (willChangeBranch)
             {
-                Printer.PrintLineToError($"The environment's current Git branch is '{environment.GitBranchName}', but this snapshot targets '{targetSnapshot.Environment?.GitBranchName}'. The environment's Git branch will be changed to '{targetSnapshot.Environment?.GitBranchName}' if you continue with this rollback.", processingStep: 0, SemanticColor.ProcessingWarning);
+                Printer.PrintLineToError($"The environment's current Git branch is '{environment.GitBranchName}', but this snapshot targets '{targetSnapshot.Environment?.GitBranchName}'. The environment's Git branch will be changed to '{targetSnapshot.Environment?.GitBranchName}' if you continue with this rollback.", indent: 0, SemanticColor.ProcessingWarning);
             }
 
             if (Printer.PromptForYesNo($"Are you sure you want to roll back the environment '{environment.Name}' to snapshot number {Options.TargetSnapshotNumber}? {actions}") is false)

@@ -90,13 +90,13 @@ namespace CyneRex.Processes.Stack.Rollback
 						environmentContext,
 						diffTargetDirectoryPath,
 						OutDiffMode.Org,
-						performTestValidation: false,
 						checkOnly: false,
+						allOrNothing: false,
 						OutClobberStrategy.Accept,
 						testLevel: null,
-						tests: null,
-						candidateTitle: null,
-						candidateSnapshotTitle: snapshotTitle,
+						testClassesToRun: null,
+						deltaDirectoryPath: null,
+						snapshotTitle: snapshotTitle,
 						cancellationToken).ConfigureAwait(false);
 				}
 				else
@@ -107,7 +107,7 @@ namespace CyneRex.Processes.Stack.Rollback
 					mLogger.LogDebug("Pushing rolled-back Git branch to remote repository.");
 
 					progressScope.UpdateProgress("pushing to remote");
-					await environmentContext.Workspace.PushCurrentBranchAsync(force: true, cancellationToken).ConfigureAwait(false);
+					await environmentContext.Workspace.PushCurrentBranchAsync(withForce: true, cancellationToken).ConfigureAwait(false);
 					gitWasRolledBack = true;
 				}
 				else
@@ -168,9 +168,9 @@ namespace CyneRex.Processes.Stack.Rollback
 			string snapshotTitle,
 			CancellationToken cancellationToken = default) {
 
-			var stack = await CurrentStackAccessor.ReadCurrentStackAsync(acquireLease: true, cancellationToken).ConfigureAwait(false);
+			var stack = await CurrentStackAccessor.ReadCurrentStackAsync(throwIfUnset: true, cancellationToken).ConfigureAwait(false);
 
-			var environmentContext = await EnvironmentContextFactory.CreateEnvironmentContextAsync(environmentName, waitForInitialization: true, environmentLeaseTimeout, cancellationToken).ConfigureAwait(false);
+			var environmentContext = await EnvironmentContextFactory.CreateEnvironmentContextAsync(environmentName, acquireLease: true, environmentLeaseTimeout, cancellationToken).ConfigureAwait(false);
 
 			try {
 				return await RollEnvironmentBackAsync(stack, environmentContext, targetSnapshot, diffTargetDirectoryPath: null, skipGitRollback, skipSalesforceRollback, snapshotTitle, cancellationToken).ConfigureAwait(false);
