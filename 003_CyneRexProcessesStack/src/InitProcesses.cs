@@ -1,4 +1,4 @@
-using TorvaVan.Utils.Core;
+using IDeliverable.Utils.Core;
 using Microsoft.Extensions.Logging;
 using CyneRex.Core;
 using CyneRex.Core.OrgAccess;
@@ -125,7 +125,7 @@ internal class InitProcesses : StackProcessBase, IInitProcesses
 				var stack = await CurrentStackAccessor
 					.ReadCurrentStackAsync
 					(
-						throwIfMissing: true,
+						throwIfUnset: true,
 						cancellationToken
 					)
 					.ConfigureAwait(false);
@@ -177,7 +177,8 @@ internal class InitProcesses : StackProcessBase, IInitProcesses
 								.AddNewEnvironment
 								(
 									name: productionEnvironmentName,
-									gitBranch: gitBranchName
+									gitBranchName: gitBranchName,
+									sfdcSandboxName: null
 								);
 
 							foreach(var tag in tags)
@@ -244,7 +245,7 @@ internal class InitProcesses : StackProcessBase, IInitProcesses
 									.ConfigureAwait(false);
 
 								await firstCommitGitRepositoryService
-									.ExecuteGitCommandAsync($"symbolic-ref HEAD refs/heads/{gitBranchName}", cancellationToken, additionalSuccessExitCodes: Array.Empty<int>())
+									.ExecuteGitCommandAsync($"symbolic-ref HEAD refs/heads/{gitBranchName}", cancellationToken, acceptableNonZeroExitCodes: Array.Empty<int>())
 									.ConfigureAwait(false);
 
 								var relativeGitIngnoreFilePath = ".gitignore";
@@ -262,15 +263,15 @@ internal class InitProcesses : StackProcessBase, IInitProcesses
 									.StageAndCommitChangesAsync
 									(
 										"Add .gitignore file",
-										gitUsername: "CyneRex",
-										gitEmailAddress: "flow-bot@commits.example",
+										authorName: "CyneRex",
+										authorEmail: "flow-bot@commits.example",
 										new[] { relativeGitIngnoreFilePath },
 										cancellationToken
 									)
 									.ConfigureAwait(false);
 
 								await firstCommitGitRepositoryService
-									.ExecuteGitCommandAsync($"push --set-upstream origin {gitBranchName}", cancellationToken, additionalSuccessExitCodes: Array.Empty<int>())
+									.ExecuteGitCommandAsync($"push --set-upstream origin {gitBranchName}", cancellationToken, acceptableNonZeroExitCodes: Array.Empty<int>())
 									.ConfigureAwait(false);
 
 								mLogger.LogDebug($@"A .gitignore file was created and pushed to '{gitRepositoryUrl}'.");
@@ -298,11 +299,11 @@ internal class InitProcesses : StackProcessBase, IInitProcesses
 							cancellationToken.ThrowIfCancellationRequested();
 
 							await gitRepositoryService
-								.ExecuteGitCommandAsync($@"branch ""{gitBranchName}""", cancellationToken, additionalSuccessExitCodes: Array.Empty<int>())
+								.ExecuteGitCommandAsync($@"branch ""{gitBranchName}""", cancellationToken, acceptableNonZeroExitCodes: Array.Empty<int>())
 								.ConfigureAwait(false);
 
 							await gitRepositoryService
-								.ExecuteGitCommandAsync($@"push --set-upstream origin ""{gitBranchName}""", cancellationToken, additionalSuccessExitCodes: Array.Empty<int>())
+								.ExecuteGitCommandAsync($@"push --set-upstream origin ""{gitBranchName}""", cancellationToken, acceptableNonZeroExitCodes: Array.Empty<int>())
 								.ConfigureAwait(false);
 
 							mLogger.LogDebug($@"Branch '{gitBranchName}' created from the head of the default branch, and pushed to remote repository at '{gitRepositoryUrl}'.");
@@ -364,9 +365,9 @@ internal class InitProcesses : StackProcessBase, IInitProcesses
 							.StageAndCommitChangesAsync
 							(
 								commitMessage: "Add .gitattributes file",
-								gitUsername: "CyneRex",
-								gitEmailAddress: "flow-bot@commits.example",
-								filePaths: new[] { absoluteGitAttributesFilePath },
+								authorName: "CyneRex",
+								authorEmail: "flow-bot@commits.example",
+								filePathsToCommit: new[] { absoluteGitAttributesFilePath },
 								cancellationToken
 							)
 							.ConfigureAwait(false);
@@ -376,7 +377,7 @@ internal class InitProcesses : StackProcessBase, IInitProcesses
 						await workspace
 							.PushCurrentBranchAsync
 							(
-								forceWithLease: false,
+								withForce: false,
 								cancellationToken
 							)
 							.ConfigureAwait(false);
@@ -393,8 +394,8 @@ internal class InitProcesses : StackProcessBase, IInitProcesses
 							.PrependOrCreateIncludeFileAsync
 							(
 								includeFileContent,
-								commentHeader: $"Rules added by stack initialization {DateTime.UtcNow:G}",
-								header: includeFileHeader
+								comment: $"Rules added by stack initialization {DateTime.UtcNow:G}",
+								fileHeader: includeFileHeader
 							)
 							.ConfigureAwait(false);
 					}
@@ -412,9 +413,9 @@ internal class InitProcesses : StackProcessBase, IInitProcesses
 							.StageAndCommitChangesAsync
 							(
 								commitMessage: "Add .cynerexinclude file",
-								gitUsername: "CyneRex",
-								gitEmailAddress: "flow-bot@commits.example",
-								filePaths: new[] { ".cynerexinclude" },
+								authorName: "CyneRex",
+								authorEmail: "flow-bot@commits.example",
+								filePathsToCommit: new[] { ".cynerexinclude" },
 								cancellationToken
 							)
 							.ConfigureAwait(false);
@@ -424,7 +425,7 @@ internal class InitProcesses : StackProcessBase, IInitProcesses
 						await workspace
 							.PushCurrentBranchAsync
 							(
-								forceWithLease: false,
+								withForce: false,
 								cancellationToken
 							)
 							.ConfigureAwait(false);
@@ -451,15 +452,15 @@ internal class InitProcesses : StackProcessBase, IInitProcesses
 								(
 									modifiedStack,
 									productionEnvironmentContext,
-									retrieveTargetDirectoryPath: retrieveTempStorage.DirectoryPath,
-									commitMessage: @"CyneRex initialization commit.",
-									MergeContext.FlowIn,
+									retrieveToDirectoryPath: retrieveTempStorage.DirectoryPath,
+									gitCommitMessage: @"CyneRex initialization commit.",
+									MergeContext.InboundFlow,
 									RetrieveMode.Full,
 									saveZipFiles,
 									zipFileDirectoryPath: zipFileDirectoryPath,
-									parsePackageDescriptorFile: true,
-									includeSourceTracking: false,
-									postMergeOperationDescription: "After inbound flow during stack create",
+									force: true,
+									checkOnly: false,
+									snapshotTitle: "After inbound flow during stack create",
 									cancellationToken
 								)
 								.ConfigureAwait(false);
@@ -529,7 +530,7 @@ internal class InitProcesses : StackProcessBase, IInitProcesses
 			var outStack = await CurrentStackAccessor
 				.ReadCurrentStackAsync
 				(
-					throwIfMissing: true,
+					throwIfUnset: true,
 					CancellationToken.None
 				)
 				.ConfigureAwait(false);

@@ -11,6 +11,14 @@ public static class Data
 
     public static IEndpointRouteBuilder MapData(this IEndpointRouteBuilder app)
     {
+        // The API versions the org serves; needs no session (the CLI probes a sign-in URL with it).
+        app.MapGet("/services/data", () => Results.Json(new[] { "56.0", "57.0" }.Select(version => new
+        {
+            label = "v" + version,
+            url = $"/services/data/v{version}",
+            version,
+        })));
+
         var data = app.MapGroup("/services/data/v{version}").AddEndpointFilter(RequireSession);
 
         // REST: query, queryMore (nextRecordsUrl), composite update.

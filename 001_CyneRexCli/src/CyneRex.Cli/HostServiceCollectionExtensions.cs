@@ -1,5 +1,6 @@
 using CyneRex.Cli;
 using CyneRex.Cli.Diagnostics;
+using CyneRex.Cli.Handlers;
 using CyneRex.Cli.Logging;
 using CyneRex.Cli.Shell;
 using CyneRex.Cli.Stacks;
@@ -37,6 +38,7 @@ using CyneRex.Processes.Org.Sandbox;
 using CyneRex.Processes.Org.Statistics;
 using CyneRex.Processes.Org.Test;
 using CyneRex.Processes.Org.GitAuthProcesses;
+using CyneRex.Processes.Stack.Services;
 using CyneRex.Processes.Stack.Services.SignIn;
 using CyneRex.Processes.Stack.Stacks.Messages;
 using CyneRex.Rest.Client;
@@ -138,6 +140,7 @@ static class HostServiceCollectionExtensions
         // A stack command's own options give the encryption key (AddStackCommand); other commands have none.
         services.AddStackProcesses<LicenseKeyStackClientProvider, LocalStorageDefaultStackManager, ConfigurationSelectedStackNameResolver, CredentialsStoreFactory, StaticEncryptionKeyAccessor>(configuration);
         services.AddSingleton<IHandler<StackDeleted>>(serviceProvider => (CredentialsStoreFactory)serviceProvider.GetRequiredService<ICredentialsStoreFactory>());
+        services.AddSingleton<IHandler<SelectStackMessage>, SelectStackHandler>();
         services.AddSingleton<IGitAuthStore, LocalGitAuthStore>();
 
         return services;

@@ -86,7 +86,7 @@ namespace CyneRex.Cli.Commands
 
             StatsCommand.Info,
 
-            // Stack.Create.CreateCommand.Info,
+            Stack.Create.CreateCommand.Info,
 
             Stack.List.ListCommand.Info,
 

@@ -3,6 +3,8 @@ using Microsoft.Extensions.Configuration;
 using CyneRex.Core.Diagnostics;
 using CyneRex.Processes.Org.GitAuthProcesses;
 using CyneRex.Processes.Stack;
+using CyneRex.Processes.Stack.In;
+using CyneRex.Processes.Stack.Init;
 using CyneRex.Processes.Stack.Services;
 using CyneRex.Processes.Stack.Services.SignIn;
 using CyneRex.Processes.Stack.Stacks;
@@ -31,6 +33,8 @@ static partial class ServiceCollectionExtensions
         services.AddSingleton<IDiagnosticContentProvider, StackStateDiagnosticContentProvider>();
         services.AddSingleton<IEnvironmentContextFactory, EnvironmentContextFactory>();
         services.AddSingleton<ISourceTrackingValidator, SourceTrackingValidator>();
+        services.AddSingleton<IInProcesses, InProcesses>();
+        services.AddSingleton<IInitProcesses, InitProcesses>();
 
         services.AddSingleton<EncryptionKeyStorage>();
         services.AddSingleton<IEncryptionKeyStorage>(serviceProvider => serviceProvider.GetRequiredService<EncryptionKeyStorage>());

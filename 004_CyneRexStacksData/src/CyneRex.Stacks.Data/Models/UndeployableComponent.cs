@@ -35,7 +35,7 @@ namespace CyneRex.Stacks.Data.Models
 
         public string FailingSinceCommitHash { get; }
 
-        public string LatestKnownParityCommitHash { get; }
+        public string LatestKnownParityCommitHash { get; set; }
 
         public IEnumerable<DeploymentProblem> DeploymentProblems { get; }
     }

@@ -4,7 +4,6 @@ using System.Linq;
 using CyneRex.Cli.Commands;
 using CyneRex.Cli.Output.GitCommit;
 using CyneRex.Cli.Output.Retrieve;
-using CyneRex.Cli.Output.Validate;
 using CyneRex.Cli.Shell;
 using CyneRex.Processes.Stack.In.Models;
 

@@ -3,7 +3,6 @@ using System.IO;
 using CyneRex.Cli.Commands;
 using CyneRex.Cli.Output.GitCommit;
 using CyneRex.Cli.Output.Retrieve;
-using CyneRex.Cli.Output.Validate;
 using CyneRex.Cli.Shell;
 using CyneRex.Processes.Stack.In.Models;
 

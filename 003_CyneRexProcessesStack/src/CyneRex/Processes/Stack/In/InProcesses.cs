@@ -77,8 +77,8 @@ namespace CyneRex.Processes.Stack.In;
 
         public async Task<InProcessOutput> FlowEnvironmentInAsync(string environmentName, TimeSpan environmentLeaseTimeout, string gitCommitMessage, MergeContext mergeContext, RetrieveMode retrieveMode, bool saveZipFiles, string zipFileDirectoryPath, bool force, bool checkOnly, string snapshotTitle, CancellationToken cancellationToken = default)
         {
-            var stack = await CurrentStackAccessor.ReadCurrentStackAsync(buildModel: true, cancellationToken).ConfigureAwait(false);
-            var environmentContext = await EnvironmentContextFactory.CreateEnvironmentContextAsync(environmentName, leaseRequired: !checkOnly, environmentLeaseTimeout, cancellationToken).ConfigureAwait(false);
+            var stack = await CurrentStackAccessor.ReadCurrentStackAsync(throwIfUnset: true, cancellationToken).ConfigureAwait(false);
+            var environmentContext = await EnvironmentContextFactory.CreateEnvironmentContextAsync(environmentName, acquireLease: !checkOnly, environmentLeaseTimeout, cancellationToken).ConfigureAwait(false);
 
             await using (environmentContext)
             {
@@ -139,7 +139,7 @@ namespace CyneRex.Processes.Stack.In;
             var sourceTrackingValidationResult = await mSourceTrackingValidator.ValidateSourceTrackingAsync(stack, environmentContext, cancellationToken).ConfigureAwait(false);
             ulong? sinceRevisionNumber = null;
 
-            if (retrieveMode == RetrieveMode.Complete && !force && sourceTrackingValidationResult.SourceTrackingIsExhaustive)
+            if (retrieveMode == RetrieveMode.Auto && !force && sourceTrackingValidationResult.SourceTrackingIsExhaustive)
             {
                 sinceRevisionNumber = environmentContext.Environment.LatestKnownParityRevisionNumber;
             }
@@ -264,10 +264,10 @@ namespace CyneRex.Processes.Stack.In;
                     return true;
                 }
 
-                return !(retrieveProcessOutput.Result.IsPartialRetrieve && retrieveProcessOutput.Result.Changes.All(x => x.ChangeType == RetrieveChangeType.Deleted));
+                return !(retrieveProcessOutput.Result.IsPartialRetrieve && retrieveProcessOutput.Result.Changes.All(x => x.ChangeType == RetrieveChangeType.Delete));
             }
 
-            using (var commitProgressScope = ProgressScopeProvider.CreateScope("Commit changes", "branches", reportTotalUnits: true, cancellationToken: cancellationToken))
+            using (var commitProgressScope = ProgressScopeProvider.CreateScope("Commit changes", "branches", cancellationToken: cancellationToken))
             {
                 mLogger.LogDebug($"Creating ingress branch '{ingressBranchName}' from committish '{ingressBranchFromCommittish}'.");
 
@@ -424,7 +424,7 @@ namespace CyneRex.Processes.Stack.In;
             }
 
             // Update stack.
-            stack = await CurrentStackAccessor.ReadCurrentStackAsync(buildModel: true, cancellationToken).ConfigureAwait(false);
+            stack = await CurrentStackAccessor.ReadCurrentStackAsync(throwIfUnset: true, cancellationToken).ConfigureAwait(false);
 
             await workspace.SwitchToBranchAsync(environmentContext.Environment.GitBranchName, cancellationToken).ConfigureAwait(false);
             EnvironmentSnapshot? environmentSnapshot = null;

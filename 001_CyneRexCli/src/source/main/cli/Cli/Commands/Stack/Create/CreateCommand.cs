@@ -1,3 +1,4 @@
+using IDeliverable.Utils.Core.Handlers;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
@@ -14,22 +15,17 @@ using CyneRex.Cli.Output;
 using CyneRex.Cli.Shell;
 using CyneRex.Core.Cryptography;
 using CyneRex.Core.OrgAccess;
-using CyneRex.Core.OrgAccess.Credentials;
-using CyneRex.Core.OrgAccess.OAuth;
 using CyneRex.Core.OrgAccess.Password;
-using CyneRex.Core.OrgAccess.SecurityToken;
 using CyneRex.Git.Models;
 using CyneRex.Metadata.Archives;
 using CyneRex.Metadata.Services;
 using CyneRex.Processes.Stack.Init;
-using CyneRex.Processes.Stack.Metadata;
 using CyneRex.Processes.Stack.Services;
 using CyneRex.Processes.Stack.Services.SignIn;
 using CyneRex.Processes.Stack.Stacks;
 using CyneRex.Utility;
-using CyneRex.Utility.Cryptography;
-using CyneRex.Utility.Templating;
 using SfdcEnvironment = CyneRex.Stacks.Data.Models.Environment;
+using SaveCredentialsLocation = CyneRex.Cli.Commands.Auth.Location;
 
 namespace CyneRex.Cli.Commands.Stack.Create
 {
@@ -47,6 +43,7 @@ namespace CyneRex.Cli.Commands.Stack.Create
 
                 return new StaticEncryptionKeyAccessor(string.IsNullOrEmpty(options.EncryptionKey) ? cryptographyService.GenerateKey() : options.EncryptionKey);
             });
+            services.AddSingleton<IHandler<PasswordQueryMessage>, StackPasswordQueryMessageHandler>();
         }, false);
 
         private readonly IInitProcesses mInitProcesses;
@@ -223,9 +220,9 @@ namespace CyneRex.Cli.Commands.Stack.Create
                     new PromptChoice<SaveCredentialsLocation>(SaveCredentialsLocation.StateStore, "Credentials will be available on any device."))
                 : SaveCredentialsLocation.Local;
 
-            var username = promptForValues ? Printer.PromptForValue<string>("Username:", isRequired: true, @default: options.ProductionSfdcUsername) : options.ProductionSfdcUsername;
+            var username = promptForValues ? Printer.PromptForValue<string>("Username:", isSecret: false, isRequired: true, defaultValue: options.ProductionSfdcUsername) : options.ProductionSfdcUsername;
 
-            var password = promptForValues ? Printer.PromptForValue<string?>("Password (leave empty to use interactive browser sign-in):", isSecret: true, @default: options.ProductionSfdcPassword) : options.ProductionSfdcPassword;
+            var password = promptForValues ? Printer.PromptForValue<string?>("Password (leave empty to use interactive browser sign-in):", isSecret: true, isRequired: false, defaultValue: options.ProductionSfdcPassword) : options.ProductionSfdcPassword;
             password = password == "" ? null : password;
 
             var stackCredentialsStore = GetCredentialsStore(options.SaveCredentials.Value);
@@ -238,7 +235,7 @@ namespace CyneRex.Cli.Commands.Stack.Create
             var credentialsStoreLocation = saveCredentialsLocation switch
             {
                 SaveCredentialsLocation.Local => CredentialsStoreLocation.Local,
-                SaveCredentialsLocation.StateStore => CredentialsStoreLocation.Cloud
+                SaveCredentialsLocation.StateStore => CredentialsStoreLocation.StateStore
             };
 
             return mCredentialsStoreFactory.GetCredentialsStore(credentialsStoreLocation);

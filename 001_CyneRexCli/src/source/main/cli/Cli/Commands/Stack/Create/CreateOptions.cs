@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using CyneRex.Cli.Arguments.Attributes;
+using SaveCredentialsLocation = CyneRex.Cli.Commands.Auth.Location;
 
 namespace CyneRex.Cli.Commands.Stack.Create
 {
