@@ -2,16 +2,18 @@ using IDeliverable.Utils.Core.Handlers;
 using Microsoft.Extensions.Configuration;
 using CyneRex.Core.Diagnostics;
 using CyneRex.Processes.Org.GitAuthProcesses;
-using CyneRex.Processes.Stack;
-using CyneRex.Processes.Stack.Out;
+using CyneRex.Processes.Stack.In;
+using CyneRex.Processes.Stack.Init;
 using CyneRex.Processes.Stack.Normalization;
+using CyneRex.Processes.Stack.Out;
 using CyneRex.Processes.Stack.Rollback;
-using CyneRex.Processes.Stack.Services;
 using CyneRex.Processes.Stack.Services.SignIn;
+using CyneRex.Processes.Stack.Services;
 using CyneRex.Processes.Stack.Setup;
-using CyneRex.Processes.Stack.Stacks;
 using CyneRex.Processes.Stack.Stacks.Messages;
+using CyneRex.Processes.Stack.Stacks;
 using CyneRex.Processes.Stack.Teardown;
+using CyneRex.Processes.Stack;
 using CyneRex.Stacks.Client;
 
 namespace Microsoft.Extensions.DependencyInjection;
@@ -20,7 +22,8 @@ static partial class ServiceCollectionExtensions
 {
     /// <summary>
     /// Registers the services that the stack processes work with: the stacks service client and repository, the current
-    /// stack, environment leases, encryption keys, sign-in values and Git auth.
+    /// stack, environment leases, workspaces and environment contexts, encryption keys, sign-in values, Git auth
+    /// and the stack processes.
     /// </summary>
     public static IServiceCollection AddStackServices(this IServiceCollection services, IConfiguration configuration)
     {
@@ -36,7 +39,6 @@ static partial class ServiceCollectionExtensions
         services.AddSingleton<IDiagnosticContentProvider, StackStateDiagnosticContentProvider>();
         services.AddSingleton<IEnvironmentContextFactory, EnvironmentContextFactory>();
         services.AddSingleton<ISourceTrackingValidator, SourceTrackingValidator>();
-        services.AddSingleton<IOutProcesses, OutProcesses>();
 
         services.AddSingleton<EncryptionKeyStorage>();
         services.AddSingleton<IEncryptionKeyStorage>(serviceProvider => serviceProvider.GetRequiredService<EncryptionKeyStorage>());
@@ -48,6 +50,9 @@ static partial class ServiceCollectionExtensions
         services.AddSingleton<IGitAuthProcesses, GitAuthProcesses>();
         services.AddSingleton<IGitAuthStore, StackServiceGitAuthStore>();
 
+        services.AddSingleton<IInProcesses, InProcesses>();
+        services.AddSingleton<IOutProcesses, OutProcesses>();
+        services.AddSingleton<IInitProcesses, InitProcesses>();
         services.AddSingleton<INormalizationProcesses, NormalizationProcesses>();
         services.AddSingleton<ITeardownProcesses, TeardownProcesses>();
         services.AddSingleton<ISetupProcesses, SetupProcesses>();
