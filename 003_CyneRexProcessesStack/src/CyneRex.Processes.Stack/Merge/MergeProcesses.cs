@@ -4,13 +4,11 @@ using CyneRex.Core.TempStorage;
 using CyneRex.Metadata.Client.Models;
 using CyneRex.Processes.Org.Manifests;
 using CyneRex.Processes.Org.Normalization;
-using CyneRex.Processes.Stack.Accessors;
 using CyneRex.Processes.Stack.In;
 using CyneRex.Processes.Stack.In.Models;
 using CyneRex.Processes.Stack.Merge.Models;
 using CyneRex.Processes.Stack.Out;
 using CyneRex.Processes.Stack.Out.Models;
-using CyneRex.Processes.Stack.Providers;
 using CyneRex.Processes.Stack.Services;
 using CyneRex.Stacks.Data.Models;
 using System;
@@ -72,7 +70,7 @@ internal class MergeProcesses : StackProcessBase, IMergeProcesses
 
         progressScope.UpdateProgress("reading stack");
 
-        var stack = await CurrentStackAccessor.ReadCurrentStackAsync(includeExtendedProperties: true, cancellationToken)
+        var stack = await CurrentStackAccessor.ReadCurrentStackAsync(throwIfUnset: true, cancellationToken)
             .ConfigureAwait(false);
 
         progressScope.UpdateProgress("setting up workspaces");
@@ -121,11 +119,11 @@ internal class MergeProcesses : StackProcessBase, IMergeProcesses
                         sourceEnvironmentContext,
                         sourceRetrieveTempStorage.DirectoryPath,
                         sourceInCommitMessage,
-                        MergeContext.FlowMergeSourceIn,
+                        MergeContext.InboundFlowOfSource,
                         sourceInRetrieveMode,
-                        includeUnchanged: false,
-                        metadataTypeScope: null,
-                        isFlowPrecheck: false,
+                        saveZipFiles: false,
+                        zipFileDirectoryPath: null,
+                        force: false,
                         checkOnly,
                         "After inbound flow before merge into '" + targetEnvironmentName + "'",
                         cancellationToken)
@@ -142,11 +140,11 @@ internal class MergeProcesses : StackProcessBase, IMergeProcesses
                         targetEnvironmentContext,
                         targetRetrieveTempStorage.DirectoryPath,
                         targetInCommitMessage,
-                        MergeContext.FlowMergeTargetIn,
+                        MergeContext.InboundFlowOfTarget,
                         targetInRetrieveMode,
-                        includeUnchanged: false,
-                        metadataTypeScope: null,
-                        isFlowPrecheck: false,
+                        saveZipFiles: false,
+                        zipFileDirectoryPath: null,
+                        force: false,
                         checkOnly,
                         "After inbound flow before merge from '" + sourceEnvironmentName + "'",
                         cancellationToken)
@@ -168,10 +166,10 @@ internal class MergeProcesses : StackProcessBase, IMergeProcesses
             mergeCounts = await targetEnvironmentContext.Workspace.MergeFromAsync(
                     sourceEnvironmentContext.Workspace,
                     mergeCommitMessage,
-                    MergeContext.FlowMerge,
+                    MergeContext.SourceTargetMerge,
                     targetEnvironmentContext.Environment.Name,
                     sourceEnvironmentContext.Environment.Name,
-                    throwOnMergeConflicts: true,
+                    noFastForward: false,
                     cancellationToken)
                 .ConfigureAwait(false);
         }
@@ -293,7 +291,7 @@ internal class MergeProcesses : StackProcessBase, IMergeProcesses
 
             progressScope.UpdateProgress("pushing to remote");
 
-            await targetEnvironmentContext.Workspace.PushCurrentBranchAsync(setUpstream: false, cancellationToken)
+            await targetEnvironmentContext.Workspace.PushCurrentBranchAsync(withForce: false, cancellationToken)
                 .ConfigureAwait(false);
         }
 

@@ -4,6 +4,7 @@ using CyneRex.Core.Diagnostics;
 using CyneRex.Processes.Org.GitAuthProcesses;
 using CyneRex.Processes.Stack.In;
 using CyneRex.Processes.Stack.Init;
+using CyneRex.Processes.Stack.Merge;
 using CyneRex.Processes.Stack.Normalization;
 using CyneRex.Processes.Stack.Out;
 using CyneRex.Processes.Stack.Rollback;
@@ -57,6 +58,7 @@ static partial class ServiceCollectionExtensions
         services.AddSingleton<ITeardownProcesses, TeardownProcesses>();
         services.AddSingleton<ISetupProcesses, SetupProcesses>();
         services.AddSingleton<IRollbackProcesses, RollbackProcesses>();
+        services.AddSingleton<IMergeProcesses, MergeProcesses>();
 
         return services;
     }

@@ -4,7 +4,6 @@ using CyneRex.Cli.Commands;
 using CyneRex.Cli.Output.Diff;
 using CyneRex.Cli.Output.In;
 using CyneRex.Cli.Output.Out;
-using CyneRex.Cli.Output.Validate;
 using CyneRex.Cli.Shell;
 using CyneRex.Git.Extensions;
 using CyneRex.Processes.Stack.Merge.Models;
