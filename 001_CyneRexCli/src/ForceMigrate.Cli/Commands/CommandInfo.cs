@@ -4,7 +4,7 @@ using CyneRex.Cli.Arguments;
 using CyneRex.Cli.Commands.Auth.Git.CredentialHelper;
 // using CyneRex.Cli.Commands.Env.Branch.Switch;
 // using CyneRex.Cli.Commands.Env.FlowIn;
-// using CyneRex.Cli.Commands.Env.FlowMerge;
+using CyneRex.Cli.Commands.Env.FlowMerge;
 using CyneRex.Cli.Commands.Env.FlowOut;
 using CyneRex.Cli.Commands.Env.Rollback;
 using CyneRex.Cli.Commands.Env.Tags.Delete;
@@ -136,7 +136,7 @@ namespace CyneRex.Cli.Commands
 
             FlowOutCommand.Info,
 
-            // FlowMergeCommand.Info
+            FlowMergeCommand.Info
         };
     }
 }

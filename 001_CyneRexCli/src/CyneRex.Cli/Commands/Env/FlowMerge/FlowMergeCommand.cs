@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using CyneRex.Cli.Arguments;
 using CyneRex.Cli.Handlers;
@@ -18,14 +19,17 @@ internal class FlowMergeCommand : StackCommandBase<FlowMergeOptions>
 {
     public static readonly CommandInfo Info = new(
         "env:flowmerge", "Merge metadata from one environment into another",
-        argSetup: argumentSpecification
+        argumentSpecification
             => argumentSpecification.AddOptions<FlowMergeOptions>(), 
-        resolveHandlers: options => new Dictionary<MergeContext, MergeConflictsStrategy>
+        (services, configuration) => services
+            .AddStackCommand<FlowMergeCommand, FlowMergeOptions, FlowMergeOptionsValidator>(configuration)
+            .AddContextualMergeConflictsDialog<FlowMergeOptions>(options => new Dictionary<MergeContext, MergeConflictsStrategy>
         {
-            [MergeContext.SourceIn] = options.SourceInConflictsStrategy,
-            [MergeContext.TargetIn] = options.TargetInConflictsStrategy,
-            [MergeContext.GitMerge] = options.MergeConflictsStrategy,
-        });
+            [MergeContext.InboundFlowOfSource] = options.SourceInConflictsStrategy,
+            [MergeContext.InboundFlowOfTarget] = options.TargetInConflictsStrategy,
+            [MergeContext.SourceTargetMerge] = options.MergeConflictsStrategy,
+        }),
+        isStackBasedCommand: true);
 
     private readonly IMergeProcesses mMergeProcesses;
 
@@ -83,9 +87,9 @@ internal class FlowMergeCommand : StackCommandBase<FlowMergeOptions>
         var testResults = output.Result.Attempts.LastOrDefault()?.DeployOutput?.ApiResult?.TestResults;
         if (testResults is not null && !string.IsNullOrEmpty(Options.JUnitTestResultsFilePath))
         {
-            var lastKnownStack = await CurrentStackAccessor.ReadCurrentStackAsync(cancellationToken: cancellationToken)
+            var lastKnownStack = await CurrentStackAccessor.ReadCurrentStackAsync(throwIfUnset: true, cancellationToken: cancellationToken)
                 .ConfigureAwait(false);
-            var environment = lastKnownStack.GetEnvironmentByName(Options.TargetEnvironmentName);
+            var environment = lastKnownStack.GetEnvironmentByName(Options.TargetEnvironmentName, throwIfMissing: true);
             TestResultsWriters.WriteToJUnitResultsFile(testResults, Options.JUnitTestResultsFilePath,
                 environment.GetSfdcOrgDisplayName());
         }
@@ -95,7 +99,7 @@ internal class FlowMergeCommand : StackCommandBase<FlowMergeOptions>
     {
         if (HostOptions.OutputJson && Console.IsOutputRedirected)
         {
-            output.Print(Printer, Console.Error);
+            output.Print(Printer, Console.Error, OutputFormat.Pretty);
         }
 
         output.Print(Printer, Console.Out,
