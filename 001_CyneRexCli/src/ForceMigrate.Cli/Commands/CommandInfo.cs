@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using CyneRex.Cli.Arguments;
 using CyneRex.Cli.Commands.Auth.Git.CredentialHelper;
-// using CyneRex.Cli.Commands.Env.Branch.Switch;
+using CyneRex.Cli.Commands.Env.Branch.Switch;
 // using CyneRex.Cli.Commands.Env.FlowIn;
 // using CyneRex.Cli.Commands.Env.FlowMerge;
 using CyneRex.Cli.Commands.Env.FlowOut;
@@ -106,7 +106,7 @@ namespace CyneRex.Cli.Commands
 
             Env.Branch.List.ListCommand.Info,
 
-            // SwitchCommand.Info,
+            SwitchCommand.Info,
 
             Env.Create.CreateCommand.Info,
 

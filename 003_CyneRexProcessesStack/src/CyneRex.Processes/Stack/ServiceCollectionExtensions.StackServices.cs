@@ -2,6 +2,7 @@ using IDeliverable.Utils.Core.Handlers;
 using Microsoft.Extensions.Configuration;
 using CyneRex.Core.Diagnostics;
 using CyneRex.Processes.Org.GitAuthProcesses;
+using CyneRex.Processes.Stack.Branch;
 using CyneRex.Processes.Stack.In;
 using CyneRex.Processes.Stack.Init;
 using CyneRex.Processes.Stack.Normalization;
@@ -57,6 +58,7 @@ static partial class ServiceCollectionExtensions
         services.AddSingleton<ITeardownProcesses, TeardownProcesses>();
         services.AddSingleton<ISetupProcesses, SetupProcesses>();
         services.AddSingleton<IRollbackProcesses, RollbackProcesses>();
+        services.AddSingleton<IBranchProcesses, BranchProcesses>();
 
         return services;
     }

@@ -76,7 +76,7 @@ namespace CyneRex.Processes.Stack.Branch
                 else
                 {
                     mLogger.LogDebug($"Starting inbound flow for environment '{environmentContext.Environment.Name}' to initial branch '{initialBranchName}'.");
-                    inProcessOutput = await mInProcesses.FlowEnvironmentInAsync(stack, environmentContext, retrieveTempStorage.DirectoryPath, null, Services.MergeContext.FlowIn, In.Models.RetrieveMode.Auto, saveZipFiles, zipFileDirectoryPath, false, false, $"After inbound flow before branch switch to '{targetBranchName}'", cancellationToken).ConfigureAwait(false);
+                    inProcessOutput = await mInProcesses.FlowEnvironmentInAsync(stack, environmentContext, retrieveTempStorage.DirectoryPath, null, Services.MergeContext.InboundFlow, In.Models.RetrieveMode.Auto, saveZipFiles, zipFileDirectoryPath, false, false, $"After inbound flow before branch switch to '{targetBranchName}'", cancellationToken).ConfigureAwait(false);
                     initialBranchWasFlowedIn = true;
                     initialIncludeSettings = await environmentContext.Workspace.ReadIncludeSettingsAsync().ConfigureAwait(false);
                 }

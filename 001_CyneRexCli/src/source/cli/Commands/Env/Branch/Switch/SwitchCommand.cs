@@ -5,6 +5,7 @@ using CyneRex.Cli.Output.Out;
 using CyneRex.Cli.Output.Switch;
 using CyneRex.Licensing;
 using CyneRex.Processes.Stack.Out;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using CyneRex.Processes.Stack.Branch;
 using System;
@@ -15,16 +16,15 @@ namespace CyneRex.Cli.Commands.Env.Branch.Switch
     /// <summary>
     ///     Switches branch for an environment in a stack.
     /// </summary>
-    [CommandInfo(
-        Name = "env:branch:switch",
-        Description = "Switch the Git branch for an environment")]
-    [CommandArgumentProvider(typeof(SwitchArgumentProvider))]
-    [RequiredLicenseFeatures(LicenseFeature.MetadataPipeline)]
-    [RequiresPersistedStack]
-    [RequiresCurrentStack(Required = true, MayRequireUpdate = true)]
     internal class SwitchCommand : StackCommandBase<SwitchOptions>
     {
-        public static readonly CommandInfo Info = CommandInfo.Get<SwitchCommand>();
+        public static readonly CommandInfo Info = new CommandInfo("env:branch:switch", "Switch the Git branch for an environment",
+            argumentSpecification => argumentSpecification.AddOptions<SwitchOptions>(),
+            (services, configuration) => services
+                .AddStackCommand<SwitchCommand, SwitchOptions, SwitchOptionsValidator>(configuration)
+                .AddMergeConflictsDialog<SwitchOptions>(options => options.MergeConflictsStrategy),
+            isStackBasedCommand: true,
+            requiredLicenseFeatures: new[] { LicenseFeature.MetadataPipeline });
         private readonly IBranchProcesses mBranchProcesses;
 
         public SwitchCommand(ILogger<SwitchCommand> logger,
@@ -60,7 +60,7 @@ namespace CyneRex.Cli.Commands.Env.Branch.Switch
                         TimeSpan.FromMinutes(Options.EnvironmentLeaseTimeoutMinutes),
                         Options.TargetBranchName,
                         Options.NoFlowIn,
-                        isKeepingOriginalZipFiles: string.IsNullOrEmpty(Options.OriginalZipFilesDirectoryPath) is false,
+                        saveZipFiles: string.IsNullOrEmpty(Options.OriginalZipFilesDirectoryPath) is false,
                         Options.OriginalZipFilesDirectoryPath,
                         Options.NoFlowOut,
                         Options.DeltaDirectoryPath,
