@@ -1,3 +1,4 @@
+using IDeliverable.Utils.Core.Handlers;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Http;
 using Microsoft.Extensions.Logging;
@@ -43,7 +44,7 @@ static partial class ServiceCollectionExtensions
 
     public static IServiceCollection AddMergeConflictsDialog(this IServiceCollection services, MergeConflictsStrategy strategy)
     {
-        return services.AddSingleton(serviceProvider => new MergeConflictsHandler(
+        return services.AddSingleton<IHandler<MergeConflictsMessage>>(serviceProvider => new MergeConflictsHandler(
             serviceProvider.GetRequiredService<ConsolePrinter>(),
             strategy));
     }
@@ -51,7 +52,7 @@ static partial class ServiceCollectionExtensions
     public static IServiceCollection AddMergeConflictsDialog<TOptions>(this IServiceCollection services, Func<TOptions, MergeConflictsStrategy> strategySelector)
         where TOptions : class
     {
-        return services.AddSingleton(serviceProvider =>
+        return services.AddSingleton<IHandler<MergeConflictsMessage>>(serviceProvider =>
         {
             var consolePrinter = serviceProvider.GetRequiredService<ConsolePrinter>();
             var options = serviceProvider.GetRequiredService<IOptions<TOptions>>().Value;
@@ -62,7 +63,7 @@ static partial class ServiceCollectionExtensions
 
     public static IServiceCollection AddContextualMergeConflictsDialog(this IServiceCollection services, IEnumerable<KeyValuePair<MergeContext, MergeConflictsStrategy>> contextStrategies)
     {
-        return services.AddSingleton(serviceProvider => new MergeConflictsHandler(
+        return services.AddSingleton<IHandler<MergeConflictsMessage>>(serviceProvider => new MergeConflictsHandler(
             serviceProvider.GetRequiredService<ConsolePrinter>(),
             MergeConflictsStrategy.Prompt,
             contextStrategies));
@@ -71,7 +72,7 @@ static partial class ServiceCollectionExtensions
     public static IServiceCollection AddContextualMergeConflictsDialog<TOptions>(this IServiceCollection services, Func<TOptions, IEnumerable<KeyValuePair<MergeContext, MergeConflictsStrategy>>> strategySelector)
         where TOptions : class
     {
-        return services.AddSingleton(serviceProvider =>
+        return services.AddSingleton<IHandler<MergeConflictsMessage>>(serviceProvider =>
         {
             var consolePrinter = serviceProvider.GetRequiredService<ConsolePrinter>();
             var options = serviceProvider.GetRequiredService<IOptions<TOptions>>().Value;

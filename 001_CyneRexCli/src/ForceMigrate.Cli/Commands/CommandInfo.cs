@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using CyneRex.Cli.Arguments;
 using CyneRex.Cli.Commands.Auth.Git.CredentialHelper;
 // using CyneRex.Cli.Commands.Env.Branch.Switch;
-// using CyneRex.Cli.Commands.Env.FlowIn;
+using CyneRex.Cli.Commands.Env.FlowIn;
 // using CyneRex.Cli.Commands.Env.FlowMerge;
 // using CyneRex.Cli.Commands.Env.FlowOut;
 // using CyneRex.Cli.Commands.Env.Rollback;
@@ -132,7 +132,7 @@ namespace CyneRex.Cli.Commands
 
             // Env.Normalize.NormalizeCommand.Info,
 
-            // FlowInCommand.Info,
+            FlowInCommand.Info,
 
             // FlowOutCommand.Info,
 

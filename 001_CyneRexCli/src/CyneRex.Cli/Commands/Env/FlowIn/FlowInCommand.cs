@@ -1,6 +1,7 @@
 using System;
 using System.Threading;
 using System.Threading.Tasks;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using CyneRex.Cli.Arguments;
 using CyneRex.Cli.Output;
@@ -14,7 +15,10 @@ internal class FlowInCommand : StackCommandBase<FlowInOptions>
     public static readonly CommandInfo Info = new(
         "env:flowin", "Flow metadata from an environment's Salesforce org into its Git branch",
         argument => argument.AddOptions<FlowInOptions>(),
-        options => options.MergeConflictsStrategy);
+        (services, configuration) => services
+            .AddStackCommand<FlowInCommand, FlowInOptions, FlowInOptionsValidator>(configuration)
+            .AddMergeConflictsDialog<FlowInOptions>(options => options.MergeConflictsStrategy),
+        isStackBasedCommand: true);
 
     private readonly IInProcesses mInProcesses;
 
@@ -37,7 +41,7 @@ internal class FlowInCommand : StackCommandBase<FlowInOptions>
 
         if (HostOptions.OutputJson && Console.IsOutputRedirected)
         {
-            output.Print(Printer, Console.Error);
+            output.Print(Printer, Console.Error, OutputFormat.Pretty);
         }
 
         output.Print(Printer, Console.Out,

@@ -1,0 +1,26 @@
+using Xunit;
+
+namespace CyneRex.Tests;
+
+/// <summary>The env:flow* commands on a stack made by stack:create (<see cref="StackTestBed"/>).</summary>
+[Collection(nameof(VendorServicesFixture))]
+public class FlowTests
+{
+    private readonly VendorServicesFixture mServices;
+
+    public FlowTests(VendorServicesFixture services) => mServices = services;
+
+    [Fact]
+    public async Task FlowInCommitsAndPushesAChangeMadeInTheOrg()
+    {
+        using var bed = await StackTestBed.CreateAsync(mServices);
+        const string changed = "public class Billing { Integer total; }";
+        bed.Org.WriteMetadataFile($"classes/{StackTestBed.ClassName}.cls", changed);
+
+        await bed.RunAsync("env:flowin", $"--environment={StackTestBed.ProductionEnvironmentName}", "--message=Billing total");
+
+        var clone = bed.Clone();
+        Assert.Equal(changed, File.ReadAllText(Path.Combine(clone, $"unpackaged/classes/{StackTestBed.ClassName}.cls")));
+        Assert.Contains("Billing total", StackTestBed.Git(clone, "log", "-1", "--format=%s"));
+    }
+}
