@@ -1,3 +1,4 @@
+using Microsoft.Extensions.Options;
 using Xunit;
 
 namespace CyneRex.Tests;
@@ -22,5 +23,28 @@ public class FlowTests
         var clone = bed.Clone();
         Assert.Equal(changed, File.ReadAllText(Path.Combine(clone, $"unpackaged/classes/{StackTestBed.ClassName}.cls")));
         Assert.Contains("Billing total", StackTestBed.Git(clone, "log", "-1", "--format=%s"));
+    }
+
+    [Fact]
+    public async Task FlowInCheckOnlyPushesNothing()
+    {
+        using var bed = await StackTestBed.CreateAsync(mServices);
+        bed.Org.WriteMetadataFile($"classes/{StackTestBed.ClassName}.cls", "public class Billing { Integer total; }");
+
+        var output = await bed.RunAsync("env:flowin", $"--environment={StackTestBed.ProductionEnvironmentName}", "--checkOnly");
+
+        Assert.Contains("No commits were pushed to remote repository", output);
+        Assert.Equal($"public class {StackTestBed.ClassName} {{ }}", File.ReadAllText(Path.Combine(bed.Clone(), $"unpackaged/classes/{StackTestBed.ClassName}.cls")));
+    }
+
+    [Fact]
+    public async Task FlowInWithForceAndPartialRetrieveEndsInTheValidatorsError()
+    {
+        using var bed = await StackTestBed.CreateAsync(mServices);
+
+        var error = await Assert.ThrowsAsync<OptionsValidationException>(() =>
+            bed.RunAsync("env:flowin", $"--environment={StackTestBed.ProductionEnvironmentName}", "--force", "--retrieveMode=partial"));
+
+        Assert.Contains("Partial retrieve cannot be used with", error.Message);
     }
 }
