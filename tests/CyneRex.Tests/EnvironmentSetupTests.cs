@@ -1,0 +1,53 @@
+using CyneRex.Core.Tokens;
+using Microsoft.Extensions.DependencyInjection;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace CyneRex.Tests;
+
+/// <summary>env:create and env:delete on a stack made by stack:create, against the org and stacks service stand-ins.</summary>
+[Collection(nameof(VendorServicesFixture))]
+public class EnvironmentSetupTests
+{
+    private const string SandboxName = "qasb";
+
+    private readonly VendorServicesFixture mServices;
+
+    public EnvironmentSetupTests(VendorServicesFixture services) => mServices = services;
+
+    // The sandboxes the org stand-in keeps (its SandboxInfo records).
+    private static IEnumerable<string> ListSandboxNames(StackTestBed bed) =>
+        JArray.Parse(File.ReadAllText(Path.Combine(bed.Org.OrgFolder, "data", "SandboxInfo.json"))).Select(x => (string)x["SandboxName"]!);
+
+    private static async Task<IEnumerable<string>> ListEnvironmentNamesAsync(StackTestBed bed) =>
+        JArray.Parse(await bed.RunAsync("env:list", "--json")).Select(x => (string)x["Name"]!);
+
+    [Fact]
+    public async Task CreateAddsASandboxEnvironmentAndDeleteRemovesIt()
+    {
+        using var bed = await StackTestBed.CreateAsync(mServices);
+        try
+        {
+            await bed.RunAsync("env:create", "--environment=QA", "--branchName=qa", $"--sandboxName={SandboxName}",
+                $"--signInUrl={bed.Org.SignInUrl}");
+
+            Assert.Contains("QA", await ListEnvironmentNamesAsync(bed));
+            Assert.Contains(SandboxName, ListSandboxNames(bed));
+            var qa = bed.Clone("qa");
+            Assert.True(File.Exists(Path.Combine(qa, $"unpackaged/classes/{StackTestBed.ClassName}.cls")));
+
+            await bed.RunAsync("env:delete", "--environment=QA", "--deleteBranch", "--deleteSandbox");
+
+            Assert.DoesNotContain("QA", await ListEnvironmentNamesAsync(bed));
+            Assert.DoesNotContain(SandboxName, ListSandboxNames(bed));
+            Assert.DoesNotContain("refs/heads/qa", StackTestBed.Git(null, "ls-remote", "--heads", bed.BareRepositoryPath));
+        }
+        finally
+        {
+            // The sandbox user's session is kept by sign-in host and username, like the org user's (see StackTestBed).
+            await using var serviceProvider = TestHost.BuildServiceProvider("auth:key:create");
+            await serviceProvider.GetRequiredService<ITokenStore>().DeleteTokenDataAsync(
+                new(new Uri("http://127.0.0.1/"), $"{SalesforceOrgFixture.Username}.{SandboxName}"));
+        }
+    }
+}
