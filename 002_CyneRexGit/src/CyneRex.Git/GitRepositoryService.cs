@@ -265,7 +265,7 @@ internal class GitRepositoryService : IGitRepositoryService
 
     public async Task CheckOutCommitAsync(string committish, CancellationToken cancellationToken = default)
     {
-        await ExecuteGitCommandAsync($"checkout --end-of-options \"{EscapeQuotedArgument(committish)}\"", cancellationToken).ConfigureAwait(false);
+        await ExecuteGitCommandAsync($"checkout \"{EscapeQuotedArgument(committish)}\" --", cancellationToken).ConfigureAwait(false);
     }
 
     private Task<GitCommandResult> ExecuteGitCommandAsync(string command, Func<Command, Command> cliBuilder, CancellationToken cancellationToken = default, params int[] acceptableNonZeroExitCodes)
