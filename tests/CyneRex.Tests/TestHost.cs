@@ -16,10 +16,16 @@ namespace CyneRex.Tests;
 /// </summary>
 internal static class TestHost
 {
-    /// <summary>The in-process tests keep the program's user data in a folder of their own.</summary>
+    /// <summary>
+    /// The in-process tests keep the program's user data in a folder of their own, and settings files are watched by
+    /// polling: every command run builds a configuration that watches its licence file, and inotify instances are few.
+    /// </summary>
     [ModuleInitializer]
-    internal static void UseOwnUserDataFolder() =>
+    internal static void UseOwnUserDataFolder()
+    {
         Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Directory.CreateTempSubdirectory("cynerex-config-").FullName);
+        Environment.SetEnvironmentVariable("DOTNET_USE_POLLING_FILE_WATCHER", "true");
+    }
 
     public static ServiceProvider BuildServiceProvider(string commandName, IDictionary<string, string?>? settings = null, params string[] args)
     {
