@@ -5,14 +5,10 @@ namespace CyneRex.Processes.Stack.Services
     /// </summary>
     public enum MergeContext
     {
-        Standalone,
         InboundFlow,
         InboundFlowOfSource,
         InboundFlowOfTarget,
         SourceTargetMerge,
-        Normalization,
-        SourceIn,
-        TargetIn,
-        GitMerge
+        Normalization
     }
 }

@@ -34,7 +34,7 @@ internal class FlowInCommand : StackCommandBase<FlowInOptions>
     {
         var output = await mInProcesses.FlowEnvironmentInAsync(Options.EnvironmentName,
             TimeSpan.FromMinutes(Options.EnvironmentLeaseTimeoutMinutes), Options.GitCommitMessage,
-            MergeContext.Standalone,
+            MergeContext.InboundFlow,
             Options.RetrieveMode, !string.IsNullOrEmpty(Options.OriginalZipFilesDirectoryPath),
             Options.OriginalZipFilesDirectoryPath, Options.Force, Options.CheckOnly,
             "After inbound flow", cancellationToken).ConfigureAwait(false);
