@@ -50,17 +50,12 @@ internal static class CommandServiceCollectionExtensions
 {
     /// <summary>
     /// Registers the command whose static <c>Info</c> is <paramref name="commandInfo"/> as <see cref="ICommand"/>, with its
-    /// options bound from configuration and checked by the validators of the options type, unless its own
-    /// registration has already done so.
+    /// options bound from configuration and checked by the validators of the options type.
     /// </summary>
     public static IServiceCollection AddCommand(this IServiceCollection services, CommandInfo commandInfo, IConfiguration configuration)
     {
-        if (services.Any(x => x.ServiceType == typeof(ICommand)))
-        {
-            return services;
-        }
-
-        var commandType = typeof(Program).Assembly.GetTypes()
+        var types = typeof(Program).Assembly.GetTypes();
+        var commandType = types
             .Where(type => typeof(ICommand).IsAssignableFrom(type) && !type.IsAbstract)
             .Single(type => ReferenceEquals(GetInfo(type), commandInfo));
 
@@ -68,7 +63,7 @@ internal static class CommandServiceCollectionExtensions
         if (optionsType != null)
         {
             var validatorType = typeof(IValidateOptions<>).MakeGenericType(optionsType);
-            foreach (var validator in typeof(Program).Assembly.GetTypes().Where(type => validatorType.IsAssignableFrom(type) && !type.IsAbstract))
+            foreach (var validator in types.Where(type => validatorType.IsAssignableFrom(type) && !type.IsAbstract))
             {
                 services.TryAddEnumerable(ServiceDescriptor.Singleton(validatorType, validator));
             }
