@@ -13,7 +13,7 @@ public class ProgressScope : IDisposable
     private readonly Stopwatch mStopwatch = Stopwatch.StartNew();
     private readonly CancellationToken mCancellationToken;
     private readonly bool mClearOnExit;
-    private ProgressInfo mProgress;
+    private Progress mProgress;
     private ProgressScopeStatus mStatus = ProgressScopeStatus.Pending;
 
     internal ProgressScope(ProgressReporter reporter, ProgressScope? parent, string name, string? unit, bool clearOnExit, CancellationToken cancellationToken)
@@ -30,7 +30,7 @@ public class ProgressScope : IDisposable
     public string? Unit { get; }
     public ProgressScope? Parent { get; }
     public ProgressScopeStatus Status => mStatus;
-    public ProgressInfo Progress
+    public Progress Progress
     {
         get => mProgress;
         set
@@ -88,7 +88,7 @@ public class ProgressScope : IDisposable
     /// <summary>Sets the status text, the number of items completed and the total number of items.</summary>
     public void UpdateProgress(string? status, int processedUnits, int totalUnits)
     {
-        mProgress = new ProgressInfo(status, processedUnits, totalUnits);
+        mProgress = new Progress(status, processedUnits, totalUnits);
         mReporter.OnProgressUpdated(this);
     }
 

@@ -12,7 +12,6 @@ using CyneRex.Metadata;
 using CyneRex.Metadata.Retrieval;
 using CyneRex.Metadata.Services;
 using CyneRex.ProgressEx;
-using Progress = CyneRex.ProgressEx.ProgressInfo;
 using CyneRex.Processes.Org.Test.Models;
 using CyneRex.Rest.Client;
 using CyneRex.Rest.Models;

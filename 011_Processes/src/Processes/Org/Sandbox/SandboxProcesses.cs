@@ -3,7 +3,6 @@ using Microsoft.Extensions.Logging;
 using CyneRex.Core.OrgAccess;
 
 using CyneRex.ProgressEx;
-using Progress = CyneRex.ProgressEx.ProgressInfo;
 using CyneRex.Processes.Org.Sandbox.Models;
 using CyneRex.Tooling.Client;
 using CyneRex.Tooling.Models;

@@ -1,0 +1,3 @@
+namespace CyneRex.ProgressEx;
+
+public readonly record struct Progress(string? StatusText, int NumberItemsCompleted, int NumberItemsTotal);
