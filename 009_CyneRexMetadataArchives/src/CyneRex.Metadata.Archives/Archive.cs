@@ -19,15 +19,13 @@ public class Archive
     private readonly string mSinglePackageName;
 
     internal Archive(IFileStorage storage, MetadataDescription metadataDescription, ILoggerFactory loggerFactory, IMetadataItemNameParser metadataItemNameParser,
-        bool isSinglePackage, string singlePackageName, bool containsSourceFilesInMdapiFormat, bool allowServerRestore)
+        bool isSinglePackage, string singlePackageName)
     {
         Storage = storage;
         MetadataDescription = metadataDescription;
         LoggerFactory = loggerFactory;
         MetadataItemNameParser = metadataItemNameParser;
         IsSinglePackage = isSinglePackage;
-        ContainsSourceFilesInMdapiFormat = containsSourceFilesInMdapiFormat;
-        AllowServerRestore = allowServerRestore;
         mSinglePackageName = singlePackageName;
         mLogger = loggerFactory.CreateLogger<Archive>();
     }
@@ -40,13 +38,6 @@ public class Archive
     /// Whether the root of the storage is the one package of the archive.
     /// </summary>
     public bool IsSinglePackage { get; }
-
-    /// <summary>
-    /// The flags the archive was loaded or created with.
-    /// </summary>
-    public bool ContainsSourceFilesInMdapiFormat { get; }
-
-    public bool AllowServerRestore { get; }
 
     internal ILoggerFactory LoggerFactory { get; }
 

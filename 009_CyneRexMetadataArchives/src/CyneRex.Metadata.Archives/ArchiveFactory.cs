@@ -36,8 +36,7 @@ internal class ArchiveFactory : IArchiveFactory
             }
 
             mLogger.LogDebug(isSinglePackage ? $"Loaded a single-package archive (package '{singlePackageName}')." : $"Loaded a multi-package archive with packages [{string.Join(", ", topDirectoryNames)}].");
-            return new Archive(storage, metadataDescription, mLoggerFactory, mMetadataItemNameParser, isSinglePackage, singlePackageName,
-                containsSourceFilesInMdapiFormat, allowServerRestore);
+            return new Archive(storage, metadataDescription, mLoggerFactory, mMetadataItemNameParser, isSinglePackage, singlePackageName);
         }
         catch (Exception ex)
         {
@@ -55,7 +54,6 @@ internal class ArchiveFactory : IArchiveFactory
     {
         if (!await CanCreateAsync(storage, containSourceFilesInMdapiFormat).ConfigureAwait(false))
             throw new Exception("A metadata archive cannot be created here because files exist at the root of the storage.");
-        return new Archive(storage, metadataDescription, mLoggerFactory, mMetadataItemNameParser, false, Package.UnpackagedName,
-            containSourceFilesInMdapiFormat, true);
+        return new Archive(storage, metadataDescription, mLoggerFactory, mMetadataItemNameParser, false, Package.UnpackagedName);
     }
 }
