@@ -139,12 +139,7 @@ namespace CyneRex.Processes.Org.Retrieve
                 saveZipFiles ? zipFileDirectoryPath : null, cancellationToken).ConfigureAwait(false);
 
             progressScope.UpdateProgress("writing");
-            var retrievedPackageNames = (await retrieveStorage.ListAsync(string.Empty).ConfigureAwait(false))
-                .Select(MetadataPathHelper.SplitPath)
-                .Where(parts => parts.Length > 1)
-                .Select(parts => parts[0])
-                .Distinct(StringComparer.Ordinal)
-                .ToArray();
+            var retrievedPackageNames = Archive.GetTopDirectoryNames(await retrieveStorage.ListAsync(string.Empty).ConfigureAwait(false));
             var packageDirectories = preferSinglePackage && retrievedPackageNames.Length == 1 && retrievedPackageNames[0] == Package.UnpackagedName
                 ? new[] { (Path.Combine(tempStorage.DirectoryPath, Package.UnpackagedName), targetDirectoryPath) }
                 : retrievedPackageNames.Select(name => (Path.Combine(tempStorage.DirectoryPath, name), Path.Combine(targetDirectoryPath, name))).ToArray();
@@ -155,9 +150,11 @@ namespace CyneRex.Processes.Org.Retrieve
             }
 
             Directory.CreateDirectory(targetDirectoryPath);
-            var targetArchive = await mArchiveFactory.LoadAsync(mFileStorageFactory.CreateStorageInstance(targetDirectoryPath), metadataDescription).ConfigureAwait(false);
-
             var deletions = changes.Where(change => change.ChangeType == RetrieveChangeType.Delete).ToArray();
+            var targetArchive = deletions.Any() || normalize
+                ? await mArchiveFactory.LoadAsync(mFileStorageFactory.CreateStorageInstance(targetDirectoryPath), metadataDescription).ConfigureAwait(false)
+                : null;
+
             if (deletions.Any())
             {
                 foreach (var package in await targetArchive.GetPackagesAsync().ConfigureAwait(false))
