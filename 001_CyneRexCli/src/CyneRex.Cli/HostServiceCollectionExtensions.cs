@@ -158,10 +158,7 @@ static class HostServiceCollectionExtensions
         services.AddSingleton(serviceProvider => new PersistentCacheManager(
             UserDataAccessor.GetFullPath("cache"), serviceProvider.GetRequiredService<ILogger<PersistentCacheManager>>()));
         services.AddHttpClient<ILicensingServiceClient, LicensingServiceClient>(client =>
-        {
-            var path = new UriBuilder(options.ServiceBaseUrl).Path.Replace("__VERSION__", LicensingClientOptions.ServiceApiVersion, StringComparison.OrdinalIgnoreCase);
-            client.BaseAddress = new UriBuilder(options.ServiceBaseUrl) { Path = path }.Uri;
-        });
+            client.BaseAddress = ServiceEnvironmentOptions.GetVersionedUrl(options.ServiceBaseUrl, LicensingClientOptions.ServiceApiVersion));
         services.AddSingleton<ITokenSignatureValidator>(new RsaTokenSignatureValidator(options.TokenSignatureValidationPublicKey));
         services.AddSingleton<ILicenseValidator>(serviceProvider => new LicenseValidator(
             serviceProvider.GetRequiredService<PersistentCacheManager>(),

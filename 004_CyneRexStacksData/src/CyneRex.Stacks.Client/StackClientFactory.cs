@@ -29,10 +29,8 @@ namespace CyneRex.Stacks.Client
         {
             var baseUrl = mServiceEnvironmentOptions.StacksServiceBaseUrl
                 ?? throw new InvalidOperationException($"No stacks service URL is set ({ServiceEnvironmentOptions.SectionName}:{nameof(ServiceEnvironmentOptions.StacksServiceBaseUrl)}).");
-            var path = new UriBuilder(baseUrl).Path.Replace("__VERSION__", ServiceApiVersion, StringComparison.OrdinalIgnoreCase);
-
             var httpClient = mHttpClientFactory.CreateClient(nameof(StackClientFactory));
-            httpClient.BaseAddress = new UriBuilder(baseUrl) { Path = path }.Uri;
+            httpClient.BaseAddress = ServiceEnvironmentOptions.GetVersionedUrl(baseUrl, ServiceApiVersion);
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("LicenseKey", licenseKey);
 
             return Task.FromResult<IStackClient>(new StackClient(httpClient));

@@ -23,4 +23,13 @@ public class ServiceEnvironmentOptions
 
     public static ServiceEnvironmentOptions FromConfiguration(IConfiguration configuration) =>
         configuration.GetSection(SectionName).Get<ServiceEnvironmentOptions>() ?? new ServiceEnvironmentOptions();
+
+    /// <summary>
+    /// A service base URL with the <c>__VERSION__</c> placeholder in its path replaced by the service API version.
+    /// </summary>
+    public static Uri GetVersionedUrl(Uri serviceBaseUrl, string serviceApiVersion) =>
+        new UriBuilder(serviceBaseUrl)
+        {
+            Path = new UriBuilder(serviceBaseUrl).Path.Replace("__VERSION__", serviceApiVersion, StringComparison.OrdinalIgnoreCase),
+        }.Uri;
 }
