@@ -46,8 +46,8 @@ public static partial class ApexTests
             }
 
             var now = Jobs.Format(DateTime.UtcNow);
-            var jobId = Jobs.Add(store, "AsyncApexJob", new JsonObject { ["JobType"] = "TestRequest", ["Status"] = "Processing", ["CreatedDate"] = now });
-            var runId = Jobs.Add(store, "ApexTestRunResult", new JsonObject
+            var jobId = store.Add("AsyncApexJob", new JsonObject { ["JobType"] = "TestRequest", ["Status"] = "Processing", ["CreatedDate"] = now });
+            var runId = store.Add("ApexTestRunResult", new JsonObject
             {
                 ["AsyncApexJobId"] = jobId, ["ApexClassId"] = null, ["UserId"] = org.UserId, ["JobName"] = null, ["Source"] = "RestApi",
                 ["IsAllTests"] = level == "RunAllTestsInOrg", ["Status"] = "Processing", ["StartTime"] = now, ["EndTime"] = null, ["TestTime"] = null,
@@ -57,13 +57,13 @@ public static partial class ApexTests
             });
             foreach (var apexClass in chosen)
             {
-                var itemId = Jobs.Add(store, "ApexTestQueueItem", new JsonObject
+                var itemId = store.Add("ApexTestQueueItem", new JsonObject
                 {
                     ["ApexClassId"] = apexClass.Id, ["ParentJobId"] = jobId, ["Status"] = "Processing", ["ExtendedStatus"] = null,
                 });
                 foreach (var (method, failure) in apexClass.Methods)
                 {
-                    Jobs.Add(store, "ApexTestResult", new JsonObject
+                    store.Add("ApexTestResult", new JsonObject
                     {
                         ["ApexClassId"] = apexClass.Id, ["ApexLogId"] = null, ["ApexTestRunResultId"] = runId, ["AsyncApexJobId"] = jobId,
                         ["QueueItemId"] = itemId, ["MethodName"] = method, ["Outcome"] = failure == null ? "Pass" : "Fail",
@@ -112,7 +112,7 @@ public static partial class ApexTests
                 .FirstOrDefault(r => string.Equals(RecordStore.Text(r["Name"]), name, StringComparison.OrdinalIgnoreCase));
             var id = record != null
                 ? RecordStore.Text(record["Id"])!
-                : Jobs.Add(store, "ApexClass", new JsonObject { ["Name"] = name, ["NamespacePrefix"] = null, ["Status"] = "Active" });
+                : store.Add("ApexClass", new JsonObject { ["Name"] = name, ["NamespacePrefix"] = null, ["Status"] = "Active" });
             result.Add(new ApexClassSource(id, name, Methods(File.ReadAllText(file))));
         }
         return result;

@@ -64,8 +64,7 @@ public static class Data
                     ?? throw new SoqlException("INVALID_TYPE", $"sObject type '{query.ObjectName}' is not supported.");
                 jobs.Advance(store, name);
                 var records = store.Read(name).OfType<JsonObject>().ToList();
-                var rows = query.Run(records, record => Head(version, tooling, name, record));
-                var totalSize = query.IsCountOnly ? query.Count(records) : rows.Count;
+                var (rows, totalSize) = query.Run(records, record => Head(version, tooling, name, record));
                 return Answer(version, tooling, pages.First(rows, totalSize, query.IsAggregate ? "AggregateResult" : name));
             }
         }
@@ -239,12 +238,9 @@ public static class Data
         {
             if (store.Resolve(name) is not { } canonical)
                 return NotFound();
-            var records = store.Read(canonical);
-            var id = store.NewId(canonical);
-            var record = new JsonObject { ["Id"] = id };
+            var record = new JsonObject();
             Apply(record, body);
-            records.Add(record);
-            store.Write(canonical, records);
+            var id = store.Add(canonical, record);
             return Results.Created(
                 $"/services/data/v{version}/tooling/sobjects/{canonical}/{id}",
                 new JsonObject { ["id"] = id, ["success"] = true, ["errors"] = new JsonArray() });

@@ -199,8 +199,8 @@ public sealed class Deployments
                 var files = component.ToDictionary(path => path, path => entries[prefix + path], StringComparer.Ordinal);
                 bool Names(string typeName, string member) =>
                     named.TryGetValue(typeName, out var members) && (members.Contains("*") || members.Contains(member));
-                bool TakeChild(XElement element) => type.ChildXmlNames.Any(child =>
-                    mFolder.Type(child)?.Element == element.Name.LocalName && Names(child, $"{fullName}.{MetadataFolder.Key(element)}"));
+                bool TakeChild(XElement element) =>
+                    mFolder.ChildType(type, element) is { } child && Names(child.XmlName, $"{fullName}.{MetadataFolder.Key(element)}");
 
                 var whole = Names(type.XmlName, fullName);
                 var childrenNamed = type.ChildXmlNames.Any(child => named.TryGetValue(child, out var members)
@@ -209,9 +209,7 @@ public sealed class Deployments
                     continue;
                 found.Add((type.XmlName, fullName));
 
-                var mainFile = type.IsBundle || type.FolderOf != null
-                    ? $"{type.DirectoryName}/{fullName}"
-                    : files.Keys.FirstOrDefault(path => !path.EndsWith("-meta.xml", StringComparison.Ordinal)) ?? files.Keys.First();
+                var mainFile = MetadataFolder.MainFile(type, fullName, files.Keys);
                 var malformed = files.Keys.Where(path => MetadataFolder.IsXml(type, path))
                     .Select(path => (Path: path, Error: Parse(files[path], out var document)))
                     .FirstOrDefault(file => file.Error != null);
@@ -234,8 +232,7 @@ public sealed class Deployments
                     Parse(files[mainFile], out var given);
                     foreach (var element in given!.Root!.Elements().Where(element => whole || TakeChild(element)))
                     {
-                        var child = type.ChildXmlNames.Select(mFolder.Type).FirstOrDefault(childType => childType?.Element == element.Name.LocalName);
-                        if (child != null && MetadataFolder.Key(element) is { } key)
+                        if (mFolder.ChildType(type, element) is { } child && MetadataFolder.Key(element) is { } key)
                             successes.Add(new DeployMessage(prefix + mainFile, $"{fullName}.{key}", child.XmlName, true, created, !created,
                                 Id: MetadataFolder.Id(child, $"{mainFile}#{fullName}.{key}")));
                     }

@@ -2,7 +2,6 @@
 // sandbox copies (Org:SandboxCopySeconds, default 2). A read of their records first moves them on as far as that time has;
 // a read of SourceMember first brings source tracking up to date with the metadata folder.
 using System.Globalization;
-using System.Text.Json.Nodes;
 
 namespace Salesforce;
 
@@ -29,15 +28,4 @@ public sealed class Jobs(IConfiguration configuration, SourceTracking tracking)
     public static DateTime Parse(string? text) =>
         DateTime.ParseExact(text!, "yyyy-MM-dd'T'HH:mm:ss.fff'+0000'", CultureInfo.InvariantCulture,
             DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal);
-
-    // Stores record as a new record of objectName and returns its id.
-    public static string Add(RecordStore store, string objectName, JsonObject record)
-    {
-        var records = store.Read(objectName);
-        var id = store.NewId(objectName);
-        record["Id"] = id;
-        records.Add(record);
-        store.Write(objectName, records);
-        return id;
-    }
 }

@@ -116,14 +116,16 @@ public sealed class MetadataFolder
                 files.TryAdd(folder!, []);
         }
 
-        return files.OrderBy(pair => pair.Key, StringComparer.OrdinalIgnoreCase).Select(pair =>
-        {
-            var fileName = type.IsBundle || type.FolderOf != null
-                ? $"{directoryName}/{pair.Key}"
-                : pair.Value.FirstOrDefault(file => !file.EndsWith("-meta.xml", StringComparison.Ordinal)) ?? pair.Value[0];
-            return new MetadataComponent(type, pair.Key, fileName, pair.Value);
-        }).ToList();
+        return files.OrderBy(pair => pair.Key, StringComparer.OrdinalIgnoreCase)
+            .Select(pair => new MetadataComponent(type, pair.Key, MainFile(type, pair.Key, pair.Value), pair.Value)).ToList();
     }
+
+    // The path the API shows for a component of these files: a bundle's or folder's directory, else its first file that is
+    // not a -meta.xml, else its first file.
+    public static string MainFile(MetadataType type, string fullName, IEnumerable<string> files) =>
+        type.IsBundle || type.FolderOf != null
+            ? $"{type.DirectoryName}/{fullName}"
+            : files.FirstOrDefault(file => !file.EndsWith("-meta.xml", StringComparison.Ordinal)) ?? files.First();
 
     // The components a package.xml member names: all for "*", else the one of that fullName (a folder for an inFolder
     // type's member without '/').
@@ -156,8 +158,8 @@ public sealed class MetadataFolder
 
     public static string NewId(string prefix, long number)
     {
-        var flags = Enumerable.Range(0, 3).Sum(i => char.IsAsciiLetterUpper(prefix[i]) ? 1 << i : 0);
-        return $"{prefix}{number:D12}{"ABCDEFGHIJKLMNOPQRSTUVWXYZ012345"[flags]}AA";
+        var id15 = $"{prefix}{number:D12}";
+        return id15 + RecordStore.Suffix(id15);
     }
 
     // Whether a component file is XML by the type table (and so must be well-formed).
@@ -196,8 +198,7 @@ public sealed class MetadataFolder
     // the given file does not replace, and the given file's children that take() keeps, in element name order.
     public XDocument Merge(MetadataType type, XDocument? existing, XDocument given, bool takeOwn, Func<XElement, bool> take)
     {
-        var childElements = type.ChildXmlNames.Select(name => Type(name)?.Element).OfType<string>().ToHashSet(StringComparer.Ordinal);
-        bool IsChild(XElement element) => childElements.Contains(element.Name.LocalName);
+        bool IsChild(XElement element) => ChildType(type, element) != null;
 
         var taken = given.Root!.Elements().Where(element => IsChild(element) && take(element)).ToList();
         var own = (takeOwn ? given.Root : existing?.Root)?.Elements().Where(element => !IsChild(element)) ?? [];
@@ -212,6 +213,10 @@ public sealed class MetadataFolder
         return new XDocument(root);
     }
 
+    // The child type of parent whose components the element of a parent file holds; null when it holds none.
+    public MetadataType? ChildType(MetadataType parent, XElement element) =>
+        parent.ChildXmlNames.Select(Type).FirstOrDefault(child => child?.Element == element.Name.LocalName);
+
     public static string? Key(XElement element) =>
         element.Elements().FirstOrDefault(child => child.Name.LocalName == "fullName")?.Value;
 
@@ -224,17 +229,23 @@ public sealed class MetadataFolder
         return Encoding.UTF8.GetBytes(text.Append('\n').ToString());
     }
 
-    private IEnumerable<MetadataComponent> Children(MetadataType type, MetadataComponent parent)
+    // A file of the folder as XML; null when it is missing or not well-formed.
+    public XDocument? Load(string path)
     {
-        XDocument document;
         try
         {
-            document = XDocument.Load(FullPath(parent.FileName));
+            return XDocument.Load(FullPath(path));
         }
         catch (Exception e) when (e is XmlException or IOException)
         {
-            yield break;
+            return null;
         }
+    }
+
+    private IEnumerable<MetadataComponent> Children(MetadataType type, MetadataComponent parent)
+    {
+        if (Load(parent.FileName) is not { } document)
+            yield break;
         foreach (var key in document.Root!.Elements().Where(element => element.Name.LocalName == type.Element).Select(Key).OfType<string>())
             yield return new MetadataComponent(type, $"{parent.FullName}.{key}", parent.FileName, parent.Files, key);
     }

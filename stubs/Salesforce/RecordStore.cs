@@ -66,6 +66,17 @@ public sealed class RecordStore
     public static JsonObject? Find(JsonArray records, string? id) =>
         records.OfType<JsonObject>().FirstOrDefault(record => SameId(Text(Get(record, "Id")), id));
 
+    // Stores record as a new record of objectName, its new Id first, and returns the id.
+    public string Add(string objectName, JsonObject record)
+    {
+        var records = Read(objectName);
+        var id = NewId(objectName);
+        record.Insert(0, "Id", id);
+        records.Add(record);
+        Write(objectName, records);
+        return id;
+    }
+
     // A new 18-char id: the object's key prefix, a 12-digit counter above every id stored, the case-check suffix.
     public string NewId(string objectName)
     {
@@ -95,7 +106,7 @@ public sealed class RecordStore
     }
 
     // Salesforce's 3-char suffix: for each 5-char chunk, which chars are upper case.
-    private static string Suffix(string id15)
+    public static string Suffix(string id15)
     {
         const string map = "ABCDEFGHIJKLMNOPQRSTUVWXYZ012345";
         var suffix = new char[3];

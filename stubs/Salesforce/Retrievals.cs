@@ -14,8 +14,6 @@ public sealed record RetrieveOutcome(string Id, List<ComponentProperties> FilePr
 
 public sealed class Retrievals
 {
-    public static readonly XNamespace Metadata = "http://soap.sforce.com/2006/04/metadata";
-
     private readonly MetadataFolder mFolder;
     private readonly ConcurrentDictionary<string, RetrieveOutcome> mOutcomes = new(StringComparer.Ordinal);
     private long mCounter;
@@ -80,11 +78,11 @@ public sealed class Retrievals
         var now = DateTime.UtcNow;
         properties.Insert(0, new ComponentProperties("", prefix + "package.xml", prefix + "package.xml", "Package", now, now));
 
-        var package = new XElement(Metadata + "Package",
-            order.Types.Select(type => new XElement(Metadata + "types",
-                type.Members.Select(member => new XElement(Metadata + "members", member)),
-                new XElement(Metadata + "name", type.Name))),
-            new XElement(Metadata + "version", order.Version));
+        var package = new XElement(Metadata.Ns + "Package",
+            order.Types.Select(type => new XElement(Metadata.Ns + "types",
+                type.Members.Select(member => new XElement(Metadata.Ns + "members", member)),
+                new XElement(Metadata.Ns + "name", type.Name))),
+            new XElement(Metadata.Ns + "version", order.Version));
 
         using var stream = new MemoryStream();
         using (var zip = new ZipArchive(stream, ZipArchiveMode.Create))

@@ -31,7 +31,7 @@ public static class Sandboxes
                 return Data.Error(400, "DUPLICATE_VALUE", $"A sandbox named {name} already exists.");
             var info = new JsonObject();
             Data.Apply(info, body);
-            var id = Jobs.Add(store, "SandboxInfo", info);
+            var id = store.Add("SandboxInfo", info);
             StartCopy(store, id, info);
             return Results.Created($"/services/data/v{version}/tooling/sobjects/SandboxInfo/{id}",
                 new JsonObject { ["id"] = id, ["success"] = true, ["errors"] = new JsonArray() });
@@ -117,7 +117,7 @@ public static class Sandboxes
     }
 
     private static void StartCopy(RecordStore store, string infoId, JsonObject info) =>
-        Jobs.Add(store, "SandboxProcess", new JsonObject
+        store.Add("SandboxProcess", new JsonObject
         {
             ["SandboxInfoId"] = infoId, ["SandboxName"] = RecordStore.Text(RecordStore.Get(info, "SandboxName")),
             ["LicenseType"] = RecordStore.Get(info, "LicenseType")?.DeepClone(), ["AutoActivate"] = RecordStore.Get(info, "AutoActivate")?.DeepClone(),

@@ -46,8 +46,9 @@ public sealed partial class Soql
         return query;
     }
 
-    // The rows the query selects; head(record) makes each row's attributes (record null for an aggregate row).
-    public List<JsonObject> Run(IReadOnlyList<JsonObject> records, Func<JsonObject?, JsonObject> head)
+    // The rows the query selects and its totalSize (for COUNT() alone, the count with no rows); head(record) makes each
+    // row's attributes (record null for an aggregate row).
+    public (List<JsonObject> Rows, int TotalSize) Run(IReadOnlyList<JsonObject> records, Func<JsonObject?, JsonObject> head)
     {
         var matching = records.Where(record => mWhere?.Invoke(record) ?? true).ToList();
         IEnumerable<JsonObject> ordered = matching;
@@ -64,7 +65,7 @@ public sealed partial class Soql
             var unnamed = 0;
             foreach (var item in mItems)
                 row[item.Alias ?? $"expr{unnamed++}"] = Aggregate(item, matching);
-            return IsCountOnly ? [] : [row];
+            return IsCountOnly ? ([], matching.Count) : ([row], 1);
         }
 
         ordered = ordered.Skip(mOffset);
@@ -72,16 +73,15 @@ public sealed partial class Soql
             ordered = ordered.Take(mLimit.Value);
 
         var names = mItems.Select(item => Canonical(records, item.Field)).ToList();
-        return ordered.Select(record =>
+        var rows = ordered.Select(record =>
         {
             var row = head(record);
             for (var i = 0; i < names.Count; i++)
                 row[names[i]] = RecordStore.Get(record, mItems[i].Field)?.DeepClone();
             return row;
         }).ToList();
+        return (rows, rows.Count);
     }
-
-    public int Count(IReadOnlyList<JsonObject> records) => records.Count(record => mWhere?.Invoke(record) ?? true);
 
     // The field name as the stored records spell it.
     private static string Canonical(IReadOnlyList<JsonObject> records, string field) =>

@@ -9,7 +9,6 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Text.Json;
 using System.Text.Json.Nodes;
-using System.Xml;
 using System.Xml.Linq;
 
 namespace Salesforce;
@@ -108,7 +107,7 @@ public sealed class SourceTracking(MetadataFolder folder, RecordStore store, Org
         using var hash = IncrementalHash.CreateHash(HashAlgorithmName.SHA256);
         if (component.ChildKey != null)
         {
-            var element = Load(component.FileName)?.Root!.Elements().FirstOrDefault(element =>
+            var element = folder.Load(component.FileName)?.Root!.Elements().FirstOrDefault(element =>
                 element.Name.LocalName == component.Type.Element && MetadataFolder.Key(element) == component.ChildKey);
             hash.AppendData(Encoding.UTF8.GetBytes(element?.ToString() ?? ""));
             return Convert.ToHexString(hash.GetHashAndReset());
@@ -118,28 +117,15 @@ public sealed class SourceTracking(MetadataFolder folder, RecordStore store, Org
         {
             hash.AppendData(Encoding.UTF8.GetBytes(file + "\n"));
             var content = folder.Read(file) ?? [];
-            if (file == component.FileName && component.Type.ChildXmlNames.Count > 0 && Load(file) is { } document)
+            if (file == component.FileName && component.Type.ChildXmlNames.Count > 0 && folder.Load(file) is { } document)
             {
                 // The parent's own part: its children are components of their own.
-                var childElements = component.Type.ChildXmlNames.Select(name => folder.Type(name)?.Element).ToHashSet();
-                document.Root!.Elements().Where(element => childElements.Contains(element.Name.LocalName)).Remove();
+                document.Root!.Elements().Where(element => folder.ChildType(component.Type, element) != null).Remove();
                 content = MetadataFolder.Serialize(document);
             }
             hash.AppendData(content);
         }
         return Convert.ToHexString(hash.GetHashAndReset());
-    }
-
-    private XDocument? Load(string path)
-    {
-        try
-        {
-            return XDocument.Load(folder.FullPath(path));
-        }
-        catch (Exception e) when (e is XmlException or IOException)
-        {
-            return null;
-        }
     }
 
     private Dictionary<string, string> ReadHashes() =>
