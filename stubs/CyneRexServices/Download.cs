@@ -12,7 +12,6 @@ public static partial class Download
     public const string Prefix = "/download/v2";
 
     public const string LatestVersionKey = "Download:LatestVersion";
-    public const string DownloadUrlKey = "Download:DownloadUrl";
     public const string DefaultLatestVersion = "1.0.0";
 
     // Field names as UpdateChecker.DownloadInfo / DownloadVersion take them (Newtonsoft, constructor parameters).
@@ -38,18 +37,11 @@ public static partial class Download
                 return Results.Problem($"Setting {LatestVersionKey} '{versionText}' is not a semantic version (MAJOR.MINOR.PATCH[-PRERELEASE][+BUILD]).");
             }
 
-            var downloadUrl = configuration[DownloadUrlKey];
-            if (string.IsNullOrWhiteSpace(downloadUrl))
-            {
-                downloadUrl = $"{request.Scheme}://{request.Host}{request.PathBase}{Prefix}/cli/{Uri.EscapeDataString(runtimeId)}/{Uri.EscapeDataString(versionText.Trim())}/zip";
-            }
+            // The checker reads downloadUrl as a Uri but never fetches it; the stand-in hosts no packages.
+            var downloadUrl = $"{request.Scheme}://{request.Host}{request.PathBase}{Prefix}/cli/{Uri.EscapeDataString(runtimeId)}/{Uri.EscapeDataString(versionText.Trim())}/zip";
 
             return Results.Json(new DownloadInfo(runtimeId, version, "zip", downloadUrl));
         });
-
-        // Where downloadUrl points by default. The checker never fetches it; the stand-in hosts no packages.
-        download.MapGet("/cli/{runtimeId}/{version}/zip", (string runtimeId, string version) =>
-            Results.Text($"The stand-in hosts no CLI packages (runtime {runtimeId}, version {version}).\n", statusCode: StatusCodes.Status404NotFound));
 
         return app;
     }

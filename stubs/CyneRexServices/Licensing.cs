@@ -26,24 +26,11 @@ public static class Licensing
         licensing.MapPost("/licenses/trial", () =>
             Refuse("No trial licence is granted: the licence key is invalid."));
 
-        // GetLicenseInfoAsync: GET licenses/{licenseKey}
-        licensing.MapGet("/licenses/{licenseKey}", (string licenseKey) =>
-            Refuse("The licence key is invalid."));
-
-        // VerifyLicenseAsync: POST licenses/{licenseKey}/products/{productId}/verify
-        licensing.MapPost("/licenses/{licenseKey}/products/{productId}/verify", (string licenseKey, string productId) =>
-            Refuse("The licence key is invalid."));
-
-        // VerifyDomainAsync: POST licenses/{licenseKey}/domains/{dimension}/{value}/verify (dimension orgId or stackId)
-        licensing.MapPost("/licenses/{licenseKey}/domains/{dimension}/{value}/verify", (string licenseKey, string dimension, string value) =>
-            Refuse("The licence key is invalid."));
-
-        // VerifyRunnerConsumptionAsync: POST licenses/{licenseKey}/runner/consumption/{jobId}/verify (body not read)
-        licensing.MapPost("/licenses/{licenseKey}/runner/consumption/{jobId}/verify", (string licenseKey, string jobId) =>
-            Refuse("The licence key is invalid."));
-
-        // The client puts the key into the path unescaped; a key with a '/' or any other request under the
-        // prefix lands here and is refused the same way.
+        // Every other request under the prefix, whatever its method, is refused the same way: GetLicenseInfoAsync
+        // (GET licenses/{licenseKey}), VerifyLicenseAsync (POST licenses/{licenseKey}/products/{productId}/verify),
+        // VerifyDomainAsync (POST licenses/{licenseKey}/domains/{dimension}/{value}/verify, dimension orgId or stackId),
+        // VerifyRunnerConsumptionAsync (POST licenses/{licenseKey}/runner/consumption/{jobId}/verify, body not read),
+        // and a key with a '/' (the client puts the key into the path unescaped).
         licensing.Map("/{**rest}", (string? rest) =>
             Refuse("The licence key is invalid."));
 
