@@ -21,7 +21,7 @@ namespace CyneRex.Cli.Arguments.Attributes
             var argument = (Argument)Activator.CreateInstance(typeof(ListArgument<>).MakeGenericType(itemType), Name ?? propertyName)!;
             ApplyTo(argument, configurationSection, propertyName);
 
-            dynamic list = argument;
+            var list = (ScalarArgument<string>)argument;
             list.ValueNotation = ValueNotation;
             list.IsRequired = IsRequired;
             return argument;
