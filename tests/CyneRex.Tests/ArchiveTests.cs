@@ -12,8 +12,6 @@ namespace CyneRex.Tests;
 
 public class ArchiveTests
 {
-    private const string Ns = "http://soap.sforce.com/2006/04/metadata";
-
     private static readonly MetadataDescription sDescription = new(null, true, false, new[]
     {
         new MetadataTypeDescription("CustomObject", "objects", "object", false, false, new[] { "CustomField" }),
@@ -32,13 +30,13 @@ public class ArchiveTests
     // An archive folder with one package: a CustomObject, an ApexClass with its meta file and a Layout.
     private void WriteArchive(string folder, string fields, string layout)
     {
-        Write($"{folder}/pkg/objects/Invoice__c.object", $"<?xml version=\"1.0\" encoding=\"UTF-8\"?><CustomObject xmlns=\"{Ns}\"><label>Invoice</label>{fields}<deploymentStatus>Deployed</deploymentStatus></CustomObject>");
+        Write($"{folder}/pkg/objects/Invoice__c.object", $"<?xml version=\"1.0\" encoding=\"UTF-8\"?><CustomObject xmlns=\"{TestHost.MetadataNamespace}\"><label>Invoice</label>{fields}<deploymentStatus>Deployed</deploymentStatus></CustomObject>");
         Write($"{folder}/pkg/classes/Greeter.cls", "public class Greeter { }\n");
-        Write($"{folder}/pkg/classes/Greeter.cls-meta.xml", $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<ApexClass xmlns=\"{Ns}\">\n    <apiVersion>57.0</apiVersion>\n</ApexClass>\n");
+        Write($"{folder}/pkg/classes/Greeter.cls-meta.xml", $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<ApexClass xmlns=\"{TestHost.MetadataNamespace}\">\n    <apiVersion>57.0</apiVersion>\n</ApexClass>\n");
         Write($"{folder}/pkg/layouts/Invoice__c-Invoice Layout.layout", layout);
     }
 
-    private const string Layout = $"<?xml version=\"1.0\" encoding=\"UTF-8\"?><Layout xmlns=\"{Ns}\"><layoutSections><label>Info</label></layoutSections></Layout>";
+    private const string Layout = $"<?xml version=\"1.0\" encoding=\"UTF-8\"?><Layout xmlns=\"{TestHost.MetadataNamespace}\"><layoutSections><label>Info</label></layoutSections></Layout>";
 
     [Fact]
     public async Task ArchiveLoadsNormalizesCountsWritesManifestsAndCompares()
@@ -57,7 +55,7 @@ public class ArchiveTests
         Assert.Equal(0, normalization.Counts.NumberComponentsFailed);
         var customObject = XDocument.Load(Path.Combine(mRoot, "source/pkg/objects/Invoice__c.object")).Root!;
         Assert.Equal(new[] { "deploymentStatus", "fields:Alpha__c", "fields:Zed__c", "label" },
-            customObject.Elements().Select(x => x.Name.LocalName + (x.Element(XName.Get("fullName", Ns)) is XElement name ? ":" + name.Value : "")));
+            customObject.Elements().Select(x => x.Name.LocalName + (x.Element(XName.Get("fullName", TestHost.MetadataNamespace)) is XElement name ? ":" + name.Value : "")));
 
         var (statistics, _) = await services.GetRequiredService<IStatisticsService>().GetArchiveStatisticsAsync(source, sDescription);
         Assert.Equal(1, statistics.ComponentsPerType[sDescription.Types["ApexClass"]]);
@@ -65,7 +63,7 @@ public class ArchiveTests
 
         await source.WritePackageManifestsAsync();
         var manifest = XDocument.Load(Path.Combine(mRoot, "source/pkg/package.xml")).Root!;
-        Assert.Equal(new[] { "ApexClass", "CustomObject", "Layout" }, manifest.Elements(XName.Get("types", Ns)).Select(x => x.Element(XName.Get("name", Ns))!.Value));
+        Assert.Equal(new[] { "ApexClass", "CustomObject", "Layout" }, manifest.Elements(XName.Get("types", TestHost.MetadataNamespace)).Select(x => x.Element(XName.Get("name", TestHost.MetadataNamespace))!.Value));
 
         var target = await factory.LoadAsync(disk.CreateStorageInstance(Path.Combine(mRoot, "target")), sDescription);
         var targetPackage = (await target.GetPackagesAsync()).Single();
@@ -87,7 +85,7 @@ public class ArchiveTests
     public async Task MalformedXmlComponentCountsAsNormalizationFailure()
     {
         await using var services = TestHost.BuildServiceProvider("auth:key:create");
-        WriteArchive("broken", Field("Zed__c"), $"<Layout xmlns=\"{Ns}\"><layoutSections>");
+        WriteArchive("broken", Field("Zed__c"), $"<Layout xmlns=\"{TestHost.MetadataNamespace}\"><layoutSections>");
         var archive = await services.GetRequiredService<IArchiveFactory>().LoadAsync(
             services.GetRequiredService<IDiskFileStorageFactory>().CreateStorageInstance(Path.Combine(mRoot, "broken")), sDescription);
 

@@ -14,20 +14,15 @@ public class EnvironmentCommandTests
     private readonly VendorServicesFixture mServices;
 
     // Each test works in a subscription of its own.
-    private readonly string mLicenseKeyArgument = $"--licenseKey=TEST-{Guid.NewGuid():N}";
+    private readonly string mLicenseKeyArgument = VendorServicesFixture.NewLicenseKeyArgument();
 
     public EnvironmentCommandTests(VendorServicesFixture services) => mServices = services;
 
-    private IDictionary<string, string?> Settings => new Dictionary<string, string?>
-    {
-        ["ServiceEnvironment:StacksServiceBaseUrl"] = mServices.BaseUrl + "stacks/__VERSION__/",
-    };
-
     private Task<string> RunAsync(string commandName, params string[] args) =>
-        TestHost.RunCommandAsync(commandName, Settings, args.Append("--stack=alpha").Append(mLicenseKeyArgument).ToArray());
+        TestHost.RunCommandAsync(commandName, mServices.StacksSettings, args.Append("--stack=alpha").Append(mLicenseKeyArgument).ToArray());
 
     private ServiceProvider BuildServiceProvider() =>
-        TestHost.BuildServiceProvider("env:list", Settings, "--stack=alpha", mLicenseKeyArgument);
+        TestHost.BuildServiceProvider("env:list", mServices.StacksSettings, "--stack=alpha", mLicenseKeyArgument);
 
     /// <summary>Creates the stack 'alpha' with the environments Production (branch main) and Dev (branch dev, a sandbox).</summary>
     private async Task CreateStackAsync()

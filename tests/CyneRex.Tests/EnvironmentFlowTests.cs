@@ -18,16 +18,14 @@ public class EnvironmentFlowTests
         using var bed = await StackTestBed.CreateAsync(mServices);
         var clone = bed.Clone();
         TestHost.WriteFile(clone, "unpackaged/objects/Order__c.object",
-            $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"{StackTestBed.MetadataNamespace}\"><fields><fullName>Zed__c</fullName><type>Text</type></fields><fields><fullName>Alpha__c</fullName><type>Text</type></fields><label>Order</label></CustomObject>\n");
-        StackTestBed.Git(clone, "add", "--all");
-        StackTestBed.Git(clone, "-c", "user.name=Dev", "-c", "user.email=dev@cynerex.example", "commit", "--quiet", "-m", "Order");
-        StackTestBed.Git(clone, "push", "--quiet");
+            $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"{TestHost.MetadataNamespace}\"><fields><fullName>Zed__c</fullName><type>Text</type></fields><fields><fullName>Alpha__c</fullName><type>Text</type></fields><label>Order</label></CustomObject>\n");
+        StackTestBed.CommitAndPush(clone, "Order");
 
         await bed.RunAsync("env:normalize", $"--environment={StackTestBed.ProductionEnvironmentName}");
 
         var fields = XDocument.Load(Path.Combine(bed.Clone(), "unpackaged/objects/Order__c.object")).Root!
-            .Elements(XName.Get("fields", StackTestBed.MetadataNamespace))
-            .Select(x => x.Element(XName.Get("fullName", StackTestBed.MetadataNamespace))!.Value);
+            .Elements(XName.Get("fields", TestHost.MetadataNamespace))
+            .Select(x => x.Element(XName.Get("fullName", TestHost.MetadataNamespace))!.Value);
         Assert.Equal(new[] { "Alpha__c", "Zed__c" }, fields);
     }
 
@@ -35,23 +33,13 @@ public class EnvironmentFlowTests
     public async Task TestRunsTheOrgsTestsPrintsTheFailureAndFails()
     {
         using var bed = await StackTestBed.CreateAsync(mServices);
-        bed.Org.WriteMetadataFile("classes/PassingTest.cls", "@IsTest\nprivate class PassingTest {\n    @IsTest static void adds() { System.assertEquals(2, 1 + 1); }\n}\n");
-        bed.Org.WriteMetadataFile("classes/FailingTest.cls", "@IsTest\nprivate class FailingTest {\n    @IsTest static void breaks() { System.assert(false, 'total is wrong'); }\n}\n");
-        var errors = new StringWriter();
-        var error = Console.Error;
-        Console.SetError(errors);
-        try
-        {
-            await Assert.ThrowsAsync<ControlledFailureException>(() =>
-                bed.RunAsync("env:test", $"--environment={StackTestBed.ProductionEnvironmentName}", "--classes=PassingTest,FailingTest"));
-        }
-        finally
-        {
-            Console.SetError(error);
-        }
+        bed.Org.WriteTestClasses();
 
-        Assert.Contains("FailingTest.breaks():", errors.ToString());
-        Assert.Contains("System.AssertException: Assertion Failed: total is wrong", errors.ToString());
-        Assert.DoesNotContain("adds():", errors.ToString());
+        var errors = await TestHost.CaptureErrorAsync(_ => Assert.ThrowsAsync<ControlledFailureException>(() =>
+            bed.RunAsync("env:test", $"--environment={StackTestBed.ProductionEnvironmentName}", "--classes=PassingTest,FailingTest")));
+
+        Assert.Contains("FailingTest.breaks():", errors);
+        Assert.Contains("System.AssertException: Assertion Failed: total is wrong", errors);
+        Assert.DoesNotContain("adds():", errors);
     }
 }

@@ -1,5 +1,3 @@
-using CyneRex.Core.Tokens;
-using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -9,8 +7,6 @@ namespace CyneRex.Tests;
 [Collection(nameof(VendorServicesFixture))]
 public class EnvironmentSetupTests
 {
-    private const string SandboxName = "qasb";
-
     private readonly VendorServicesFixture mServices;
 
     public EnvironmentSetupTests(VendorServicesFixture services) => mServices = services;
@@ -26,28 +22,18 @@ public class EnvironmentSetupTests
     public async Task CreateAddsASandboxEnvironmentAndDeleteRemovesIt()
     {
         using var bed = await StackTestBed.CreateAsync(mServices);
-        try
-        {
-            await bed.RunAsync("env:create", "--environment=QA", "--branchName=qa", $"--sandboxName={SandboxName}",
-                $"--signInUrl={bed.Org.SignInUrl}");
 
-            Assert.Contains("QA", await ListEnvironmentNamesAsync(bed));
-            Assert.Contains(SandboxName, ListSandboxNames(bed));
-            var qa = bed.Clone("qa");
-            Assert.True(File.Exists(Path.Combine(qa, $"unpackaged/classes/{StackTestBed.ClassName}.cls")));
+        await bed.CreateSandboxEnvironmentAsync();
 
-            await bed.RunAsync("env:delete", "--environment=QA", "--deleteBranch", "--deleteSandbox");
+        Assert.Contains("QA", await ListEnvironmentNamesAsync(bed));
+        Assert.Contains(StackTestBed.SandboxName, ListSandboxNames(bed));
+        var qa = bed.Clone("qa");
+        Assert.True(File.Exists(Path.Combine(qa, "unpackaged", StackTestBed.ClassPath)));
 
-            Assert.DoesNotContain("QA", await ListEnvironmentNamesAsync(bed));
-            Assert.DoesNotContain(SandboxName, ListSandboxNames(bed));
-            Assert.DoesNotContain("refs/heads/qa", StackTestBed.Git(null, "ls-remote", "--heads", bed.BareRepositoryPath));
-        }
-        finally
-        {
-            // The sandbox user's session is kept by sign-in host and username, like the org user's (see StackTestBed).
-            await using var serviceProvider = TestHost.BuildServiceProvider("auth:key:create");
-            await serviceProvider.GetRequiredService<ITokenStore>().DeleteTokenDataAsync(
-                new(new Uri("http://127.0.0.1/"), $"{SalesforceOrgFixture.Username}.{SandboxName}"));
-        }
+        await bed.RunAsync("env:delete", "--environment=QA", "--deleteBranch", "--deleteSandbox");
+
+        Assert.DoesNotContain("QA", await ListEnvironmentNamesAsync(bed));
+        Assert.DoesNotContain(StackTestBed.SandboxName, ListSandboxNames(bed));
+        Assert.DoesNotContain("refs/heads/qa", TestHost.Git(null, "ls-remote", "--heads", bed.BareRepositoryPath));
     }
 }

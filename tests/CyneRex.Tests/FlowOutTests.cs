@@ -10,26 +10,18 @@ public class FlowOutTests
 
     public FlowOutTests(VendorServicesFixture services) => mServices = services;
 
-    private static void CommitAndPush(string clone, string message)
-    {
-        StackTestBed.Git(clone, "-c", "user.name=Tester", "-c", "user.email=tester@cynerex.example", "commit", "--quiet", "--all", $"--message={message}");
-        StackTestBed.Git(clone, "push", "--quiet");
-    }
-
-    private static string ReadOrgFile(StackTestBed bed, string path) => File.ReadAllText(Path.Combine(bed.Org.OrgFolder, "metadata", path));
-
     [Fact]
     public async Task FlowOutDeploysAChangeCommittedInGitToTheOrg()
     {
         using var bed = await StackTestBed.CreateAsync(mServices);
         var clone = bed.Clone();
         var changedClass = $"public class {StackTestBed.ClassName} {{ public Integer total; }}";
-        File.WriteAllText(Path.Combine(clone, $"unpackaged/classes/{StackTestBed.ClassName}.cls"), changedClass);
-        CommitAndPush(clone, "Billing has a total");
+        File.WriteAllText(Path.Combine(clone, "unpackaged", StackTestBed.ClassPath), changedClass);
+        StackTestBed.CommitAndPush(clone, "Billing has a total");
 
         await bed.RunAsync("env:flowout", $"--environment={StackTestBed.ProductionEnvironmentName}");
 
-        Assert.Equal(changedClass, ReadOrgFile(bed, $"classes/{StackTestBed.ClassName}.cls"));
+        Assert.Equal(changedClass, bed.Org.ReadMetadataFile(StackTestBed.ClassPath));
     }
 
     [Fact]
@@ -40,16 +32,16 @@ public class FlowOutTests
         var objectPath = $"unpackaged/objects/{StackTestBed.ObjectName}.object";
         File.WriteAllText(Path.Combine(clone, objectPath), File.ReadAllText(Path.Combine(clone, objectPath)).Replace("<label>Invoice</label>", "<label>Bill</label>"));
         // The org rejects XML that is not well-formed.
-        File.WriteAllText(Path.Combine(clone, $"unpackaged/classes/{StackTestBed.ClassName}.cls-meta.xml"),
-            $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<ApexClass xmlns=\"{StackTestBed.MetadataNamespace}\"><apiVersion>57.0</ApexClass>\n");
-        CommitAndPush(clone, "Invoice is a bill");
+        File.WriteAllText(Path.Combine(clone, "unpackaged", $"{StackTestBed.ClassPath}-meta.xml"),
+            $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<ApexClass xmlns=\"{TestHost.MetadataNamespace}\"><apiVersion>57.0</ApexClass>\n");
+        StackTestBed.CommitAndPush(clone, "Invoice is a bill");
 
         var first = await bed.RunAsync("env:flowout", $"--environment={StackTestBed.ProductionEnvironmentName}");
         var second = await bed.RunAsync("env:flowout", $"--environment={StackTestBed.ProductionEnvironmentName}");
 
         // The first flowout deploys the object in a second attempt without the class, which the environment's state then
         // records as undeployable; the second, with nothing new in Git, tries the class again.
-        Assert.Contains("<label>Bill</label>", ReadOrgFile(bed, $"objects/{StackTestBed.ObjectName}.object"));
+        Assert.Contains("<label>Bill</label>", bed.Org.ReadMetadataFile($"objects/{StackTestBed.ObjectName}.object"));
         Assert.Contains($"[~] ApexClass/{StackTestBed.ClassName} [*] NEW", first);
         Assert.Contains("in 2 attempts, 1 succeeded, 1 failed", first);
         Assert.Contains($"[~] ApexClass/{StackTestBed.ClassName}", second);

@@ -16,25 +16,25 @@ public class FlowTests
     {
         using var bed = await StackTestBed.CreateAsync(mServices);
         const string changed = "public class Billing { Integer total; }";
-        bed.Org.WriteMetadataFile($"classes/{StackTestBed.ClassName}.cls", changed);
+        bed.Org.WriteMetadataFile(StackTestBed.ClassPath, changed);
 
         await bed.RunAsync("env:flowin", $"--environment={StackTestBed.ProductionEnvironmentName}", "--message=Billing total");
 
         var clone = bed.Clone();
-        Assert.Equal(changed, File.ReadAllText(Path.Combine(clone, $"unpackaged/classes/{StackTestBed.ClassName}.cls")));
-        Assert.Contains("Billing total", StackTestBed.Git(clone, "log", "-1", "--format=%s"));
+        Assert.Equal(changed, File.ReadAllText(Path.Combine(clone, "unpackaged", StackTestBed.ClassPath)));
+        Assert.Contains("Billing total", TestHost.Git(clone, "log", "-1", "--format=%s"));
     }
 
     [Fact]
     public async Task FlowInCheckOnlyPushesNothing()
     {
         using var bed = await StackTestBed.CreateAsync(mServices);
-        bed.Org.WriteMetadataFile($"classes/{StackTestBed.ClassName}.cls", "public class Billing { Integer total; }");
+        bed.Org.WriteMetadataFile(StackTestBed.ClassPath, "public class Billing { Integer total; }");
 
         var output = await bed.RunAsync("env:flowin", $"--environment={StackTestBed.ProductionEnvironmentName}", "--checkOnly");
 
         Assert.Contains("No commits were pushed to remote repository", output);
-        Assert.Equal($"public class {StackTestBed.ClassName} {{ }}", File.ReadAllText(Path.Combine(bed.Clone(), $"unpackaged/classes/{StackTestBed.ClassName}.cls")));
+        Assert.Equal($"public class {StackTestBed.ClassName} {{ }}", File.ReadAllText(Path.Combine(bed.Clone(), "unpackaged", StackTestBed.ClassPath)));
     }
 
     [Fact]

@@ -9,8 +9,6 @@ namespace CyneRex.Tests;
 [Collection(nameof(SalesforceOrgFixture))]
 public class LocalMetadataCommandTests
 {
-    private const string Ns = "http://soap.sforce.com/2006/04/metadata";
-
     private readonly SalesforceOrgFixture mOrg;
 
     /// <summary>The org describes the types it holds: a class and an object.</summary>
@@ -32,17 +30,15 @@ public class LocalMetadataCommandTests
         return root;
     }
 
-    private static string ClassMeta => $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<ApexClass xmlns=\"{Ns}\"><apiVersion>57.0</apiVersion></ApexClass>\n";
-
     private static string ObjectWithFields(params string[] fields) =>
-        $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"{Ns}\">{string.Concat(fields.Select(x => $"<fields><fullName>{x}</fullName><type>Text</type></fields>"))}<label>Order</label></CustomObject>\n";
+        $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"{TestHost.MetadataNamespace}\">{string.Concat(fields.Select(x => $"<fields><fullName>{x}</fullName><type>Text</type></fields>"))}<label>Order</label></CustomObject>\n";
 
     [Fact]
     public async Task StatsCountsComponentsPerType()
     {
         var target = WriteArchive(
-            ("classes/A.cls", "public class A { }"), ("classes/A.cls-meta.xml", ClassMeta),
-            ("classes/B.cls", "public class B { }"), ("classes/B.cls-meta.xml", ClassMeta),
+            ("classes/A.cls", "public class A { }"), ("classes/A.cls-meta.xml", TestHost.ClassMeta),
+            ("classes/B.cls", "public class B { }"), ("classes/B.cls-meta.xml", TestHost.ClassMeta),
             ("objects/Order__c.object", ObjectWithFields("Total__c", "Code__c")));
 
         var output = await mOrg.RunCommandAsync("md:stats", $"--targetDir={target}", "--json");
@@ -54,20 +50,20 @@ public class LocalMetadataCommandTests
     }
 
     private static string[] Members(string manifestPath, string type) =>
-        XDocument.Load(manifestPath).Root!.Elements(XName.Get("types", Ns))
-            .Where(x => x.Element(XName.Get("name", Ns))!.Value == type)
-            .SelectMany(x => x.Elements(XName.Get("members", Ns))).Select(x => x.Value).ToArray();
+        XDocument.Load(manifestPath).Root!.Elements(XName.Get("types", TestHost.MetadataNamespace))
+            .Where(x => x.Element(XName.Get("name", TestHost.MetadataNamespace))!.Value == type)
+            .SelectMany(x => x.Elements(XName.Get("members", TestHost.MetadataNamespace))).Select(x => x.Value).ToArray();
 
     private static string[] FieldNames(string objectPath) =>
-        XDocument.Load(objectPath).Root!.Elements(XName.Get("fields", Ns)).Select(x => x.Element(XName.Get("fullName", Ns))!.Value).ToArray();
+        XDocument.Load(objectPath).Root!.Elements(XName.Get("fields", TestHost.MetadataNamespace)).Select(x => x.Element(XName.Get("fullName", TestHost.MetadataNamespace))!.Value).ToArray();
 
     [Fact]
     public async Task ApplyCopiesOnlyTheIncludedComponents()
     {
         var source = WriteArchive(
-            ("classes/A.cls", "public class A { }"), ("classes/A.cls-meta.xml", ClassMeta),
-            ("classes/B.cls", "public class B { }"), ("classes/B.cls-meta.xml", ClassMeta));
-        var target = WriteArchive(("classes/C.cls", "public class C { }"), ("classes/C.cls-meta.xml", ClassMeta));
+            ("classes/A.cls", "public class A { }"), ("classes/A.cls-meta.xml", TestHost.ClassMeta),
+            ("classes/B.cls", "public class B { }"), ("classes/B.cls-meta.xml", TestHost.ClassMeta));
+        var target = WriteArchive(("classes/C.cls", "public class C { }"), ("classes/C.cls-meta.xml", TestHost.ClassMeta));
 
         var output = await mOrg.RunCommandAsync("md:apply", $"--sourceDir={source}", $"--targetDir={target}", "--include=unpackaged/~/ApexClass/A", "--json");
 
@@ -84,12 +80,12 @@ public class LocalMetadataCommandTests
     public async Task DiffWritesAddedAndChangedComponentsAndDestructiveManifest()
     {
         var source = WriteArchive(
-            ("classes/A.cls", "public class A { void m() { } }"), ("classes/A.cls-meta.xml", ClassMeta),
-            ("classes/B.cls", "public class B { }"), ("classes/B.cls-meta.xml", ClassMeta),
+            ("classes/A.cls", "public class A { void m() { } }"), ("classes/A.cls-meta.xml", TestHost.ClassMeta),
+            ("classes/B.cls", "public class B { }"), ("classes/B.cls-meta.xml", TestHost.ClassMeta),
             ("objects/Order__c.object", ObjectWithFields("Total__c", "Code__c")));
         var target = WriteArchive(
-            ("classes/A.cls", "public class A { }"), ("classes/A.cls-meta.xml", ClassMeta),
-            ("classes/D.cls", "public class D { }"), ("classes/D.cls-meta.xml", ClassMeta),
+            ("classes/A.cls", "public class A { }"), ("classes/A.cls-meta.xml", TestHost.ClassMeta),
+            ("classes/D.cls", "public class D { }"), ("classes/D.cls-meta.xml", TestHost.ClassMeta),
             ("objects/Order__c.object", ObjectWithFields("Total__c")));
         var delta = Path.Combine(Directory.CreateTempSubdirectory("cynerex-delta-").FullName, "delta");
 
@@ -109,8 +105,8 @@ public class LocalMetadataCommandTests
     public async Task PruneRemovesWhatTheIncludeSpecsExclude()
     {
         var target = WriteArchive(
-            ("classes/A.cls", "public class A { }"), ("classes/A.cls-meta.xml", ClassMeta),
-            ("classes/B.cls", "public class B { }"), ("classes/B.cls-meta.xml", ClassMeta));
+            ("classes/A.cls", "public class A { }"), ("classes/A.cls-meta.xml", TestHost.ClassMeta),
+            ("classes/B.cls", "public class B { }"), ("classes/B.cls-meta.xml", TestHost.ClassMeta));
 
         await mOrg.RunCommandAsync("md:prune", $"--targetDir={target}", "--include=unpackaged/~/ApexClass/A");
 
@@ -136,8 +132,8 @@ public class LocalMetadataCommandTests
     public async Task ManifestsWritesThePackageManifest()
     {
         var target = WriteArchive(
-            ("classes/A.cls", "public class A { }"), ("classes/A.cls-meta.xml", ClassMeta),
-            ("classes/B.cls", "public class B { }"), ("classes/B.cls-meta.xml", ClassMeta),
+            ("classes/A.cls", "public class A { }"), ("classes/A.cls-meta.xml", TestHost.ClassMeta),
+            ("classes/B.cls", "public class B { }"), ("classes/B.cls-meta.xml", TestHost.ClassMeta),
             ("objects/Order__c.object", ObjectWithFields("Total__c")));
 
         await mOrg.RunCommandAsync("md:manifests", $"--targetDir={target}");
@@ -150,7 +146,7 @@ public class LocalMetadataCommandTests
     public async Task MissingSourceFolderEndsInTheValidatorsMessage()
     {
         var missing = Path.Combine(Path.GetTempPath(), "cynerex-missing-" + Guid.NewGuid().ToString("N"));
-        var target = WriteArchive(("classes/A.cls", "public class A { }"), ("classes/A.cls-meta.xml", ClassMeta));
+        var target = WriteArchive(("classes/A.cls", "public class A { }"), ("classes/A.cls-meta.xml", TestHost.ClassMeta));
 
         var ex = await Assert.ThrowsAsync<OptionsValidationException>(() => mOrg.RunCommandAsync("md:apply", $"--sourceDir={missing}", $"--targetDir={target}"));
 

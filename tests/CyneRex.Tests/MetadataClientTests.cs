@@ -11,7 +11,7 @@ namespace CyneRex.Tests;
 [Collection(nameof(SalesforceOrgFixture))]
 public class MetadataClientTests
 {
-    private const string ClassMeta = "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<ApexClass xmlns=\"http://soap.sforce.com/2006/04/metadata\"><apiVersion>57.0</apiVersion><status>Active</status></ApexClass>\n";
+    private const string ClassMeta = $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<ApexClass xmlns=\"{TestHost.MetadataNamespace}\"><apiVersion>57.0</apiVersion><status>Active</status></ApexClass>\n";
 
     private readonly SalesforceOrgFixture mOrg;
 
@@ -60,7 +60,7 @@ public class MetadataClientTests
     {
         mOrg.WriteMetadataFile("classes/Greeter.cls", "public class Greeter { }");
         mOrg.WriteMetadataFile("classes/Greeter.cls-meta.xml", ClassMeta);
-        mOrg.WriteMetadataFile("objects/Invoice__c.object", "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"http://soap.sforce.com/2006/04/metadata\"><label>Invoice</label></CustomObject>\n");
+        mOrg.WriteMetadataFile("objects/Invoice__c.object", $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"{TestHost.MetadataNamespace}\"><label>Invoice</label></CustomObject>\n");
         await using var services = mOrg.BuildServices();
         var client = await CreateClientAsync(services);
 
@@ -74,7 +74,7 @@ public class MetadataClientTests
 
         var deployResult = await DeployAsync(client, new Dictionary<string, string>
         {
-            ["package.xml"] = "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<Package xmlns=\"http://soap.sforce.com/2006/04/metadata\"><types><members>Greeter</members><name>ApexClass</name></types><version>57.0</version></Package>\n",
+            ["package.xml"] = $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<Package xmlns=\"{TestHost.MetadataNamespace}\"><types><members>Greeter</members><name>ApexClass</name></types><version>57.0</version></Package>\n",
             ["classes/Greeter.cls"] = "public class Greeter { public String hello() { return 'hi'; } }",
             ["classes/Greeter.cls-meta.xml"] = ClassMeta,
         });
@@ -92,8 +92,8 @@ public class MetadataClientTests
 
         var result = await DeployAsync(client, new Dictionary<string, string>
         {
-            ["package.xml"] = "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<Package xmlns=\"http://soap.sforce.com/2006/04/metadata\"><types><members>Broken__c</members><name>CustomObject</name></types><version>57.0</version></Package>\n",
-            ["objects/Broken__c.object"] = "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"http://soap.sforce.com/2006/04/metadata\"><label>Broken</CustomObject>\n",
+            ["package.xml"] = $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<Package xmlns=\"{TestHost.MetadataNamespace}\"><types><members>Broken__c</members><name>CustomObject</name></types><version>57.0</version></Package>\n",
+            ["objects/Broken__c.object"] = $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"{TestHost.MetadataNamespace}\"><label>Broken</CustomObject>\n",
         });
 
         Assert.Equal(DeployStatus.Failed, result.Status);

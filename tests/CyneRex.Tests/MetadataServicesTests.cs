@@ -15,8 +15,6 @@ namespace CyneRex.Tests;
 [Collection(nameof(SalesforceOrgFixture))]
 public class MetadataServicesTests
 {
-    private const string Ns = "http://soap.sforce.com/2006/04/metadata";
-
     private readonly SalesforceOrgFixture mOrg;
 
     public MetadataServicesTests(SalesforceOrgFixture org) => mOrg = org;
@@ -32,7 +30,7 @@ public class MetadataServicesTests
         var description = await services.GetRequiredService<IMetadataDescriptionProvider>().GetMetadataDescriptionAsync(Identity);
         var source = Directory.CreateTempSubdirectory("cynerex-deploy-").FullName;
         TestHost.WriteFile(source, "classes/Shipped.cls", "public class Shipped { }");
-        TestHost.WriteFile(source, "classes/Shipped.cls-meta.xml", $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<ApexClass xmlns=\"{Ns}\"><apiVersion>57.0</apiVersion></ApexClass>\n");
+        TestHost.WriteFile(source, "classes/Shipped.cls-meta.xml", TestHost.ClassMeta);
         var storage = services.GetRequiredService<IDiskFileStorageFactory>().CreateStorageInstance(source);
         var archive = await services.GetRequiredService<IArchiveFactory>().LoadAsync(storage, description);
         await archive.WritePackageManifestsAsync();
@@ -50,9 +48,9 @@ public class MetadataServicesTests
     [Fact]
     public async Task OrgRetrievesIntoAnArchiveThroughTheRetrievalService()
     {
-        mOrg.WriteMetadataFile("objects/Order__c.object", $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"{Ns}\"><fields><fullName>Total__c</fullName><type>Number</type></fields><fields><fullName>Code__c</fullName><type>Text</type></fields><label>Order</label></CustomObject>\n");
+        mOrg.WriteMetadataFile("objects/Order__c.object", $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"{TestHost.MetadataNamespace}\"><fields><fullName>Total__c</fullName><type>Number</type></fields><fields><fullName>Code__c</fullName><type>Text</type></fields><label>Order</label></CustomObject>\n");
         mOrg.WriteMetadataFile("classes/Billing.cls", "public class Billing { }");
-        mOrg.WriteMetadataFile("classes/Billing.cls-meta.xml", $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<ApexClass xmlns=\"{Ns}\"><apiVersion>57.0</apiVersion></ApexClass>\n");
+        mOrg.WriteMetadataFile("classes/Billing.cls-meta.xml", TestHost.ClassMeta);
         await using var services = mOrg.BuildServices();
         var description = await services.GetRequiredService<IMetadataDescriptionProvider>().GetMetadataDescriptionAsync(Identity);
         var client = await services.GetRequiredService<IMetadataClientFactory>().CreateClientAsync(Identity);

@@ -49,10 +49,7 @@ public class OrgAccessTests
         await using var services = mOrg.BuildServices(null);
         var orgAccessManager = services.GetRequiredService<IOrgAccessManagerFactory>().GetOrgAccessManager(Identity);
 
-        var error = new StringWriter();
-        var console = Console.Error;
-        Console.SetError(error);
-        try
+        var errors = await TestHost.CaptureErrorAsync(async error =>
         {
             var signIn = orgAccessManager.GetAccessTokenAsync(forceSignIn: true, timeout: TimeSpan.FromSeconds(30));
             Match startUrl;
@@ -65,12 +62,9 @@ public class OrgAccessTests
             using var browser = new HttpClient();
             Assert.Contains("Signed in", await browser.GetStringAsync(startUrl.Value));
             Assert.False(string.IsNullOrEmpty(await signIn));
-            Assert.Contains($"Successfully signed in as", error.ToString());
-        }
-        finally
-        {
-            Console.SetError(console);
-        }
+        });
+
+        Assert.Contains($"Successfully signed in as", errors);
     }
 
     private record User(string Id, string Username);

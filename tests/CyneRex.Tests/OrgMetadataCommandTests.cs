@@ -1,4 +1,3 @@
-using System.Diagnostics;
 using Microsoft.Extensions.Options;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -9,28 +8,16 @@ namespace CyneRex.Tests;
 [Collection(nameof(SalesforceOrgFixture))]
 public class OrgMetadataCommandTests
 {
-    private const string Ns = "http://soap.sforce.com/2006/04/metadata";
-
     private readonly SalesforceOrgFixture mOrg;
 
     public OrgMetadataCommandTests(SalesforceOrgFixture org) => mOrg = org;
-
-    private static string ClassMeta => $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<ApexClass xmlns=\"{Ns}\"><apiVersion>57.0</apiVersion></ApexClass>\n";
-
-    private void WriteOrgComponents()
-    {
-        mOrg.WriteMetadataFile("classes/Billing.cls", "public class Billing { }");
-        mOrg.WriteMetadataFile("classes/Billing.cls-meta.xml", ClassMeta);
-        mOrg.WriteMetadataFile("objects/Invoice__c.object",
-            $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"{Ns}\"><fields><fullName>Total__c</fullName><type>Number</type></fields><label>Invoice</label></CustomObject>\n");
-    }
 
     private static string NewDirectory() => Directory.CreateTempSubdirectory("cynerex-org-md-").FullName;
 
     [Fact]
     public async Task RetrieveWritesTheOrgsComponents()
     {
-        WriteOrgComponents();
+        StackTestBed.WriteDefaultComponents(mOrg);
         var target = Path.Combine(NewDirectory(), "retrieved");
 
         var output = await mOrg.RunCommandAsync("md:retrieve", $"--targetDir={target}", "--json");
@@ -54,7 +41,7 @@ public class OrgMetadataCommandTests
     [Fact]
     public async Task DeploySendsAChangedComponentThatTheNextRetrieveShows()
     {
-        WriteOrgComponents();
+        StackTestBed.WriteDefaultComponents(mOrg);
         var source = NewDirectory();
         await mOrg.RunCommandAsync("md:retrieve", $"--targetDir={source}");
         File.WriteAllText(Path.Combine(source, "unpackaged/classes/Billing.cls"), "public class Billing { Integer total; }");
@@ -74,8 +61,8 @@ public class OrgMetadataCommandTests
         // The org rejects a component whose XML is not well-formed.
         var source = NewDirectory();
         TestHost.WriteFile(source, "package.xml",
-            $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<Package xmlns=\"{Ns}\"><types><members>Broken__c</members><name>CustomObject</name></types><version>57.0</version></Package>\n");
-        TestHost.WriteFile(source, "objects/Broken__c.object", $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"{Ns}\"><label>Broken</CustomObject>\n");
+            $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<Package xmlns=\"{TestHost.MetadataNamespace}\"><types><members>Broken__c</members><name>CustomObject</name></types><version>57.0</version></Package>\n");
+        TestHost.WriteFile(source, "objects/Broken__c.object", $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"{TestHost.MetadataNamespace}\"><label>Broken</CustomObject>\n");
         var output = new StringWriter();
 
         var error = await Assert.ThrowsAsync<Exception>(() => mOrg.RunCommandAsync("md:deploy", output, $"--sourceDir={source}", "--checkOnly=false", "--noConfirm"));
@@ -90,7 +77,7 @@ public class OrgMetadataCommandTests
     [Fact]
     public async Task DescribePrintsTheOrgsTypes()
     {
-        WriteOrgComponents();
+        StackTestBed.WriteDefaultComponents(mOrg);
 
         var pretty = await mOrg.RunCommandAsync("md:describe");
         var json = JObject.Parse(await mOrg.RunCommandAsync("md:describe", "--json"));
@@ -105,11 +92,11 @@ public class OrgMetadataCommandTests
     [Fact]
     public async Task GitCommitCommitsRetrievedChangesWithTheirAuthor()
     {
-        WriteOrgComponents();
+        StackTestBed.WriteDefaultComponents(mOrg);
         var repository = NewDirectory();
-        Git(repository, "init", "-q");
-        Git(repository, "config", "user.name", "Committer");
-        Git(repository, "config", "user.email", "committer@example.com");
+        TestHost.Git(repository, "init", "-q");
+        TestHost.Git(repository, "config", "user.name", "Committer");
+        TestHost.Git(repository, "config", "user.email", "committer@example.com");
         await mOrg.RunCommandAsync("md:retrieve", $"--targetDir={Path.Combine(repository, "src")}");
 
         var output = await mOrg.RunCommandAsync("md:gitcommit", $"--repoDir={repository}", "--archivePath=src",
@@ -117,22 +104,7 @@ public class OrgMetadataCommandTests
 
         Assert.Contains("src/unpackaged/classes/Billing.cls", output);
         Assert.Equal($"dev <{SalesforceOrgFixture.Username}>|Org changes",
-            Git(repository, "log", "--format=%an <%ae>|%s", "--", "src/unpackaged/classes/Billing.cls"));
-        Assert.Equal("", Git(repository, "status", "--porcelain"));
-    }
-
-    private static string Git(string directory, params string[] args)
-    {
-        var start = new ProcessStartInfo("git") { WorkingDirectory = directory, RedirectStandardOutput = true, RedirectStandardError = true };
-        foreach (var arg in args)
-        {
-            start.ArgumentList.Add(arg);
-        }
-
-        using var process = Process.Start(start)!;
-        var output = process.StandardOutput.ReadToEnd();
-        process.WaitForExit();
-        Assert.Equal(0, process.ExitCode);
-        return output.Trim();
+            TestHost.Git(repository, "log", "--format=%an <%ae>|%s", "--", "src/unpackaged/classes/Billing.cls").Trim());
+        Assert.Equal("", TestHost.Git(repository, "status", "--porcelain").Trim());
     }
 }

@@ -17,19 +17,17 @@ public class RollbackTests
     {
         // stack:create's inbound flow takes snapshot 1; the outbound flow of a changed class takes snapshot 2.
         using var bed = await StackTestBed.CreateAsync(mServices);
-        var classPath = $"classes/{StackTestBed.ClassName}.cls";
-        var firstHead = StackTestBed.Git(bed.BareRepositoryPath, "rev-parse", StackTestBed.ProductionBranchName).Trim();
+        var firstHead = TestHost.Git(bed.BareRepositoryPath, "rev-parse", StackTestBed.ProductionBranchName).Trim();
         var clone = bed.Clone();
-        File.WriteAllText(Path.Combine(clone, "unpackaged", classPath), $"public class {StackTestBed.ClassName} {{ Integer total; }}");
-        StackTestBed.Git(clone, "-c", "user.name=Dev", "-c", "user.email=dev@cynerex.example", "commit", "--quiet", "-am", "Total");
-        StackTestBed.Git(clone, "push", "--quiet");
+        File.WriteAllText(Path.Combine(clone, "unpackaged", StackTestBed.ClassPath), $"public class {StackTestBed.ClassName} {{ Integer total; }}");
+        StackTestBed.CommitAndPush(clone, "Total");
         await bed.RunAsync("env:flowout", $"--environment={StackTestBed.ProductionEnvironmentName}", "--diffMode=Org");
-        Assert.Contains("Integer total;", File.ReadAllText(Path.Combine(bed.Org.OrgFolder, "metadata", classPath)));
+        Assert.Contains("Integer total;", bed.Org.ReadMetadataFile(StackTestBed.ClassPath));
 
         await bed.RunAsync("env:rollback", $"--environment={StackTestBed.ProductionEnvironmentName}", "--toSnapshot=1", "--noConfirm");
 
-        Assert.Equal($"public class {StackTestBed.ClassName} {{ }}", File.ReadAllText(Path.Combine(bed.Org.OrgFolder, "metadata", classPath)));
-        Assert.Equal(firstHead, StackTestBed.Git(bed.BareRepositoryPath, "rev-parse", StackTestBed.ProductionBranchName).Trim());
+        Assert.Equal($"public class {StackTestBed.ClassName} {{ }}", bed.Org.ReadMetadataFile(StackTestBed.ClassPath));
+        Assert.Equal(firstHead, TestHost.Git(bed.BareRepositoryPath, "rev-parse", StackTestBed.ProductionBranchName).Trim());
         // The snapshot it left is gone; the rollback's outbound flow took snapshot 3.
         var snapshots = JArray.Parse(await bed.RunAsync("env:snapshot:list", $"--environment={StackTestBed.ProductionEnvironmentName}", "--json"));
         Assert.Equal(new[] { 1, 3 }, snapshots.Select(x => (int)x["No"]!));

@@ -48,6 +48,16 @@ public sealed class SalesforceOrgFixture : IDisposable
     /// <summary>Writes a file of the org's metadata (Metadata API format).</summary>
     public void WriteMetadataFile(string path, string content) => TestHost.WriteFile(Path.Combine(OrgFolder, "metadata"), path, content);
 
+    /// <summary>Reads a file of the org's metadata (Metadata API format).</summary>
+    public string ReadMetadataFile(string path) => File.ReadAllText(Path.Combine(OrgFolder, "metadata", path));
+
+    /// <summary>Writes the test classes PassingTest (one passing method) and FailingTest (one passing and one failing method).</summary>
+    public void WriteTestClasses()
+    {
+        WriteMetadataFile("classes/PassingTest.cls", "@IsTest\nprivate class PassingTest {\n    @IsTest static void adds() { System.assertEquals(2, 1 + 1); }\n}\n");
+        WriteMetadataFile("classes/FailingTest.cls", "@IsTest\nprivate class FailingTest {\n    static testMethod void passes() { }\n    @IsTest static void breaks() { System.assert(false, 'total is wrong'); }\n}\n");
+    }
+
     public void Dispose() => mStandIn.Dispose();
 }
 

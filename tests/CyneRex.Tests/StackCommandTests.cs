@@ -17,20 +17,15 @@ public class StackCommandTests
     private readonly VendorServicesFixture mServices;
 
     // Each test works in a subscription of its own.
-    private readonly string mLicenseKeyArgument = $"--licenseKey=TEST-{Guid.NewGuid():N}";
+    private readonly string mLicenseKeyArgument = VendorServicesFixture.NewLicenseKeyArgument();
 
     public StackCommandTests(VendorServicesFixture services) => mServices = services;
 
-    private IDictionary<string, string?> Settings => new Dictionary<string, string?>
-    {
-        ["ServiceEnvironment:StacksServiceBaseUrl"] = mServices.BaseUrl + "stacks/__VERSION__/",
-    };
-
     private Task<string> RunAsync(string commandName, params string[] args) =>
-        TestHost.RunCommandAsync(commandName, Settings, args.Append(mLicenseKeyArgument).ToArray());
+        TestHost.RunCommandAsync(commandName, mServices.StacksSettings, args.Append(mLicenseKeyArgument).ToArray());
 
     private ServiceProvider BuildServiceProvider(string commandName, params string[] args) =>
-        TestHost.BuildServiceProvider(commandName, Settings, args.Append(mLicenseKeyArgument).ToArray());
+        TestHost.BuildServiceProvider(commandName, mServices.StacksSettings, args.Append(mLicenseKeyArgument).ToArray());
 
     private async Task CreateStacksAsync(params string[] names)
     {

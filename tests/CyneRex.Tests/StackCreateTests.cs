@@ -18,7 +18,7 @@ public class StackCreateTests
 
         var clone = bed.Clone();
 
-        Assert.Equal($"public class {StackTestBed.ClassName} {{ }}", File.ReadAllText(Path.Combine(clone, $"unpackaged/classes/{StackTestBed.ClassName}.cls")));
+        Assert.Equal($"public class {StackTestBed.ClassName} {{ }}", File.ReadAllText(Path.Combine(clone, "unpackaged", StackTestBed.ClassPath)));
         Assert.Contains("<fullName>Total__c</fullName>", File.ReadAllText(Path.Combine(clone, $"unpackaged/objects/{StackTestBed.ObjectName}.object")));
         Assert.Contains("unpackaged/~/ApexClass", File.ReadAllLines(Path.Combine(clone, ".cynerexinclude")));
     }

@@ -1,7 +1,5 @@
-using System.Diagnostics;
 using CyneRex.Core.Tokens;
 using Microsoft.Extensions.DependencyInjection;
-using Xunit;
 
 namespace CyneRex.Tests;
 
@@ -17,10 +15,14 @@ public sealed class StackTestBed : IDisposable
     public const string ProductionBranchName = "main";
     public const string ClassName = "Billing";
     public const string ObjectName = "Invoice__c";
-    public const string MetadataNamespace = "http://soap.sforce.com/2006/04/metadata";
+    public const string SandboxName = "qasb";
+
+    /// <summary>The path of the class <see cref="ClassName"/> in the org's metadata; in the stack's branches it lies under "unpackaged/".</summary>
+    public const string ClassPath = $"classes/{ClassName}.cls";
 
     private readonly VendorServicesFixture mServices;
-    private readonly string mLicenseKeyArgument = $"--licenseKey=TEST-{Guid.NewGuid():N}";
+    private readonly string mLicenseKeyArgument = VendorServicesFixture.NewLicenseKeyArgument();
+    private string? mSandboxUsername;
 
     private StackTestBed(VendorServicesFixture services, string stackName)
     {
@@ -28,7 +30,7 @@ public sealed class StackTestBed : IDisposable
         StackName = stackName;
         Org = new SalesforceOrgFixture();
         BareRepositoryPath = Path.Combine(Directory.CreateTempSubdirectory("cynerex-remote-").FullName, "origin.git");
-        Git(null, "init", "--bare", "--quiet", BareRepositoryPath);
+        TestHost.Git(null, "init", "--bare", "--quiet", BareRepositoryPath);
     }
 
     /// <summary>
@@ -41,7 +43,7 @@ public sealed class StackTestBed : IDisposable
         var bed = new StackTestBed(services, stackName);
         try
         {
-            await ForgetSessionAsync();
+            await ForgetSessionAsync(SalesforceOrgFixture.Username);
             (prepareOrg ?? WriteDefaultComponents)(bed.Org);
             await bed.CreateStackAsync(stackName);
             return bed;
@@ -62,19 +64,13 @@ public sealed class StackTestBed : IDisposable
 
     public Uri BareRepositoryUrl => new(BareRepositoryPath);
 
-    /// <summary>The settings that point cynerex at the vendor services stand-in (the licence key goes as an argument).</summary>
-    public IDictionary<string, string?> Settings => new Dictionary<string, string?>
-    {
-        ["ServiceEnvironment:StacksServiceBaseUrl"] = mServices.BaseUrl + "stacks/__VERSION__/",
-    };
-
     /// <summary>Runs a command behind the licence check on this stack (<c>--stack</c>) and returns what it printed.</summary>
     public Task<string> RunAsync(string commandName, params string[] args) =>
-        TestHost.RunCommandAsync(commandName, Settings, args.Append($"--stack={StackName}").Append(mLicenseKeyArgument).ToArray());
+        TestHost.RunCommandAsync(commandName, mServices.StacksSettings, args.Append($"--stack={StackName}").Append(mLicenseKeyArgument).ToArray());
 
     /// <summary>Runs stack:create for a stack called <paramref name="stackName"/> from this bed's org into its repository.</summary>
     public Task<string> CreateStackAsync(string stackName) =>
-        TestHost.RunCommandAsync("stack:create", Settings,
+        TestHost.RunCommandAsync("stack:create", mServices.StacksSettings,
             $"--name={stackName}",
             $"--gitRepoUrl={BareRepositoryUrl}",
             "--include=code,general",
@@ -87,56 +83,58 @@ public sealed class StackTestBed : IDisposable
             "--credentialsScope=All",
             mLicenseKeyArgument);
 
+    /// <summary>
+    /// Runs env:create for the environment "QA" on a new branch "qa" and a new sandbox <see cref="SandboxName"/> of the
+    /// org; the bed forgets the sandbox user's session when it is disposed.
+    /// </summary>
+    public Task<string> CreateSandboxEnvironmentAsync()
+    {
+        mSandboxUsername = $"{SalesforceOrgFixture.Username}.{SandboxName}";
+        return RunAsync("env:create", "--environment=QA", "--branchName=qa", $"--sandboxName={SandboxName}", $"--signInUrl={Org.SignInUrl}");
+    }
+
     /// <summary>Clones <paramref name="branchName"/> of the bare repository into a new folder and returns its path.</summary>
     public string Clone(string branchName = ProductionBranchName)
     {
         var directory = Path.Combine(Directory.CreateTempSubdirectory("cynerex-clone-").FullName, "clone");
-        Git(null, "clone", "--quiet", "--branch", branchName, BareRepositoryPath, directory);
+        TestHost.Git(null, "clone", "--quiet", "--branch", branchName, BareRepositoryPath, directory);
         return directory;
     }
 
-    /// <summary>Runs git in <paramref name="workingDirectory"/> and returns what it printed.</summary>
-    public static string Git(string? workingDirectory, params string[] args)
+    /// <summary>Commits everything changed in <paramref name="clone"/> and pushes its branch to the bare repository.</summary>
+    public static void CommitAndPush(string clone, string message)
     {
-        var startInfo = new ProcessStartInfo("git") { RedirectStandardOutput = true, RedirectStandardError = true };
-        if (workingDirectory != null)
-        {
-            startInfo.WorkingDirectory = workingDirectory;
-        }
-        foreach (var arg in args)
-        {
-            startInfo.ArgumentList.Add(arg);
-        }
-        using var process = Process.Start(startInfo)!;
-        var error = process.StandardError.ReadToEndAsync();
-        var output = process.StandardOutput.ReadToEnd();
-        process.WaitForExit();
-        Assert.True(process.ExitCode == 0, $"git {string.Join(' ', args)}: {error.Result}");
-        return output;
+        TestHost.Git(clone, "add", "--all");
+        TestHost.Git(clone, "-c", "user.name=Tester", "-c", "user.email=tester@cynerex.example", "commit", "--quiet", $"--message={message}");
+        TestHost.Git(clone, "push", "--quiet", "origin", "HEAD");
     }
 
     public static void WriteDefaultComponents(SalesforceOrgFixture org)
     {
-        org.WriteMetadataFile($"classes/{ClassName}.cls", $"public class {ClassName} {{ }}");
-        org.WriteMetadataFile($"classes/{ClassName}.cls-meta.xml",
-            $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<ApexClass xmlns=\"{MetadataNamespace}\"><apiVersion>57.0</apiVersion></ApexClass>\n");
+        org.WriteMetadataFile(ClassPath, $"public class {ClassName} {{ }}");
+        org.WriteMetadataFile($"{ClassPath}-meta.xml", TestHost.ClassMeta);
         org.WriteMetadataFile($"objects/{ObjectName}.object",
-            $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"{MetadataNamespace}\"><fields><fullName>Total__c</fullName><type>Number</type></fields><label>Invoice</label></CustomObject>\n");
+            $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"{TestHost.MetadataNamespace}\"><fields><fullName>Total__c</fullName><type>Number</type></fields><label>Invoice</label></CustomObject>\n");
     }
 
     /// <summary>
     /// The program keeps a user's session by sign-in host and username, and every org stand-in runs on 127.0.0.1 for the
-    /// same user: a bed's org must not take the session of another org (nor leave its own to the next one).
+    /// same user: a bed's org must not take the session of another org (nor leave its own to the next one). A sandbox
+    /// user's session is kept the same way.
     /// </summary>
-    private static async Task ForgetSessionAsync()
+    private static async Task ForgetSessionAsync(string username)
     {
         await using var serviceProvider = TestHost.BuildServiceProvider("auth:key:create");
-        await serviceProvider.GetRequiredService<ITokenStore>().DeleteTokenDataAsync(new(new Uri("http://127.0.0.1/"), SalesforceOrgFixture.Username));
+        await serviceProvider.GetRequiredService<ITokenStore>().DeleteTokenDataAsync(new(new Uri("http://127.0.0.1/"), username));
     }
 
     public void Dispose()
     {
         Org.Dispose();
-        ForgetSessionAsync().GetAwaiter().GetResult();
+        ForgetSessionAsync(SalesforceOrgFixture.Username).GetAwaiter().GetResult();
+        if (mSandboxUsername != null)
+        {
+            ForgetSessionAsync(mSandboxUsername).GetAwaiter().GetResult();
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using CyneRex.Cli;
 using CyneRex.Cli.Arguments;
@@ -16,6 +17,11 @@ namespace CyneRex.Tests;
 /// </summary>
 internal static class TestHost
 {
+    public const string MetadataNamespace = "http://soap.sforce.com/2006/04/metadata";
+
+    /// <summary>The meta file of an Apex class (Metadata API format).</summary>
+    public const string ClassMeta = $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<ApexClass xmlns=\"{MetadataNamespace}\"><apiVersion>57.0</apiVersion></ApexClass>\n";
+
     /// <summary>
     /// The in-process tests keep the program's user data in a folder of their own, and settings files are watched by
     /// polling: every command run builds a configuration that watches its licence file, and inotify instances are few.
@@ -62,6 +68,44 @@ internal static class TestHost
         {
             Console.SetOut(console);
         }
+    }
+
+    /// <summary>Runs <paramref name="action"/> with the console's error output going to a writer of its own, and returns what was written.</summary>
+    public static async Task<string> CaptureErrorAsync(Func<StringWriter, Task> action)
+    {
+        var errors = new StringWriter();
+        var console = Console.Error;
+        Console.SetError(errors);
+        try
+        {
+            await action(errors);
+        }
+        finally
+        {
+            Console.SetError(console);
+        }
+
+        return errors.ToString();
+    }
+
+    /// <summary>Runs git in <paramref name="workingDirectory"/> and returns what it printed.</summary>
+    public static string Git(string? workingDirectory, params string[] args)
+    {
+        var startInfo = new ProcessStartInfo("git") { RedirectStandardOutput = true, RedirectStandardError = true };
+        if (workingDirectory != null)
+        {
+            startInfo.WorkingDirectory = workingDirectory;
+        }
+        foreach (var arg in args)
+        {
+            startInfo.ArgumentList.Add(arg);
+        }
+        using var process = Process.Start(startInfo)!;
+        var error = process.StandardError.ReadToEndAsync();
+        var output = process.StandardOutput.ReadToEnd();
+        process.WaitForExit();
+        Assert.True(process.ExitCode == 0, $"git {string.Join(' ', args)}: {error.Result}");
+        return output;
     }
 
     public static void WriteFile(string root, string path, string content)

@@ -21,23 +21,13 @@ public class ToolingCommandTests
     [Fact]
     public async Task TestRunReportsTheFailingTestAndFails()
     {
-        mOrg.WriteMetadataFile("classes/PassingTest.cls", "@IsTest\nprivate class PassingTest {\n    @IsTest static void adds() { System.assertEquals(2, 1 + 1); }\n}\n");
-        mOrg.WriteMetadataFile("classes/FailingTest.cls", "@IsTest\nprivate class FailingTest {\n    static testMethod void passes() { }\n    @IsTest static void breaks() { System.assert(false, 'total is wrong'); }\n}\n");
-        var errors = new StringWriter();
-        var error = Console.Error;
-        Console.SetError(errors);
-        try
-        {
-            await Assert.ThrowsAsync<ControlledFailureException>(() => mOrg.RunCommandAsync("tool:test", "--classes=PassingTest,FailingTest"));
-        }
-        finally
-        {
-            Console.SetError(error);
-        }
+        mOrg.WriteTestClasses();
 
-        Assert.Contains("FailingTest.breaks():", errors.ToString());
-        Assert.Contains("System.AssertException: Assertion Failed: total is wrong", errors.ToString());
-        Assert.DoesNotContain("passes():", errors.ToString());
+        var errors = await TestHost.CaptureErrorAsync(_ => Assert.ThrowsAsync<ControlledFailureException>(() => mOrg.RunCommandAsync("tool:test", "--classes=PassingTest,FailingTest")));
+
+        Assert.Contains("FailingTest.breaks():", errors);
+        Assert.Contains("System.AssertException: Assertion Failed: total is wrong", errors);
+        Assert.DoesNotContain("passes():", errors);
     }
 
     [Fact]

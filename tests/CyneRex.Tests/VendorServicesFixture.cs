@@ -19,6 +19,15 @@ public sealed class VendorServicesFixture : IDisposable
         ["CYNEREX_ServiceEnvironment__DownloadServiceBaseUrl"] = BaseUrl + "download/__VERSION__/",
     };
 
+    /// <summary>The settings that point a command run in-process at the stacks service (the licence key goes as an argument).</summary>
+    public IDictionary<string, string?> StacksSettings => new Dictionary<string, string?>
+    {
+        ["ServiceEnvironment:StacksServiceBaseUrl"] = BaseUrl + "stacks/__VERSION__/",
+    };
+
+    /// <summary>The licence key argument of a new subscription of the stacks service.</summary>
+    public static string NewLicenseKeyArgument() => $"--licenseKey=TEST-{Guid.NewGuid():N}";
+
     public void Dispose() => mStandIn.Dispose();
 }
 
