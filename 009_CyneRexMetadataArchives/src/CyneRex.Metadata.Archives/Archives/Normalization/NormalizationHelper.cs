@@ -1,3 +1,4 @@
+using CyneRex.Metadata.Services.Normalization.Normalizers;
 using System.Xml;
 using System.Xml.Linq;
 using System.Xml.XPath;

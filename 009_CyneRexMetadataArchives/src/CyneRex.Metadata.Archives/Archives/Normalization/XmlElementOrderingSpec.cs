@@ -1,3 +1,5 @@
+using CyneRex.Metadata.Services.Normalization.Normalizers;
+
 namespace CyneRex.Metadata.Archives.Normalization;
 
 internal class XmlElementOrderingSpec

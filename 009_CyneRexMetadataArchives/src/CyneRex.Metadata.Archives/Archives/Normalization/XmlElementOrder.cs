@@ -1,7 +1,0 @@
-namespace CyneRex.Metadata.Archives.Normalization;
-
-internal enum XmlElementOrder
-{
-    Ascending,
-    Descending,
-}
