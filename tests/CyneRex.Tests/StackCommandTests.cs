@@ -117,13 +117,13 @@ public class StackCommandTests
         await using (var serviceProvider = BuildServiceProvider("stack:list"))
         {
             var repository = serviceProvider.GetRequiredService<IStackRepository>();
-            await repository.ModifyStackAsync("alpha", stack => stack.GitSettings.RepositoryUrl = new Uri("https://git.example/team/repo.git"));
+            await repository.ModifyStackAsync("alpha", stack => stack.GitSettings.RepositoryUrl = new Uri("https://git.example:8443/team/repo.git"));
             await serviceProvider.GetRequiredService<IEncryptionKeyStorage>().SetEncryptionKeyAsync((await repository.ReadStackAsync("alpha"))!, Key);
         }
 
         await RunAsync("auth:git:save", "--stack=alpha", "--username=builder", "--password=token");
 
-        Assert.Equal("username=builder\npassword=token\nquit=true\n", await RunCredentialHelperAsync("protocol=https\nhost=git.example\n\n"));
+        Assert.Equal("username=builder\npassword=token\nquit=true\n", await RunCredentialHelperAsync("protocol=https\nhost=git.example:8443\npath=team/repo.git\n\n"));
         Assert.Equal("", await RunCredentialHelperAsync("protocol=https\nhost=other.example\n\n"));
     }
 

@@ -140,7 +140,7 @@ internal class CredentialHelperCommand : StackCommandBase<CredentialHelperOption
 			&& knownHost is not null
 			&& stack.GitSettings.RepositoryUrl is not null
 			&& string.Equals(knownProtocol, stack.GitSettings.RepositoryUrl.Scheme, StringComparison.OrdinalIgnoreCase)
-			&& string.Equals(knownHost, stack.GitSettings.RepositoryUrl.Host, StringComparison.OrdinalIgnoreCase)
-			&& (string.IsNullOrEmpty(knownPath) || string.Equals(knownPath, stack.GitSettings.RepositoryUrl.AbsolutePath, StringComparison.OrdinalIgnoreCase));
+			&& string.Equals(knownHost, stack.GitSettings.RepositoryUrl.Authority, StringComparison.OrdinalIgnoreCase)
+			&& (string.IsNullOrEmpty(knownPath) || string.Equals(knownPath, stack.GitSettings.RepositoryUrl.AbsolutePath.TrimStart('/'), StringComparison.OrdinalIgnoreCase));
 	}
 }
