@@ -30,10 +30,12 @@ public class EnvironmentFlowTests
     }
 
     [Fact]
-    public async Task TestRunsTheOrgsTestsPrintsTheFailureAndFails()
+    public async Task TestSignsInWithTheBaseCredentialsRunsTheOrgsTestsPrintsTheFailureAndFails()
     {
         using var bed = await StackTestBed.CreateAsync(mServices);
         bed.Org.WriteTestClasses();
+        // The stack's sign-in is its base credentials, saved under the stack's key; the environment's own key must not be used for them.
+        await bed.RunAsync("auth:key:save", $"--environment={StackTestBed.ProductionEnvironmentName}", "--encryptionKey=bXlrZXlteWtleW15a2V5bXlrZXlteWtleW15a2V5MTI=");
 
         var errors = await TestHost.CaptureErrorAsync(_ => Assert.ThrowsAsync<ControlledFailureException>(() =>
             bed.RunAsync("env:test", $"--environment={StackTestBed.ProductionEnvironmentName}", "--classes=PassingTest,FailingTest")));

@@ -70,7 +70,7 @@ internal class LocalStorageCredentialsStore : ICredentialsStore
             return null;
         }
 
-        var encryptionKey = await mEncryptionKeyAccessor.GetEncryptionKeyAsync(stack, environment, cancellationToken).ConfigureAwait(false);
+        var encryptionKey = await mEncryptionKeyAccessor.GetEncryptionKeyAsync(stack, usernameIsBase ? null : environment, cancellationToken).ConfigureAwait(false);
         var username = mCryptographyServices.Decrypt(encryptedCredentials.Username, encryptionKey);
         var password = string.IsNullOrEmpty(encryptedCredentials.Password)
             ? encryptedCredentials.Password
