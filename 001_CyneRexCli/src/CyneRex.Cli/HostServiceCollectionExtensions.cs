@@ -132,7 +132,7 @@ static class HostServiceCollectionExtensions
 
         services.AddLicensing(serviceEnvironmentOptions);
 
-        services.AddOptions<GitOptions>();
+        services.AddOptions<GitOptions>().Bind(configuration.GetSection("Git"));
         services.AddSingleton<GitCommandExecutor>();
         services.AddSingleton<IGitService, GitService>();
         services.AddSingleton<IGitRepositoryServiceFactory, GitRepositoryServiceFactory>();
