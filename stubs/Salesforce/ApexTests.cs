@@ -1,5 +1,5 @@
-// Stand-in for one Salesforce org: Apex test runs (Tooling runTestsAsynchronous) over the classes of its metadata folder,
-// {Org:Folder}/metadata/classes/*.cls. A test method is a method marked @IsTest or testMethod. It fails when its body holds
+// Stand-in for one Salesforce org: Apex test runs (Tooling runTestsAsynchronous, and a deployment's tests: Deployments) over
+// the classes of its metadata folder, {Org:Folder}/metadata/classes/*.cls. A test method is a method marked @IsTest or testMethod. It fails when its body holds
 // System.assert(false) or System.assert(false, 'message'), and passes otherwise. A run is stored as records (ApexClass,
 // AsyncApexJob, ApexTestRunResult, ApexTestQueueItem, ApexTestResult) that the queries answer from; it is Processing until
 // its time (Jobs) is up, then Completed.
@@ -33,17 +33,9 @@ public static partial class ApexTests
 
         lock (store.Sync)
         {
-            var classes = Classes(store, org);
-            var chosen = classes.Where(c => c.Methods.Count > 0).ToList();
-            if (level == "RunSpecifiedTests")
-            {
-                var names = List("classNames");
-                var ids = List("classIds");
-                var unknown = names.FirstOrDefault(name => !classes.Any(c => c.Name.Equals(name, StringComparison.OrdinalIgnoreCase)));
-                if (unknown != null || List("suiteNames").Length + List("suiteIds").Length > 0)
-                    return Data.Error(400, "INVALID_INPUT", unknown != null ? $"No test class named '{unknown}' was found." : "This org has no test suites.");
-                chosen = chosen.Where(c => names.Contains(c.Name, StringComparer.OrdinalIgnoreCase) || ids.Any(id => RecordStore.SameId(id, c.Id))).ToList();
-            }
+            var chosen = Choose(Classes(store, org), level, List("classNames"), List("classIds"), out var unknown);
+            if (chosen == null || (level == "RunSpecifiedTests" && List("suiteNames").Length + List("suiteIds").Length > 0))
+                return Data.Error(400, "INVALID_INPUT", unknown ?? "This org has no test suites.");
 
             var now = Jobs.Format(DateTime.UtcNow);
             var jobId = store.Add("AsyncApexJob", new JsonObject { ["JobType"] = "TestRequest", ["Status"] = "Processing", ["CreatedDate"] = now });
@@ -67,7 +59,7 @@ public static partial class ApexTests
                     {
                         ["ApexClassId"] = apexClass.Id, ["ApexLogId"] = null, ["ApexTestRunResultId"] = runId, ["AsyncApexJobId"] = jobId,
                         ["QueueItemId"] = itemId, ["MethodName"] = method, ["Outcome"] = failure == null ? "Pass" : "Fail",
-                        ["Message"] = failure, ["StackTrace"] = failure == null ? null : $"Class.{apexClass.Name}.{method}: line 1, column 1",
+                        ["Message"] = failure, ["StackTrace"] = failure == null ? null : apexClass.StackTrace(method),
                         ["RunTime"] = 1, ["TestTimestamp"] = now,
                     });
                 }
@@ -97,23 +89,42 @@ public static partial class ApexTests
         store.Write("ApexTestQueueItem", items);
     }
 
-    private sealed record ApexClassSource(string Id, string Name, List<(string Name, string? Failure)> Methods);
+    public sealed record ApexClassSource(string Id, string Name, List<(string Name, string? Failure)> Methods)
+    {
+        public string StackTrace(string method) => $"Class.{Name}.{method}: line 1, column 1";
+    }
 
-    // The classes of the metadata folder, each an ApexClass record (made when first seen), with their test methods.
-    private static List<ApexClassSource> Classes(RecordStore store, OrgSettings org)
+    // The test classes a run of the test level takes: for RunSpecifiedTests those named or given by id, else all; null, and
+    // the error, when RunSpecifiedTests names a class that is not there.
+    public static List<ApexClassSource>? Choose(List<ApexClassSource> classes, string level, string[] names, string[] ids, out string? error)
+    {
+        var specified = level == "RunSpecifiedTests";
+        var unknown = names.FirstOrDefault(name => !classes.Any(c => c.Name.Equals(name, StringComparison.OrdinalIgnoreCase)));
+        error = specified && unknown != null ? $"No test class named '{unknown}' was found." : null;
+        return error != null ? null : classes.Where(c => c.Methods.Count > 0
+            && (!specified || names.Contains(c.Name, StringComparer.OrdinalIgnoreCase) || ids.Any(id => RecordStore.SameId(id, c.Id)))).ToList();
+    }
+
+    // The classes of the metadata folder, with a deployment's classes (by name: its id for the class, its source; a null
+    // source deletes the class) in place of theirs or beside them, each with its test methods. A class of the folder is an
+    // ApexClass record (made when first seen). Callers hold store.Sync.
+    public static List<ApexClassSource> Classes(RecordStore store, OrgSettings org, IReadOnlyDictionary<string, (string Id, string? Source)>? deployed = null)
     {
         var folder = Path.Combine(org.Folder, "metadata", "classes");
-        var files = Directory.Exists(folder) ? Directory.GetFiles(folder, "*.cls") : [];
+        var sources = (Directory.Exists(folder) ? Directory.GetFiles(folder, "*.cls") : [])
+            .ToDictionary(file => Path.GetFileNameWithoutExtension(file), file => (Id: (string?)null, Source: (string?)File.ReadAllText(file)),
+                StringComparer.OrdinalIgnoreCase);
+        foreach (var (name, (id, source)) in deployed ?? new Dictionary<string, (string, string?)>())
+            sources[name] = (sources.ContainsKey(name) ? null : id, source);
+
         var result = new List<ApexClassSource>();
-        foreach (var file in files.Order())
+        foreach (var (name, (deployedId, source)) in sources.Where(pair => pair.Value.Source != null).OrderBy(pair => pair.Key))
         {
-            var name = Path.GetFileNameWithoutExtension(file);
             var record = store.Read("ApexClass").OfType<JsonObject>()
                 .FirstOrDefault(r => string.Equals(RecordStore.Text(r["Name"]), name, StringComparison.OrdinalIgnoreCase));
-            var id = record != null
-                ? RecordStore.Text(record["Id"])!
-                : store.Add("ApexClass", new JsonObject { ["Name"] = name, ["NamespacePrefix"] = null, ["Status"] = "Active" });
-            result.Add(new ApexClassSource(id, name, Methods(File.ReadAllText(file))));
+            var id = record != null ? RecordStore.Text(record["Id"])!
+                : deployedId ?? store.Add("ApexClass", new JsonObject { ["Name"] = name, ["NamespacePrefix"] = null, ["Status"] = "Active" });
+            result.Add(new ApexClassSource(id, name, Methods(source!)));
         }
         return result;
     }

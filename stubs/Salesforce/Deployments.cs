@@ -3,15 +3,24 @@
 // destructiveChanges*.xml those to delete; a component's XML files must be well-formed. Unless checkOnly, or
 // rollbackOnError with any failure, the good components are then written into the metadata folder (children merged into
 // their parent's file, as the org keeps children a deploy does not name), and source tracking records them (SourceTracking).
-// cancelDeploy stops it before that.
+// When its components have no errors, it runs the Apex tests its test level names (RunSpecifiedTests: runTests; RunLocalTests
+// and RunAllTestsInOrg: all; none for NoTestRun and Default) over the classes as they stand after it (ApexTests), and a
+// failing test fails it. cancelDeploy stops it before that.
 using System.Collections.Concurrent;
 using System.IO.Compression;
+using System.Text;
 using System.Xml;
 using System.Xml.Linq;
 
 namespace Salesforce;
 
-public sealed record DeployOrder(byte[] Zip, bool CheckOnly, bool RollbackOnError, bool SinglePackage, bool IgnoreWarnings, bool AllowMissingFiles);
+public sealed record DeployOrder(
+    byte[] Zip, bool CheckOnly, bool RollbackOnError, bool SinglePackage, bool IgnoreWarnings, bool AllowMissingFiles, string? TestLevel, string[] RunTests)
+{
+    // The failures that fail a deployment: errors, and warnings unless ignoreWarnings.
+    public List<DeployMessage> Errors(IEnumerable<DeployMessage> failures) =>
+        failures.Where(failure => failure.ProblemType == "Error" || !IgnoreWarnings).ToList();
+}
 
 public sealed record DeployMessage(
     string FileName, string FullName, string ComponentType, bool Success, bool Created = false, bool Changed = false,
@@ -33,10 +42,14 @@ public sealed class Deployment(string id, DeployOrder order)
     public List<DeployMessage> Failures { get; set; } = [];
     public List<DeployMessage> Successes { get; set; } = [];
 
+    // The test classes it ran, with their methods' outcomes; null when it ran none.
+    public List<ApexTests.ApexClassSource>? Tests { get; set; }
+
+    public int TestFailures => Tests?.Sum(test => test.Methods.Count(method => method.Failure != null)) ?? 0;
+
     public bool Done => Status is "Succeeded" or "SucceededPartial" or "Failed" or "Canceled";
 
-    // The failures that fail it: errors, and warnings unless ignoreWarnings.
-    public List<DeployMessage> Errors => Failures.Where(failure => failure.ProblemType == "Error" || !Order.IgnoreWarnings).ToList();
+    public List<DeployMessage> Errors => Order.Errors(Failures);
 
     public void Set(string status)
     {
@@ -53,14 +66,18 @@ public sealed class Deployments
 
     private readonly MetadataFolder mFolder;
     private readonly SourceTracking mTracking;
+    private readonly RecordStore mStore;
+    private readonly OrgSettings mOrg;
     private readonly int mDelay;
     private readonly ConcurrentDictionary<string, Deployment> mDeployments = new(StringComparer.Ordinal);
     private long mCounter;
 
-    public Deployments(MetadataFolder folder, SourceTracking tracking, IConfiguration configuration)
+    public Deployments(MetadataFolder folder, SourceTracking tracking, RecordStore store, OrgSettings org, IConfiguration configuration)
     {
         mFolder = folder;
         mTracking = tracking;
+        mStore = store;
+        mOrg = org;
         mDelay = int.TryParse(configuration["Org:DeployDelayMilliseconds"], out var delay) ? delay : 300;
     }
 
@@ -98,15 +115,26 @@ public sealed class Deployments
         }
 
         var changes = new List<Action>();
+        var classes = new Dictionary<string, (string Id, string? Source)>(StringComparer.OrdinalIgnoreCase);
         try
         {
             List<DeployMessage> failures, successes;
+            List<ApexTests.ApexClassSource>? tests = null;
+            lock (mStore.Sync)
             lock (mFolder.Sync)
-                (failures, successes) = Check(deployment.Order, changes);
+            {
+                (failures, successes) = Check(deployment.Order, changes, classes);
+                if (deployment.Order.Errors(failures).Count == 0 && deployment.Order.TestLevel is "RunSpecifiedTests" or "RunLocalTests" or "RunAllTestsInOrg")
+                {
+                    tests = ApexTests.Choose(ApexTests.Classes(mStore, mOrg, classes), deployment.Order.TestLevel, deployment.Order.RunTests, [], out var error)
+                        ?? throw new InvalidOperationException(error);
+                }
+            }
             lock (deployment)
             {
                 deployment.Failures = failures;
                 deployment.Successes = successes;
+                deployment.Tests = tests;
             }
         }
         catch (Exception e)
@@ -130,15 +158,15 @@ public sealed class Deployments
             }
             var order = deployment.Order;
             var errors = deployment.Errors;
-            var status = errors.Count == 0 ? "Succeeded"
-                : order.RollbackOnError || deployment.Successes.All(success => success.ComponentType == "") ? "Failed"
+            var status = errors.Count == 0 && deployment.TestFailures == 0 ? "Succeeded"
+                : order.RollbackOnError || deployment.TestFailures > 0 || deployment.Successes.All(success => success.ComponentType == "") ? "Failed"
                 : "SucceededPartial";
-            if (status == "Failed")
+            if (status == "Failed" && errors.Count > 0)
             {
                 deployment.ErrorMessage = $"{errors[0].FileName}: {errors[0].Problem}";
                 deployment.ErrorStatusCode = order.RollbackOnError ? "ALL_OR_NONE_OPERATION_ROLLED_BACK" : "ENTITY_SAVE_ERROR";
             }
-            else if (!order.CheckOnly)
+            else if (status != "Failed" && !order.CheckOnly)
             {
                 lock (mFolder.Sync)
                     changes.ForEach(change => change());
@@ -148,8 +176,10 @@ public sealed class Deployments
         }
     }
 
-    // The deployment's failures and successes; fills the changes that deploy it.
-    private (List<DeployMessage> Failures, List<DeployMessage> Successes) Check(DeployOrder order, List<Action> changes)
+    // The deployment's failures and successes; fills the changes that deploy it and the Apex classes it deploys (by name: id
+    // and source) or deletes (a null source).
+    private (List<DeployMessage> Failures, List<DeployMessage> Successes) Check(
+        DeployOrder order, List<Action> changes, Dictionary<string, (string Id, string? Source)> classes)
     {
         var failures = new List<DeployMessage>();
         var successes = new List<DeployMessage>();
@@ -226,6 +256,8 @@ public sealed class Deployments
                 if (whole)
                     successes.Add(new DeployMessage(prefix + mainFile, fullName, type.XmlName, true, created, changed,
                         Id: MetadataFolder.Id(type, $"{mainFile}#{fullName}")));
+                if (whole && type.XmlName == "ApexClass" && mainFile.EndsWith(".cls", StringComparison.Ordinal))
+                    classes[fullName] = (MetadataFolder.Id(type, $"{mainFile}#{fullName}"), Encoding.UTF8.GetString(files[mainFile]));
 
                 if (type.ChildXmlNames.Count > 0)
                 {
@@ -290,6 +322,8 @@ public sealed class Deployments
                         }
                         successes.AddRange(targets.Select(target => new DeployMessage(prefix + target.FileName, target.FullName, target.Type.XmlName,
                             true, Deleted: true, Id: MetadataFolder.Id(target.Type, $"{target.FileName}#{target.FullName}"))));
+                        foreach (var target in targets.Where(target => target.Type.XmlName == "ApexClass"))
+                            classes[target.FullName] = ("", null);
                         changes.Add(() => mFolder.Find(type!, member).ForEach(mFolder.Delete));
                     }
                 }

@@ -66,9 +66,8 @@ public sealed class MetadataFolder
     // The type of the folders of an inFolder type (Report: ReportFolder, EmailTemplate: EmailFolder).
     public static string FolderTypeName(MetadataType type) => type.XmlName == "EmailTemplate" ? "EmailFolder" : type.XmlName + "Folder";
 
-    // The types whose directory the folder holds.
-    public IEnumerable<MetadataType> PresentTypes() =>
-        mRootTypes.Where(type => type.DirectoryName != null && Directory.Exists(FullPath(type.DirectoryName)));
+    // The types the table lists (not the child and folder types that their childXmlNames and inFolder imply).
+    public IReadOnlyList<MetadataType> RootTypes => mRootTypes;
 
     // The type of a file path in a package (classes/Foo.cls-meta.xml) and the fullName of its component; null when the
     // path is not a component file.

@@ -91,7 +91,7 @@ public sealed class SourceTracking(MetadataFolder folder, RecordStore store, Org
     private Dictionary<string, string> Hashes()
     {
         var hashes = new Dictionary<string, string>(StringComparer.Ordinal);
-        foreach (var type in folder.PresentTypes())
+        foreach (var type in folder.RootTypes)
         {
             var types = type.ChildXmlNames.Select(folder.Type).OfType<MetadataType>().Prepend(type);
             if (type.InFolder)

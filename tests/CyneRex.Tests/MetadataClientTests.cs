@@ -74,7 +74,7 @@ public class MetadataClientTests
 
         var deployResult = await DeployAsync(client, new Dictionary<string, string>
         {
-            ["package.xml"] = $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<Package xmlns=\"{TestHost.MetadataNamespace}\"><types><members>Greeter</members><name>ApexClass</name></types><version>57.0</version></Package>\n",
+            ["package.xml"] = TestHost.PackageXml("ApexClass", "Greeter"),
             ["classes/Greeter.cls"] = "public class Greeter { public String hello() { return 'hi'; } }",
             ["classes/Greeter.cls-meta.xml"] = ClassMeta,
         });
@@ -92,7 +92,7 @@ public class MetadataClientTests
 
         var result = await DeployAsync(client, new Dictionary<string, string>
         {
-            ["package.xml"] = $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<Package xmlns=\"{TestHost.MetadataNamespace}\"><types><members>Broken__c</members><name>CustomObject</name></types><version>57.0</version></Package>\n",
+            ["package.xml"] = TestHost.PackageXml("CustomObject", "Broken__c"),
             ["objects/Broken__c.object"] = $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"{TestHost.MetadataNamespace}\"><label>Broken</CustomObject>\n",
         });
 

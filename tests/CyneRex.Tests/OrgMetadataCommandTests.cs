@@ -60,8 +60,7 @@ public class OrgMetadataCommandTests
     {
         // The org rejects a component whose XML is not well-formed.
         var source = NewDirectory();
-        TestHost.WriteFile(source, "package.xml",
-            $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<Package xmlns=\"{TestHost.MetadataNamespace}\"><types><members>Broken__c</members><name>CustomObject</name></types><version>57.0</version></Package>\n");
+        TestHost.WriteFile(source, "package.xml", TestHost.PackageXml("CustomObject", "Broken__c"));
         TestHost.WriteFile(source, "objects/Broken__c.object", $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"{TestHost.MetadataNamespace}\"><label>Broken</CustomObject>\n");
         var output = new StringWriter();
 
@@ -72,6 +71,24 @@ public class OrgMetadataCommandTests
         Assert.Contains("CustomObject/Broken__c", output.ToString());
         Assert.Contains("- Error: ", output.ToString());
         Assert.False(File.Exists(Path.Combine(mOrg.OrgFolder, "metadata/objects/Broken__c.object")));
+    }
+
+    [Fact]
+    public async Task DeployRunsTheTestsOfItsTestLevelAndFailsWhenOneFails()
+    {
+        var source = NewDirectory();
+        TestHost.WriteFile(source, "package.xml", TestHost.PackageXml("ApexClass", "FailingTest", "PassingTest"));
+        mOrg.WriteTestClasses(source);
+        var output = new StringWriter();
+
+        var error = await Assert.ThrowsAsync<Exception>(() => mOrg.RunCommandAsync("md:deploy", output, $"--sourceDir={source}", "--checkOnly=true",
+            "--testLevel=RunLocalTests", "--noConfirm"));
+        var passing = await mOrg.RunCommandAsync("md:deploy", $"--sourceDir={source}", "--checkOnly=true",
+            "--testLevel=RunSpecifiedTests", "--tests=PassingTest", "--noConfirm");
+
+        Assert.Equal("The md:deploy command failed because the deployment was unsuccessful.", error.Message);
+        Assert.Contains("breaks(): Class System.AssertException: Assertion Failed: total is wrong", output.ToString());
+        Assert.Contains("No test failures.", passing);
     }
 
     [Fact]

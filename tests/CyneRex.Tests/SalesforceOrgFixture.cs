@@ -51,11 +51,20 @@ public sealed class SalesforceOrgFixture : IDisposable
     /// <summary>Reads a file of the org's metadata (Metadata API format).</summary>
     public string ReadMetadataFile(string path) => File.ReadAllText(Path.Combine(OrgFolder, "metadata", path));
 
-    /// <summary>Writes the test classes PassingTest (one passing method) and FailingTest (one passing and one failing method).</summary>
-    public void WriteTestClasses()
+    /// <summary>
+    /// Writes the test classes PassingTest (one passing method) and FailingTest (one passing and one failing method), with their
+    /// meta files, into the org's metadata or into the metadata folder <paramref name="root"/>.
+    /// </summary>
+    public void WriteTestClasses(string? root = null)
     {
-        WriteMetadataFile("classes/PassingTest.cls", "@IsTest\nprivate class PassingTest {\n    @IsTest static void adds() { System.assertEquals(2, 1 + 1); }\n}\n");
-        WriteMetadataFile("classes/FailingTest.cls", "@IsTest\nprivate class FailingTest {\n    static testMethod void passes() { }\n    @IsTest static void breaks() { System.assert(false, 'total is wrong'); }\n}\n");
+        void Write(string path, string content)
+        {
+            TestHost.WriteFile(root ?? Path.Combine(OrgFolder, "metadata"), path, content);
+            TestHost.WriteFile(root ?? Path.Combine(OrgFolder, "metadata"), path + "-meta.xml", TestHost.ClassMeta);
+        }
+
+        Write("classes/PassingTest.cls", "@IsTest\nprivate class PassingTest {\n    @IsTest static void adds() { System.assertEquals(2, 1 + 1); }\n}\n");
+        Write("classes/FailingTest.cls", "@IsTest\nprivate class FailingTest {\n    static testMethod void passes() { }\n    @IsTest static void breaks() { System.assert(false, 'total is wrong'); }\n}\n");
     }
 
     public void Dispose() => mStandIn.Dispose();
