@@ -26,6 +26,34 @@ public class FlowTests
     }
 
     [Fact]
+    public async Task PartialFlowInAfterAnEarlierFlowInCommitsAClassEditedInTheOrg()
+    {
+        using var bed = await StackTestBed.CreateAsync(mServices);
+        await bed.RunAsync("env:flowin", $"--environment={StackTestBed.ProductionEnvironmentName}");
+        const string changed = "public class Billing { Integer total; }";
+        bed.Org.WriteMetadataFile(StackTestBed.ClassPath, changed);
+
+        await bed.RunAsync("env:flowin", $"--environment={StackTestBed.ProductionEnvironmentName}", "--retrieveMode=partial");
+
+        Assert.Equal(changed, File.ReadAllText(Path.Combine(bed.Clone(), "unpackaged", StackTestBed.ClassPath)));
+    }
+
+    [Fact]
+    public async Task PartialFlowInWhoseOnlyChangeIsAClassDeletedInTheOrgCommitsTheDeletion()
+    {
+        using var bed = await StackTestBed.CreateAsync(mServices);
+        await bed.RunAsync("env:flowin", $"--environment={StackTestBed.ProductionEnvironmentName}");
+        File.Delete(Path.Combine(bed.Org.OrgFolder, "metadata", StackTestBed.ClassPath));
+        File.Delete(Path.Combine(bed.Org.OrgFolder, "metadata", $"{StackTestBed.ClassPath}-meta.xml"));
+
+        await bed.RunAsync("env:flowin", $"--environment={StackTestBed.ProductionEnvironmentName}", "--retrieveMode=partial");
+
+        var clone = bed.Clone();
+        Assert.False(File.Exists(Path.Combine(clone, "unpackaged", StackTestBed.ClassPath)));
+        Assert.True(File.Exists(Path.Combine(clone, "unpackaged", $"objects/{StackTestBed.ObjectName}.object")));
+    }
+
+    [Fact]
     public async Task FlowInCheckOnlyPushesNothing()
     {
         using var bed = await StackTestBed.CreateAsync(mServices);

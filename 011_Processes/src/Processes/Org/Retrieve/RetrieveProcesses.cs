@@ -114,6 +114,12 @@ namespace CyneRex.Processes.Org.Retrieve
 
                 mLogger.LogDebug($"{changes.Length} changes since revision {sinceRevisionNumber} (latest {latestRevisionNumber}) in {partialTypeNames.Length} source-tracked types.");
             }
+            else if (await mSourceTrackingService.GetIsSourceTrackingEnabledAsync(identity, cancellationToken).ConfigureAwait(false))
+            {
+                // A full retrieve gives the revision that the next retrieve can start from.
+                progressScope.UpdateProgress("reading source tracking");
+                latestRevisionNumber = await mSourceTrackingService.GetCurrentRevisionNumberAsync(identity, cancellationToken).ConfigureAwait(false);
+            }
 
             var fullTypeNames = typeNames.Except(partialTypeNames, StringComparer.Ordinal).ToArray();
 

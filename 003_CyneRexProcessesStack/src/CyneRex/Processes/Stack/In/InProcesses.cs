@@ -257,16 +257,6 @@ namespace CyneRex.Processes.Stack.In;
 
             var commitBranchResults = new List<InCommitBranchResult>();
 
-            bool PackageIsIncluded(string packageName)
-            {
-                if (packageName != "unpackaged")
-                {
-                    return true;
-                }
-
-                return !(retrieveProcessOutput.Result.IsPartialRetrieve && retrieveProcessOutput.Result.Changes.All(x => x.ChangeType == RetrieveChangeType.Delete));
-            }
-
             using (var commitProgressScope = ProgressScopeProvider.CreateScope("Commit changes", "branches", cancellationToken: cancellationToken))
             {
                 mLogger.LogDebug($"Creating ingress branch '{ingressBranchName}' from committish '{ingressBranchFromCommittish}'.");
@@ -312,7 +302,7 @@ namespace CyneRex.Processes.Stack.In;
                     var applyOutput = await mApplyProcesses.ApplyArchiveAsync(
                         sourceArchive: retrievedArchive,
                         targetArchive: gitArchive,
-                        packageIsIncluded: PackageIsIncluded,
+                        packageIsIncluded: packageName => true,
                         componentIsIncluded: ShouldIncludeComponentImpl,
                         cleanTarget: true,
                         stack.GitSettings.EnsureMetadataIsPortable,
