@@ -28,6 +28,25 @@ public class OrgMetadataCommandTests
     }
 
     [Fact]
+    public async Task RetrieveSinceARevisionMergesAChangedFieldIntoTheTargetsObject()
+    {
+        StackTestBed.WriteDefaultComponents(mOrg);
+        var objectPath = $"objects/{StackTestBed.ObjectName}.object";
+        mOrg.WriteMetadataFile(objectPath, mOrg.ReadMetadataFile(objectPath).Replace("<label>", "<fields><fullName>Due__c</fullName><type>Date</type></fields><label>"));
+        var target = NewDirectory();
+        var full = JObject.Parse(await mOrg.RunCommandAsync("md:retrieve", $"--targetDir={target}", "--json"));
+        mOrg.WriteMetadataFile(objectPath, mOrg.ReadMetadataFile(objectPath).Replace("<type>Date</type>", "<type>DateTime</type>"));
+
+        await mOrg.RunCommandAsync("md:retrieve", $"--targetDir={target}", $"--sinceRevision={full.SelectToken("Result.LatestRevisionNumber")}");
+
+        var merged = File.ReadAllText(Path.Combine(target, "unpackaged", objectPath));
+        Assert.Contains("<type>DateTime</type>", merged);
+        Assert.Contains("<fullName>Total__c</fullName>", merged);
+        Assert.Contains("<label>Invoice</label>", merged);
+        Assert.Contains("<members>Billing</members>", File.ReadAllText(Path.Combine(target, "unpackaged/package.xml")));
+    }
+
+    [Fact]
     public async Task RetrieveIntoAFileEndsInTheValidatorsError()
     {
         var file = Path.Combine(NewDirectory(), "file.txt");

@@ -285,7 +285,7 @@ class RetrievalService
     /// <summary>
     /// Adds the members of the batch's manifest to the manifest in the storage, types and members sorted.
     /// </summary>
-    private static async Task MergeManifestAsync(IFileStorage batchStorage, IFileStorage storage, string filePath)
+    internal static async Task MergeManifestAsync(IFileStorage batchStorage, IFileStorage storage, string filePath)
     {
         var ns = PackageManifest.MetadataNamespace;
 

@@ -14,6 +14,7 @@ using CyneRex.Metadata.Client;
 using CyneRex.Metadata.Describe;
 using CyneRex.Metadata.Services.Description;
 using CyneRex.Metadata.Services.Retrieval;
+using CyneRex.Processes.Org.Apply;
 using CyneRex.ProgressEx;
 using CyneRex.Tooling.Services;
 
@@ -23,7 +24,8 @@ namespace CyneRex.Processes.Org.Retrieve
     /// Retrieves the components the include specs select into a directory. With a since-revision, the source-tracked
     /// types are retrieved partially (only the components changed since then) and the others fully. A full retrieve
     /// replaces the type directories it brings (so components gone from the org go from the directory); a partial one
-    /// writes the changed components over those in the directory and deletes the deleted ones.
+    /// applies the changed components onto those in the directory (a package with a manifest there is merged into it through
+    /// the archive model, as a flow in applies its retrieve) and deletes the deleted ones.
     /// </summary>
     internal class RetrieveProcesses : IRetrieveProcesses
     {
@@ -36,6 +38,7 @@ namespace CyneRex.Processes.Org.Retrieve
         private readonly IDiskFileStorageFactory mFileStorageFactory;
         private readonly IArchiveFactory mArchiveFactory;
         private readonly ITempStorageFactory mTempStorageFactory;
+        private readonly IApplyProcesses mApplyProcesses;
 
         public RetrieveProcesses(
             ILogger<RetrieveProcesses> logger,
@@ -46,7 +49,8 @@ namespace CyneRex.Processes.Org.Retrieve
             ISourceTrackingService sourceTrackingService,
             IDiskFileStorageFactory fileStorageFactory,
             IArchiveFactory archiveFactory,
-            ITempStorageFactory tempStorageFactory)
+            ITempStorageFactory tempStorageFactory,
+            IApplyProcesses applyProcesses)
         {
             mLogger = logger;
             mProgressScopeProvider = progressScopeProvider;
@@ -57,6 +61,7 @@ namespace CyneRex.Processes.Org.Retrieve
             mFileStorageFactory = fileStorageFactory;
             mArchiveFactory = archiveFactory;
             mTempStorageFactory = tempStorageFactory;
+            mApplyProcesses = applyProcesses;
         }
 
         public async Task<RetrieveProcessOutput> DownloadToDirectoryAsync(
@@ -145,6 +150,7 @@ namespace CyneRex.Processes.Org.Retrieve
                 saveZipFiles ? zipFileDirectoryPath : null, cancellationToken).ConfigureAwait(false);
 
             progressScope.UpdateProgress("writing");
+            var retrievedItems = itemsToRetrieve.Select(item => (item.Type, item.Name)).ToHashSet();
             var retrievedPackageNames = Archive.GetTopDirectoryNames(await retrieveStorage.ListAsync(string.Empty).ConfigureAwait(false));
             var packageDirectories = preferSinglePackage && retrievedPackageNames.Length == 1 && retrievedPackageNames[0] == Package.UnpackagedName
                 ? new[] { (Path.Combine(tempStorage.DirectoryPath, Package.UnpackagedName), targetDirectoryPath) }
@@ -152,6 +158,14 @@ namespace CyneRex.Processes.Org.Retrieve
 
             foreach (var (sourcePath, targetPath) in packageDirectories)
             {
+                if (sinceRevisionNumber.HasValue && File.Exists(Path.Combine(targetPath, Package.ManifestFileName)))
+                {
+                    await MergePackageDirectoryAsync(sourcePath, targetPath, metadataDescription,
+                        (packageName, type, name) => packageName != Package.UnpackagedName || retrievedItems.Contains((type, name)),
+                        removeIncludedXmlNamespaces, cancellationToken).ConfigureAwait(false);
+                    continue;
+                }
+
                 WritePackageDirectory(sourcePath, targetPath, replaceEntries: !sinceRevisionNumber.HasValue);
             }
 
@@ -177,7 +191,6 @@ namespace CyneRex.Processes.Org.Retrieve
             if (normalize)
             {
                 progressScope.UpdateProgress("normalizing");
-                var retrievedItems = itemsToRetrieve.Select(item => (item.Type, item.Name)).ToHashSet();
                 await targetArchive.NormalizeAsync(
                     (packageName, type, name) => !sinceRevisionNumber.HasValue || retrievedItems.Contains((type, name)),
                     removeIncludedXmlNamespaces,
@@ -195,6 +208,23 @@ namespace CyneRex.Processes.Org.Retrieve
                 packageNames);
 
             return new RetrieveProcessOutput(result, stats, items);
+        }
+
+        /// <summary>
+        /// Applies the components of a retrieved package directory that <paramref name="componentIsIncluded"/> takes onto those
+        /// of the target one (of a composite component, only the nested components it takes), and adds the members of the
+        /// retrieved manifest to the target's.
+        /// </summary>
+        private async Task MergePackageDirectoryAsync(string sourcePath, string targetPath, MetadataDescription metadataDescription,
+            ComponentPredicate componentIsIncluded, bool ensureMetadataIsPortable, CancellationToken cancellationToken)
+        {
+            var sourceStorage = mFileStorageFactory.CreateStorageInstance(sourcePath);
+            var targetStorage = mFileStorageFactory.CreateStorageInstance(targetPath);
+            var sourceArchive = await mArchiveFactory.LoadAsync(sourceStorage, metadataDescription).ConfigureAwait(false);
+            var targetArchive = await mArchiveFactory.LoadAsync(targetStorage, metadataDescription).ConfigureAwait(false);
+            await mApplyProcesses.ApplyArchiveAsync(sourceArchive, targetArchive, packageName => true, componentIsIncluded, cleanTarget: false,
+                ensureMetadataIsPortable, cancellationToken).ConfigureAwait(false);
+            await RetrievalService.MergeManifestAsync(sourceStorage, targetStorage, Package.ManifestFileName).ConfigureAwait(false);
         }
 
         /// <summary>
