@@ -1,6 +1,6 @@
 // Stand-in for one Salesforce org: Metadata API retrieves. A retrieve zips what the metadata folder holds for the members
-// asked for (unpackaged/package.xml and the files under unpackaged/, or at the zip root for a single package); its result
-// is kept under the retrieve's id for checkRetrieveStatus.
+// asked for (unpackaged/package.xml, types and members sorted by name, and the files under unpackaged/, or at the zip root
+// for a single package); its result is kept under the retrieve's id for checkRetrieveStatus.
 using System.Collections.Concurrent;
 using System.Globalization;
 using System.IO.Compression;
@@ -79,8 +79,8 @@ public sealed class Retrievals
         properties.Insert(0, new ComponentProperties("", prefix + "package.xml", prefix + "package.xml", "Package", now, now));
 
         var package = new XElement(Metadata.Ns + "Package",
-            order.Types.Select(type => new XElement(Metadata.Ns + "types",
-                type.Members.Select(member => new XElement(Metadata.Ns + "members", member)),
+            order.Types.OrderBy(type => type.Name, StringComparer.Ordinal).Select(type => new XElement(Metadata.Ns + "types",
+                type.Members.Order(StringComparer.Ordinal).Select(member => new XElement(Metadata.Ns + "members", member)),
                 new XElement(Metadata.Ns + "name", type.Name))),
             new XElement(Metadata.Ns + "version", order.Version));
 

@@ -47,6 +47,19 @@ public class OrgMetadataCommandTests
     }
 
     [Fact]
+    public async Task TwoRetrievesOfTheSameOrgWriteTheSamePackageManifest()
+    {
+        StackTestBed.WriteDefaultComponents(mOrg);
+        var first = NewDirectory();
+        var second = NewDirectory();
+
+        await mOrg.RunCommandAsync("md:retrieve", $"--targetDir={first}");
+        await mOrg.RunCommandAsync("md:retrieve", $"--targetDir={second}");
+
+        Assert.Equal(File.ReadAllBytes(Path.Combine(first, "unpackaged/package.xml")), File.ReadAllBytes(Path.Combine(second, "unpackaged/package.xml")));
+    }
+
+    [Fact]
     public async Task RetrieveIntoAFileEndsInTheValidatorsError()
     {
         var file = Path.Combine(NewDirectory(), "file.txt");
