@@ -25,7 +25,7 @@ internal class ArchiveFactory : IArchiveFactory
             var hasRootManifest = filePaths.Contains(Package.ManifestFileName, StringComparer.Ordinal);
             var topDirectoryNames = Archive.GetTopDirectoryNames(filePaths);
             var isSinglePackage = hasRootManifest
-                || (filePaths.Any() && !topDirectoryNames.Any())
+                || !topDirectoryNames.Any()
                 || topDirectoryNames.Any(directoryName => metadataDescription.GetTypesInDirectory(directoryName).Any());
 
             var singlePackageName = Package.UnpackagedName;

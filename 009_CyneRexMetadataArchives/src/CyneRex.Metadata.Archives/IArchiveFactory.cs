@@ -7,7 +7,7 @@ public interface IArchiveFactory
 {
     /// <summary>
     /// Loads the archive in <paramref name="storage"/>. It is a single-package archive if its root holds package.xml or a
-    /// type directory, or holds files but no directory; otherwise (an empty storage too) each top directory is a package.
+    /// type directory, or holds no directory at all; otherwise each top directory is a package.
     /// </summary>
     Task<Archive> LoadAsync(IFileStorage storage, MetadataDescription metadataDescription, bool containsSourceFilesInMdapiFormat = true, bool allowServerRestore = true);
 

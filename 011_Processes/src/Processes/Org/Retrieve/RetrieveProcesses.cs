@@ -152,6 +152,14 @@ namespace CyneRex.Processes.Org.Retrieve
             progressScope.UpdateProgress("writing");
             var retrievedItems = itemsToRetrieve.Select(item => (item.Type, item.Name)).ToHashSet();
             var retrievedPackageNames = Archive.GetTopDirectoryNames(await retrieveStorage.ListAsync(string.Empty).ConfigureAwait(false));
+            if (!retrievedPackageNames.Any())
+            {
+                // Nothing to retrieve (a partial retrieve of deletions only): as an org's retrieve of no component does, it
+                // gives the unpackaged package with an empty manifest.
+                var emptyArchive = await mArchiveFactory.CreateAsync(retrieveStorage, metadataDescription).ConfigureAwait(false);
+                await (await emptyArchive.GetOrAddPackageAsync(Package.UnpackagedName).ConfigureAwait(false)).WriteManifestAsync(cancellationToken).ConfigureAwait(false);
+                retrievedPackageNames = new[] { Package.UnpackagedName };
+            }
             var packageDirectories = preferSinglePackage && retrievedPackageNames.Length == 1 && retrievedPackageNames[0] == Package.UnpackagedName
                 ? new[] { (Path.Combine(tempStorage.DirectoryPath, Package.UnpackagedName), targetDirectoryPath) }
                 : retrievedPackageNames.Select(name => (Path.Combine(tempStorage.DirectoryPath, name), Path.Combine(targetDirectoryPath, name))).ToArray();
