@@ -28,22 +28,30 @@ public class OrgMetadataCommandTests
     }
 
     [Fact]
-    public async Task RetrieveSinceARevisionMergesAChangedFieldIntoTheTargetsObject()
+    public async Task RetrieveSinceARevisionMergesAChangedFieldAndRemovesWhatTheOrgDeleted()
     {
         StackTestBed.WriteDefaultComponents(mOrg);
         var objectPath = $"objects/{StackTestBed.ObjectName}.object";
         mOrg.WriteMetadataFile(objectPath, mOrg.ReadMetadataFile(objectPath).Replace("<label>", "<fields><fullName>Due__c</fullName><type>Date</type></fields><label>"));
+        mOrg.WriteMetadataFile("classes/Shipping.cls", "public class Shipping { }");
+        mOrg.WriteMetadataFile("classes/Shipping.cls-meta.xml", TestHost.ClassMeta);
         var target = NewDirectory();
         var full = JObject.Parse(await mOrg.RunCommandAsync("md:retrieve", $"--targetDir={target}", "--json"));
-        mOrg.WriteMetadataFile(objectPath, mOrg.ReadMetadataFile(objectPath).Replace("<type>Date</type>", "<type>DateTime</type>"));
+        mOrg.WriteMetadataFile(objectPath, mOrg.ReadMetadataFile(objectPath)
+            .Replace("<type>Number</type>", "<type>Currency</type>").Replace("<fields><fullName>Due__c</fullName><type>Date</type></fields>", ""));
+        File.Delete(Path.Combine(mOrg.OrgFolder, "metadata/classes/Shipping.cls"));
+        File.Delete(Path.Combine(mOrg.OrgFolder, "metadata/classes/Shipping.cls-meta.xml"));
 
         await mOrg.RunCommandAsync("md:retrieve", $"--targetDir={target}", $"--sinceRevision={full.SelectToken("Result.LatestRevisionNumber")}");
 
         var merged = File.ReadAllText(Path.Combine(target, "unpackaged", objectPath));
-        Assert.Contains("<type>DateTime</type>", merged);
-        Assert.Contains("<fullName>Total__c</fullName>", merged);
+        Assert.Contains("<type>Currency</type>", merged);
+        Assert.DoesNotContain("Due__c", merged);
         Assert.Contains("<label>Invoice</label>", merged);
-        Assert.Contains("<members>Billing</members>", File.ReadAllText(Path.Combine(target, "unpackaged/package.xml")));
+        Assert.False(File.Exists(Path.Combine(target, "unpackaged/classes/Shipping.cls")));
+        var manifest = File.ReadAllText(Path.Combine(target, "unpackaged/package.xml"));
+        Assert.Contains("<members>Billing</members>", manifest);
+        Assert.DoesNotContain("Shipping", manifest);
     }
 
     [Fact]

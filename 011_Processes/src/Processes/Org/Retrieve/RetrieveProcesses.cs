@@ -185,14 +185,27 @@ namespace CyneRex.Processes.Org.Retrieve
 
             if (deletions.Any())
             {
+                ComponentPredicate isDeleted = (packageName, type, name) =>
+                    deletions.Any(change => change.ComponentType == type && change.ComponentName == name);
                 foreach (var package in await targetArchive.GetPackagesAsync().ConfigureAwait(false))
                 {
-                    foreach (var component in (await package.GetComponentsAsync().ConfigureAwait(false))
-                        .Where(component => deletions.Any(change => change.ComponentType == component.Type && change.ComponentName == component.Name)))
+                    var numberDeleted = 0;
+                    foreach (var component in await package.GetComponentsAsync().ConfigureAwait(false))
                     {
+                        if (!isDeleted(package.Name, component.Type, component.Name))
+                        {
+                            // A nested component deleted in the org goes from its parent's file.
+                            numberDeleted += (await component.PruneAsync(package, isDeleted).ConfigureAwait(false)).NumberNestedComponentsDeleted;
+                            continue;
+                        }
+
                         mLogger.LogDebug($"Deleting {component.Type} '{component.Name}', deleted in the org.");
                         await component.DeleteAsync().ConfigureAwait(false);
+                        numberDeleted++;
                     }
+
+                    if (numberDeleted > 0)
+                        await package.WriteManifestAsync(cancellationToken).ConfigureAwait(false);
                 }
             }
 
