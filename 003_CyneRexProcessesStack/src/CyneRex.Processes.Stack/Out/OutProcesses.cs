@@ -822,9 +822,9 @@ internal class OutProcesses
          problem.Type switch
          {
             null => null,
-            Metadata.Client.Models.DeployProblemType.Error => Metadata.Client.Models.DeployProblemType.Error,
-            Metadata.Client.Models.DeployProblemType.TestFailure => Metadata.Client.Models.DeployProblemType.TestFailure,
-            Metadata.Client.Models.DeployProblemType.TestCoverage => Metadata.Client.Models.DeployProblemType.TestCoverage,
+            Metadata.Client.Models.DeployProblemType.Error => CyneRex.Stacks.Data.Models.DeployProblemType.Error,
+            Metadata.Client.Models.DeployProblemType.TestFailure => CyneRex.Stacks.Data.Models.DeployProblemType.TestFailure,
+            Metadata.Client.Models.DeployProblemType.TestCoverage => CyneRex.Stacks.Data.Models.DeployProblemType.TestCoverage,
             _ => throw new Exception( $"Unexpected problem type '{problem.Type}'" )
          },
          problem.ArchiveFilePath,

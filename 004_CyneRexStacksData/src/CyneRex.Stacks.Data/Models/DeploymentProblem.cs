@@ -1,5 +1,4 @@
 using CyneRex.Cosmos;
-using CyneRex.Metadata.Client.Models;
 using Newtonsoft.Json;
 
 #nullable disable
