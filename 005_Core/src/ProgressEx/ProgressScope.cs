@@ -86,11 +86,8 @@ public class ProgressScope : IDisposable
     }
 
     /// <summary>Sets the status text, the number of items completed and the total number of items.</summary>
-    public void UpdateProgress(string? status, int processedUnits, int totalUnits)
-    {
-        mProgress = new Progress(status, processedUnits, totalUnits);
-        mReporter.OnProgressUpdated(this);
-    }
+    public void UpdateProgress(string? status, int processedUnits, int totalUnits) =>
+        Progress = new Progress(status, processedUnits, totalUnits);
 
     public void Dispose()
     {

@@ -27,9 +27,10 @@ public class ServiceEnvironmentOptions
     /// <summary>
     /// A service base URL with the <c>__VERSION__</c> placeholder in its path replaced by the service API version.
     /// </summary>
-    public static Uri GetVersionedUrl(Uri serviceBaseUrl, string serviceApiVersion) =>
-        new UriBuilder(serviceBaseUrl)
-        {
-            Path = new UriBuilder(serviceBaseUrl).Path.Replace("__VERSION__", serviceApiVersion, StringComparison.OrdinalIgnoreCase),
-        }.Uri;
+    public static Uri GetVersionedUrl(Uri serviceBaseUrl, string serviceApiVersion)
+    {
+        var builder = new UriBuilder(serviceBaseUrl);
+        builder.Path = builder.Path.Replace("__VERSION__", serviceApiVersion, StringComparison.OrdinalIgnoreCase);
+        return builder.Uri;
+    }
 }
