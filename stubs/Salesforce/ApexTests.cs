@@ -24,7 +24,7 @@ public static partial class ApexTests
         return tooling;
     }
 
-    private static async Task<IResult> Run(HttpRequest request, RecordStore store, OrgSettings org)
+    private static async Task<IResult> Run(HttpRequest request, RecordStore store, MetadataFolder folder, OrgSettings org)
     {
         if (await Data.ReadJsonAsync(request) is not JsonObject body)
             return Data.Error(400, "JSON_PARSER_ERROR", "The request body must be a JSON object.");
@@ -33,7 +33,7 @@ public static partial class ApexTests
 
         lock (store.Sync)
         {
-            var chosen = Choose(Classes(store, org), level, List("classNames"), List("classIds"), out var unknown);
+            var chosen = Choose(Classes(store, folder), level, List("classNames"), List("classIds"), out var unknown);
             if (chosen == null || (level == "RunSpecifiedTests" && List("suiteNames").Length + List("suiteIds").Length > 0))
                 return Data.Error(400, "INVALID_INPUT", unknown ?? "This org has no test suites.");
 
@@ -108,19 +108,20 @@ public static partial class ApexTests
     // The classes of the metadata folder, with a deployment's classes (by name: its id for the class, its source; a null
     // source deletes the class) in place of theirs or beside them, each with its test methods. A class of the folder is an
     // ApexClass record (made when first seen). Callers hold store.Sync.
-    public static List<ApexClassSource> Classes(RecordStore store, OrgSettings org, IReadOnlyDictionary<string, (string Id, string? Source)>? deployed = null)
+    public static List<ApexClassSource> Classes(RecordStore store, MetadataFolder folder, IReadOnlyDictionary<string, (string Id, string? Source)>? deployed = null)
     {
-        var folder = Path.Combine(org.Folder, "metadata", "classes");
-        var sources = (Directory.Exists(folder) ? Directory.GetFiles(folder, "*.cls") : [])
+        var directory = folder.FullPath("classes");
+        var sources = (Directory.Exists(directory) ? Directory.GetFiles(directory, "*.cls") : [])
             .ToDictionary(file => Path.GetFileNameWithoutExtension(file), file => (Id: (string?)null, Source: (string?)File.ReadAllText(file)),
                 StringComparer.OrdinalIgnoreCase);
         foreach (var (name, (id, source)) in deployed ?? new Dictionary<string, (string, string?)>())
             sources[name] = (sources.ContainsKey(name) ? null : id, source);
 
         var result = new List<ApexClassSource>();
+        var records = store.Read("ApexClass").OfType<JsonObject>().ToList();
         foreach (var (name, (deployedId, source)) in sources.Where(pair => pair.Value.Source != null).OrderBy(pair => pair.Key))
         {
-            var record = store.Read("ApexClass").OfType<JsonObject>()
+            var record = records
                 .FirstOrDefault(r => string.Equals(RecordStore.Text(r["Name"]), name, StringComparison.OrdinalIgnoreCase));
             var id = record != null ? RecordStore.Text(record["Id"])!
                 : deployedId ?? store.Add("ApexClass", new JsonObject { ["Name"] = name, ["NamespacePrefix"] = null, ["Status"] = "Active" });

@@ -67,17 +67,15 @@ public sealed class Deployments
     private readonly MetadataFolder mFolder;
     private readonly SourceTracking mTracking;
     private readonly RecordStore mStore;
-    private readonly OrgSettings mOrg;
     private readonly int mDelay;
     private readonly ConcurrentDictionary<string, Deployment> mDeployments = new(StringComparer.Ordinal);
     private long mCounter;
 
-    public Deployments(MetadataFolder folder, SourceTracking tracking, RecordStore store, OrgSettings org, IConfiguration configuration)
+    public Deployments(MetadataFolder folder, SourceTracking tracking, RecordStore store, IConfiguration configuration)
     {
         mFolder = folder;
         mTracking = tracking;
         mStore = store;
-        mOrg = org;
         mDelay = int.TryParse(configuration["Org:DeployDelayMilliseconds"], out var delay) ? delay : 300;
     }
 
@@ -126,7 +124,7 @@ public sealed class Deployments
                 (failures, successes) = Check(deployment.Order, changes, classes);
                 if (deployment.Order.Errors(failures).Count == 0 && deployment.Order.TestLevel is "RunSpecifiedTests" or "RunLocalTests" or "RunAllTestsInOrg")
                 {
-                    tests = ApexTests.Choose(ApexTests.Classes(mStore, mOrg, classes), deployment.Order.TestLevel, deployment.Order.RunTests, [], out var error)
+                    tests = ApexTests.Choose(ApexTests.Classes(mStore, mFolder, classes), deployment.Order.TestLevel, deployment.Order.RunTests, [], out var error)
                         ?? throw new InvalidOperationException(error);
                 }
             }
@@ -270,10 +268,7 @@ public sealed class Deployments
                     }
                     changes.Add(() =>
                     {
-                        XDocument? org = null;
-                        if (mFolder.Read(mainFile) is { } current)
-                            Parse(current, out org);
-                        mFolder.Write(mainFile, MetadataFolder.Serialize(mFolder.Merge(type, org, given, whole, element => whole || TakeChild(element))));
+                        mFolder.Write(mainFile, MetadataFolder.Serialize(mFolder.Merge(type, mFolder.Load(mainFile), given, whole, element => whole || TakeChild(element))));
                         foreach (var (path, content) in files.Where(file => file.Key != mainFile))
                             mFolder.Write(path, content);
                     });
