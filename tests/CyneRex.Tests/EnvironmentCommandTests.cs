@@ -11,18 +11,15 @@ namespace CyneRex.Tests;
 [Collection(nameof(VendorServicesFixture))]
 public class EnvironmentCommandTests
 {
-    private readonly VendorServicesFixture mServices;
-
     // Each test works in a subscription of its own.
-    private readonly string mLicenseKeyArgument = VendorServicesFixture.NewLicenseKeyArgument();
+    private readonly StacksSubscription mSubscription;
 
-    public EnvironmentCommandTests(VendorServicesFixture services) => mServices = services;
+    public EnvironmentCommandTests(VendorServicesFixture services) => mSubscription = new StacksSubscription(services);
 
     private Task<string> RunAsync(string commandName, params string[] args) =>
-        TestHost.RunCommandAsync(commandName, mServices.StacksSettings, args.Append("--stack=alpha").Append(mLicenseKeyArgument).ToArray());
+        mSubscription.RunAsync(commandName, args.Append("--stack=alpha").ToArray());
 
-    private ServiceProvider BuildServiceProvider() =>
-        TestHost.BuildServiceProvider("env:list", mServices.StacksSettings, "--stack=alpha", mLicenseKeyArgument);
+    private ServiceProvider BuildServiceProvider() => mSubscription.BuildServiceProvider("env:list", "--stack=alpha");
 
     /// <summary>Creates the stack 'alpha' with the environments Production (branch main) and Dev (branch dev, a sandbox).</summary>
     private async Task CreateStackAsync()
@@ -45,6 +42,11 @@ public class EnvironmentCommandTests
     private async Task<CyneRex.Stacks.Data.Models.Environment> ReadDevAsync()
     {
         await using var serviceProvider = BuildServiceProvider();
+        return await ReadDevAsync(serviceProvider);
+    }
+
+    private static async Task<CyneRex.Stacks.Data.Models.Environment> ReadDevAsync(ServiceProvider serviceProvider)
+    {
         var stack = await serviceProvider.GetRequiredService<ICurrentStackAccessor>().ReadCurrentStackAsync(throwIfUnset: true);
         return stack!.GetEnvironmentByName("Dev", throwIfMissing: true);
     }
@@ -60,8 +62,8 @@ public class EnvironmentCommandTests
 
     private async Task<IEnumerable<ulong>> ListSnapshotNumbersAsync()
     {
-        var dev = await ReadDevAsync();
         await using var serviceProvider = BuildServiceProvider();
+        var dev = await ReadDevAsync(serviceProvider);
         return (await serviceProvider.GetRequiredService<IStackRepository>().ListEnvironmentSnapshotsAsync(dev.Id)).Select(x => x.Number).Order();
     }
 

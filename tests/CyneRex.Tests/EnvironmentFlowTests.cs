@@ -1,4 +1,3 @@
-using System.Xml.Linq;
 using CyneRex.Core;
 using Xunit;
 
@@ -17,16 +16,12 @@ public class EnvironmentFlowTests
     {
         using var bed = await StackTestBed.CreateAsync(mServices);
         var clone = bed.Clone();
-        TestHost.WriteFile(clone, "unpackaged/objects/Order__c.object",
-            $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"{TestHost.MetadataNamespace}\"><fields><fullName>Zed__c</fullName><type>Text</type></fields><fields><fullName>Alpha__c</fullName><type>Text</type></fields><label>Order</label></CustomObject>\n");
+        TestHost.WriteFile(clone, "unpackaged/objects/Order__c.object", TestHost.ObjectWithFields("Zed__c", "Alpha__c"));
         StackTestBed.CommitAndPush(clone, "Order");
 
         await bed.RunAsync("env:normalize", $"--environment={StackTestBed.ProductionEnvironmentName}");
 
-        var fields = XDocument.Load(Path.Combine(bed.Clone(), "unpackaged/objects/Order__c.object")).Root!
-            .Elements(XName.Get("fields", TestHost.MetadataNamespace))
-            .Select(x => x.Element(XName.Get("fullName", TestHost.MetadataNamespace))!.Value);
-        Assert.Equal(new[] { "Alpha__c", "Zed__c" }, fields);
+        Assert.Equal(new[] { "Alpha__c", "Zed__c" }, TestHost.FieldNames(Path.Combine(bed.Clone(), "unpackaged/objects/Order__c.object")));
     }
 
     [Fact]

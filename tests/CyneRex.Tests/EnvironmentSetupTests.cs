@@ -15,9 +15,6 @@ public class EnvironmentSetupTests
     private static IEnumerable<string> ListSandboxNames(StackTestBed bed) =>
         JArray.Parse(File.ReadAllText(Path.Combine(bed.Org.OrgFolder, "data", "SandboxInfo.json"))).Select(x => (string)x["SandboxName"]!);
 
-    private static async Task<IEnumerable<string>> ListEnvironmentNamesAsync(StackTestBed bed) =>
-        JArray.Parse(await bed.RunAsync("env:list", "--json")).Select(x => (string)x["Name"]!);
-
     [Fact]
     public async Task CreateAddsASandboxEnvironmentAndDeleteRemovesIt()
     {
@@ -25,14 +22,14 @@ public class EnvironmentSetupTests
 
         await bed.CreateSandboxEnvironmentAsync();
 
-        Assert.Contains("QA", await ListEnvironmentNamesAsync(bed));
+        Assert.Contains("QA", await bed.ListEnvironmentNamesAsync());
         Assert.Contains(StackTestBed.SandboxName, ListSandboxNames(bed));
         var qa = bed.Clone("qa");
         Assert.True(File.Exists(Path.Combine(qa, "unpackaged", StackTestBed.ClassPath)));
 
         await bed.RunAsync("env:delete", "--environment=QA", "--deleteBranch", "--deleteSandbox");
 
-        Assert.DoesNotContain("QA", await ListEnvironmentNamesAsync(bed));
+        Assert.DoesNotContain("QA", await bed.ListEnvironmentNamesAsync());
         Assert.DoesNotContain(StackTestBed.SandboxName, ListSandboxNames(bed));
         Assert.DoesNotContain("refs/heads/qa", TestHost.Git(null, "ls-remote", "--heads", bed.BareRepositoryPath));
     }

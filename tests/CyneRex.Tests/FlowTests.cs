@@ -43,8 +43,8 @@ public class FlowTests
     {
         using var bed = await StackTestBed.CreateAsync(mServices);
         await bed.RunAsync("env:flowin", $"--environment={StackTestBed.ProductionEnvironmentName}");
-        File.Delete(Path.Combine(bed.Org.OrgFolder, "metadata", StackTestBed.ClassPath));
-        File.Delete(Path.Combine(bed.Org.OrgFolder, "metadata", $"{StackTestBed.ClassPath}-meta.xml"));
+        bed.Org.DeleteMetadataFile(StackTestBed.ClassPath);
+        bed.Org.DeleteMetadataFile($"{StackTestBed.ClassPath}-meta.xml");
 
         await bed.RunAsync("env:flowin", $"--environment={StackTestBed.ProductionEnvironmentName}", "--retrieveMode=partial");
 

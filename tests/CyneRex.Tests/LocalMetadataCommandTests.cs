@@ -15,7 +15,7 @@ public class LocalMetadataCommandTests
     public LocalMetadataCommandTests(SalesforceOrgFixture org)
     {
         mOrg = org;
-        mOrg.WriteMetadataFile("objects/Account.object", ObjectWithFields("Name"));
+        mOrg.WriteMetadataFile("objects/Account.object", TestHost.ObjectWithFields("Name"));
         mOrg.WriteMetadataFile("classes/Existing.cls", "public class Existing { }");
     }
 
@@ -30,16 +30,13 @@ public class LocalMetadataCommandTests
         return root;
     }
 
-    private static string ObjectWithFields(params string[] fields) =>
-        $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"{TestHost.MetadataNamespace}\">{string.Concat(fields.Select(x => $"<fields><fullName>{x}</fullName><type>Text</type></fields>"))}<label>Order</label></CustomObject>\n";
-
     [Fact]
     public async Task StatsCountsComponentsPerType()
     {
         var target = WriteArchive(
             ("classes/A.cls", "public class A { }"), ("classes/A.cls-meta.xml", TestHost.ClassMeta),
             ("classes/B.cls", "public class B { }"), ("classes/B.cls-meta.xml", TestHost.ClassMeta),
-            ("objects/Order__c.object", ObjectWithFields("Total__c", "Code__c")));
+            ("objects/Order__c.object", TestHost.ObjectWithFields("Total__c", "Code__c")));
 
         var output = await mOrg.RunCommandAsync("md:stats", $"--targetDir={target}", "--json");
 
@@ -53,9 +50,6 @@ public class LocalMetadataCommandTests
         XDocument.Load(manifestPath).Root!.Elements(XName.Get("types", TestHost.MetadataNamespace))
             .Where(x => x.Element(XName.Get("name", TestHost.MetadataNamespace))!.Value == type)
             .SelectMany(x => x.Elements(XName.Get("members", TestHost.MetadataNamespace))).Select(x => x.Value).ToArray();
-
-    private static string[] FieldNames(string objectPath) =>
-        XDocument.Load(objectPath).Root!.Elements(XName.Get("fields", TestHost.MetadataNamespace)).Select(x => x.Element(XName.Get("fullName", TestHost.MetadataNamespace))!.Value).ToArray();
 
     [Fact]
     public async Task ApplyCopiesOnlyTheIncludedComponents()
@@ -82,11 +76,11 @@ public class LocalMetadataCommandTests
         var source = WriteArchive(
             ("classes/A.cls", "public class A { void m() { } }"), ("classes/A.cls-meta.xml", TestHost.ClassMeta),
             ("classes/B.cls", "public class B { }"), ("classes/B.cls-meta.xml", TestHost.ClassMeta),
-            ("objects/Order__c.object", ObjectWithFields("Total__c", "Code__c")));
+            ("objects/Order__c.object", TestHost.ObjectWithFields("Total__c", "Code__c")));
         var target = WriteArchive(
             ("classes/A.cls", "public class A { }"), ("classes/A.cls-meta.xml", TestHost.ClassMeta),
             ("classes/D.cls", "public class D { }"), ("classes/D.cls-meta.xml", TestHost.ClassMeta),
-            ("objects/Order__c.object", ObjectWithFields("Total__c")));
+            ("objects/Order__c.object", TestHost.ObjectWithFields("Total__c")));
         var delta = Path.Combine(Directory.CreateTempSubdirectory("cynerex-delta-").FullName, "delta");
 
         var output = await mOrg.RunCommandAsync("md:diff", $"--sourceDir={source}", $"--targetDir={target}", $"--outputDir={delta}", "--json");
@@ -94,7 +88,7 @@ public class LocalMetadataCommandTests
         Assert.Equal("public class A { void m() { } }", File.ReadAllText(Path.Combine(delta, "classes/A.cls")));
         Assert.True(File.Exists(Path.Combine(delta, "classes/B.cls")));
         Assert.False(File.Exists(Path.Combine(delta, "classes/D.cls")));
-        Assert.Equal(new[] { "Code__c" }, FieldNames(Path.Combine(delta, "objects/Order__c.object")));
+        Assert.Equal(new[] { "Code__c" }, TestHost.FieldNames(Path.Combine(delta, "objects/Order__c.object")));
         Assert.Equal(new[] { "D" }, Members(Path.Combine(delta, "destructiveChanges.xml"), "ApexClass"));
         Assert.Equal(new[] { "A", "B" }, Members(Path.Combine(delta, "package.xml"), "ApexClass"));
         var counts = JObject.Parse(output).SelectToken("Stats.NumberItems")!;
@@ -119,12 +113,12 @@ public class LocalMetadataCommandTests
     public async Task NormalizeReordersNestedComponents()
     {
         var target = WriteArchive(
-            ("objects/Order__c.object", ObjectWithFields("Zed__c", "Alpha__c")),
-            ("objects/Invoice__c.object", ObjectWithFields("Total__c")));
+            ("objects/Order__c.object", TestHost.ObjectWithFields("Zed__c", "Alpha__c")),
+            ("objects/Invoice__c.object", TestHost.ObjectWithFields("Total__c")));
 
         var output = await mOrg.RunCommandAsync("md:normalize", $"--targetDir={target}", "--json");
 
-        Assert.Equal(new[] { "Alpha__c", "Zed__c" }, FieldNames(Path.Combine(target, "objects/Order__c.object")));
+        Assert.Equal(new[] { "Alpha__c", "Zed__c" }, TestHost.FieldNames(Path.Combine(target, "objects/Order__c.object")));
         Assert.Equal(2, (int)JObject.Parse(output).SelectToken("Counts.NumberComponentsNormalized")!);
     }
 
@@ -134,7 +128,7 @@ public class LocalMetadataCommandTests
         var target = WriteArchive(
             ("classes/A.cls", "public class A { }"), ("classes/A.cls-meta.xml", TestHost.ClassMeta),
             ("classes/B.cls", "public class B { }"), ("classes/B.cls-meta.xml", TestHost.ClassMeta),
-            ("objects/Order__c.object", ObjectWithFields("Total__c")));
+            ("objects/Order__c.object", TestHost.ObjectWithFields("Total__c")));
 
         await mOrg.RunCommandAsync("md:manifests", $"--targetDir={target}");
 

@@ -93,7 +93,7 @@ public class MetadataClientTests
         var result = await DeployAsync(client, new Dictionary<string, string>
         {
             ["package.xml"] = TestHost.PackageXml("CustomObject", "Broken__c"),
-            ["objects/Broken__c.object"] = $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"{TestHost.MetadataNamespace}\"><label>Broken</CustomObject>\n",
+            ["objects/Broken__c.object"] = TestHost.BrokenObject,
         });
 
         Assert.Equal(DeployStatus.Failed, result.Status);
@@ -101,6 +101,6 @@ public class MetadataClientTests
         Assert.Equal("CustomObject", failure.ComponentType);
         Assert.Equal("Broken__c", failure.ComponentName);
         Assert.Equal(DeployProblemType.Error, failure.ProblemType);
-        Assert.False(File.Exists(Path.Combine(mOrg.OrgFolder, "metadata", "objects", "Broken__c.object")));
+        Assert.False(File.Exists(Path.Combine(mOrg.MetadataFolder, "objects", "Broken__c.object")));
     }
 }

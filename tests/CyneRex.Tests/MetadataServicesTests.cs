@@ -42,7 +42,7 @@ public class MetadataServicesTests
         Assert.Equal(DeployStatus.Succeeded, result.Status);
         Assert.Equal(1, stats.NumberComponentsSucceeded);
         Assert.Equal(0, stats.NumberComponentsFailed);
-        Assert.Equal("public class Shipped { }", File.ReadAllText(Path.Combine(mOrg.OrgFolder, "metadata/classes/Shipped.cls")));
+        Assert.Equal("public class Shipped { }", mOrg.ReadMetadataFile("classes/Shipped.cls"));
     }
 
     [Fact]

@@ -39,8 +39,8 @@ public class OrgMetadataCommandTests
         var full = JObject.Parse(await mOrg.RunCommandAsync("md:retrieve", $"--targetDir={target}", "--json"));
         mOrg.WriteMetadataFile(objectPath, mOrg.ReadMetadataFile(objectPath)
             .Replace("<type>Number</type>", "<type>Currency</type>").Replace("<fields><fullName>Due__c</fullName><type>Date</type></fields>", ""));
-        File.Delete(Path.Combine(mOrg.OrgFolder, "metadata/classes/Shipping.cls"));
-        File.Delete(Path.Combine(mOrg.OrgFolder, "metadata/classes/Shipping.cls-meta.xml"));
+        mOrg.DeleteMetadataFile("classes/Shipping.cls");
+        mOrg.DeleteMetadataFile("classes/Shipping.cls-meta.xml");
 
         await mOrg.RunCommandAsync("md:retrieve", $"--targetDir={target}", $"--sinceRevision={full.SelectToken("Result.LatestRevisionNumber")}");
 
@@ -101,7 +101,7 @@ public class OrgMetadataCommandTests
         // The org rejects a component whose XML is not well-formed.
         var source = NewDirectory();
         TestHost.WriteFile(source, "package.xml", TestHost.PackageXml("CustomObject", "Broken__c"));
-        TestHost.WriteFile(source, "objects/Broken__c.object", $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"{TestHost.MetadataNamespace}\"><label>Broken</CustomObject>\n");
+        TestHost.WriteFile(source, "objects/Broken__c.object", TestHost.BrokenObject);
         var output = new StringWriter();
 
         var error = await Assert.ThrowsAsync<Exception>(() => mOrg.RunCommandAsync("md:deploy", output, $"--sourceDir={source}", "--checkOnly=false", "--noConfirm"));
@@ -110,7 +110,7 @@ public class OrgMetadataCommandTests
         Assert.Contains("Failed components:", output.ToString());
         Assert.Contains("CustomObject/Broken__c", output.ToString());
         Assert.Contains("- Error: ", output.ToString());
-        Assert.False(File.Exists(Path.Combine(mOrg.OrgFolder, "metadata/objects/Broken__c.object")));
+        Assert.False(File.Exists(Path.Combine(mOrg.MetadataFolder, "objects/Broken__c.object")));
     }
 
     [Fact]

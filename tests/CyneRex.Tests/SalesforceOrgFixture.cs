@@ -23,6 +23,9 @@ public sealed class SalesforceOrgFixture : IDisposable
 
     public string OrgFolder { get; }
 
+    /// <summary>The folder of the org's metadata (Metadata API format).</summary>
+    public string MetadataFolder => Path.Combine(OrgFolder, "metadata");
+
     public string SignInUrl => mStandIn.BaseUrl;
 
     public SfdcUserIdentity Identity => new(new Uri(SignInUrl), Username);
@@ -46,10 +49,13 @@ public sealed class SalesforceOrgFixture : IDisposable
         TestHost.RunCommandAsync(commandName, output, null, OrgArguments.Concat(args).ToArray());
 
     /// <summary>Writes a file of the org's metadata (Metadata API format).</summary>
-    public void WriteMetadataFile(string path, string content) => TestHost.WriteFile(Path.Combine(OrgFolder, "metadata"), path, content);
+    public void WriteMetadataFile(string path, string content) => TestHost.WriteFile(MetadataFolder, path, content);
 
     /// <summary>Reads a file of the org's metadata (Metadata API format).</summary>
-    public string ReadMetadataFile(string path) => File.ReadAllText(Path.Combine(OrgFolder, "metadata", path));
+    public string ReadMetadataFile(string path) => File.ReadAllText(Path.Combine(MetadataFolder, path));
+
+    /// <summary>Deletes a file of the org's metadata (Metadata API format).</summary>
+    public void DeleteMetadataFile(string path) => File.Delete(Path.Combine(MetadataFolder, path));
 
     /// <summary>
     /// Writes the test classes PassingTest (one passing method) and FailingTest (one passing and one failing method), with their
@@ -59,8 +65,8 @@ public sealed class SalesforceOrgFixture : IDisposable
     {
         void Write(string path, string content)
         {
-            TestHost.WriteFile(root ?? Path.Combine(OrgFolder, "metadata"), path, content);
-            TestHost.WriteFile(root ?? Path.Combine(OrgFolder, "metadata"), path + "-meta.xml", TestHost.ClassMeta);
+            TestHost.WriteFile(root ?? MetadataFolder, path, content);
+            TestHost.WriteFile(root ?? MetadataFolder, path + "-meta.xml", TestHost.ClassMeta);
         }
 
         Write("classes/PassingTest.cls", "@IsTest\nprivate class PassingTest {\n    @IsTest static void adds() { System.assertEquals(2, 1 + 1); }\n}\n");

@@ -14,18 +14,14 @@ public class StackCommandTests
 {
     private const string Key = "bXlrZXlteWtleW15a2V5bXlrZXlteWtleW15a2V5MTI=";
 
-    private readonly VendorServicesFixture mServices;
-
     // Each test works in a subscription of its own.
-    private readonly string mLicenseKeyArgument = VendorServicesFixture.NewLicenseKeyArgument();
+    private readonly StacksSubscription mSubscription;
 
-    public StackCommandTests(VendorServicesFixture services) => mServices = services;
+    public StackCommandTests(VendorServicesFixture services) => mSubscription = new StacksSubscription(services);
 
-    private Task<string> RunAsync(string commandName, params string[] args) =>
-        TestHost.RunCommandAsync(commandName, mServices.StacksSettings, args.Append(mLicenseKeyArgument).ToArray());
+    private Task<string> RunAsync(string commandName, params string[] args) => mSubscription.RunAsync(commandName, args);
 
-    private ServiceProvider BuildServiceProvider(string commandName, params string[] args) =>
-        TestHost.BuildServiceProvider(commandName, mServices.StacksSettings, args.Append(mLicenseKeyArgument).ToArray());
+    private ServiceProvider BuildServiceProvider(string commandName, params string[] args) => mSubscription.BuildServiceProvider(commandName, args);
 
     private async Task CreateStacksAsync(params string[] names)
     {

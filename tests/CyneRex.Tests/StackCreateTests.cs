@@ -1,4 +1,3 @@
-using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace CyneRex.Tests;
@@ -31,7 +30,6 @@ public class StackCreateTests
         var error = await Assert.ThrowsAsync<Exception>(() => bed.CreateStackAsync(bed.StackName));
 
         Assert.Equal($"A stack with the name '{bed.StackName}' already exists.", error.Message);
-        var environments = JArray.Parse(await bed.RunAsync("env:list", "--json"));
-        Assert.Equal(new[] { StackTestBed.ProductionEnvironmentName }, environments.Select(x => (string)x["Name"]!));
+        Assert.Equal(new[] { StackTestBed.ProductionEnvironmentName }, await bed.ListEnvironmentNamesAsync());
     }
 }

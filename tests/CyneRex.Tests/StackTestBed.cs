@@ -1,5 +1,6 @@
 using CyneRex.Core.Tokens;
 using Microsoft.Extensions.DependencyInjection;
+using Newtonsoft.Json.Linq;
 
 namespace CyneRex.Tests;
 
@@ -20,13 +21,12 @@ public sealed class StackTestBed : IDisposable
     /// <summary>The path of the class <see cref="ClassName"/> in the org's metadata; in the stack's branches it lies under "unpackaged/".</summary>
     public const string ClassPath = $"classes/{ClassName}.cls";
 
-    private readonly VendorServicesFixture mServices;
-    private readonly string mLicenseKeyArgument = VendorServicesFixture.NewLicenseKeyArgument();
+    private readonly StacksSubscription mSubscription;
     private string? mSandboxUsername;
 
     private StackTestBed(VendorServicesFixture services, string stackName)
     {
-        mServices = services;
+        mSubscription = new StacksSubscription(services);
         StackName = stackName;
         Org = new SalesforceOrgFixture();
         BareRepositoryPath = Path.Combine(Directory.CreateTempSubdirectory("cynerex-remote-").FullName, "origin.git");
@@ -66,11 +66,15 @@ public sealed class StackTestBed : IDisposable
 
     /// <summary>Runs a command behind the licence check on this stack (<c>--stack</c>) and returns what it printed.</summary>
     public Task<string> RunAsync(string commandName, params string[] args) =>
-        TestHost.RunCommandAsync(commandName, mServices.StacksSettings, args.Append($"--stack={StackName}").Append(mLicenseKeyArgument).ToArray());
+        mSubscription.RunAsync(commandName, args.Append($"--stack={StackName}").ToArray());
+
+    /// <summary>The names of the stack's environments, as env:list prints them.</summary>
+    public async Task<IEnumerable<string>> ListEnvironmentNamesAsync() =>
+        JArray.Parse(await RunAsync("env:list", "--json")).Select(x => (string)x["Name"]!);
 
     /// <summary>Runs stack:create for a stack called <paramref name="stackName"/> from this bed's org into its repository.</summary>
     public Task<string> CreateStackAsync(string stackName) =>
-        TestHost.RunCommandAsync("stack:create", mServices.StacksSettings,
+        mSubscription.RunAsync("stack:create",
             $"--name={stackName}",
             $"--gitRepoUrl={BareRepositoryUrl}",
             "--include=code,general",
@@ -80,8 +84,7 @@ public sealed class StackTestBed : IDisposable
             $"--username={SalesforceOrgFixture.Username}",
             $"--password={SalesforceOrgFixture.Password}",
             "--saveCredentials=StateStore",
-            "--credentialsScope=All",
-            mLicenseKeyArgument);
+            "--credentialsScope=All");
 
     /// <summary>
     /// Runs env:create for the environment "QA" on a new branch "qa" and a new sandbox <see cref="SandboxName"/> of the

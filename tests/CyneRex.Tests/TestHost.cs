@@ -1,5 +1,6 @@
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
+using System.Xml.Linq;
 using CyneRex.Cli;
 using CyneRex.Cli.Arguments;
 using CyneRex.Cli.Commands;
@@ -25,6 +26,17 @@ internal static class TestHost
     /// <summary>A package.xml naming <paramref name="members"/> of the type <paramref name="typeName"/>.</summary>
     public static string PackageXml(string typeName, params string[] members) =>
         $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<Package xmlns=\"{MetadataNamespace}\"><types>{string.Concat(members.Select(member => $"<members>{member}</members>"))}<name>{typeName}</name></types><version>57.0</version></Package>\n";
+
+    /// <summary>A custom object labelled Order (Metadata API format) with the Text fields <paramref name="fields"/>, in that order.</summary>
+    public static string ObjectWithFields(params string[] fields) =>
+        $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"{MetadataNamespace}\">{string.Concat(fields.Select(x => $"<fields><fullName>{x}</fullName><type>Text</type></fields>"))}<label>Order</label></CustomObject>\n";
+
+    /// <summary>A custom object whose XML is not well-formed (its label is not closed): the org rejects it.</summary>
+    public const string BrokenObject = $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<CustomObject xmlns=\"{MetadataNamespace}\"><label>Broken</CustomObject>\n";
+
+    /// <summary>The full names of the fields of the custom object file <paramref name="objectPath"/>, in the file's order.</summary>
+    public static string[] FieldNames(string objectPath) =>
+        XDocument.Load(objectPath).Root!.Elements(XName.Get("fields", MetadataNamespace)).Select(x => x.Element(XName.Get("fullName", MetadataNamespace))!.Value).ToArray();
 
     /// <summary>
     /// The in-process tests keep the program's user data in a folder of their own, and settings files are watched by

@@ -1,3 +1,4 @@
+using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
 namespace CyneRex.Tests;
@@ -25,10 +26,27 @@ public sealed class VendorServicesFixture : IDisposable
         ["ServiceEnvironment:StacksServiceBaseUrl"] = BaseUrl + "stacks/__VERSION__/",
     };
 
-    /// <summary>The licence key argument of a new subscription of the stacks service.</summary>
-    public static string NewLicenseKeyArgument() => $"--licenseKey=TEST-{Guid.NewGuid():N}";
-
     public void Dispose() => mStandIn.Dispose();
+}
+
+/// <summary>
+/// A new subscription of the stacks service stand-in: commands run in-process against it under a licence key of its own
+/// (appended to their arguments).
+/// </summary>
+public sealed class StacksSubscription
+{
+    private readonly VendorServicesFixture mServices;
+    private readonly string mLicenseKeyArgument = $"--licenseKey=TEST-{Guid.NewGuid():N}";
+
+    public StacksSubscription(VendorServicesFixture services) => mServices = services;
+
+    /// <summary>Runs a command behind the licence check in this subscription and returns what it printed.</summary>
+    public Task<string> RunAsync(string commandName, params string[] args) =>
+        TestHost.RunCommandAsync(commandName, mServices.StacksSettings, args.Append(mLicenseKeyArgument).ToArray());
+
+    /// <summary>The program's services for a command in this subscription.</summary>
+    public ServiceProvider BuildServiceProvider(string commandName, params string[] args) =>
+        TestHost.BuildServiceProvider(commandName, mServices.StacksSettings, args.Append(mLicenseKeyArgument).ToArray());
 }
 
 [CollectionDefinition(nameof(VendorServicesFixture))]
