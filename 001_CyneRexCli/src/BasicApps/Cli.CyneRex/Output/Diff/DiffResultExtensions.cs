@@ -74,6 +74,7 @@ internal static class DiffResultExtensions
 
             foreach (DiffComponentPair modifiedComponent in packageDiff.Existing
                          .Where(x => x.HasAnyChanges)
+                         .Where(x => includeNotDeployable || x.CanDeployModify)
                          .OrderByComponentTypeThenName()
                          .ToArray())
             {
@@ -105,7 +106,7 @@ internal static class DiffResultExtensions
                 }
             }
 
-            foreach (DiffComponent deletedComponent in packageDiff.Deleted.OrderByComponentTypeThenName().ToArray())
+            foreach (DiffComponent deletedComponent in packageDiff.Deleted.Where(x => includeNotDeployable || x.CanDeployDelete).OrderByComponentTypeThenName().ToArray())
             {
                 printer.PrintBlock(
                     writer,
