@@ -49,7 +49,7 @@ namespace CyneRex.Cli.Arguments
 			return argument;
 		}
 
-		public static SwitchArgument WithDefaults<TValue>(this SwitchArgument argument, bool value)
+		public static SwitchArgument WithDefaults(this SwitchArgument argument, bool value)
 		{
 			if (argument.IsNullable)
 			{
