@@ -39,6 +39,11 @@ public class ArgumentTests
         Assert.Contains(badNumber.Errors, error => error.Message.Contains("'many'"));
 
         Assert.Throws<ArgumentValidationException>(() => Parse("--nosuch=1"));
+
+        // A list of values of another type than text (env:snapshot:delete's snapshot number ranges) checks each item.
+        var badListItem = Assert.Throws<ArgumentValidationException>(() => new ConfigurationBuilder()
+            .AddArguments(new[] { "--environment=Dev", "--snapshots=1-2,latest" }, new ArgumentSpecification().AddOptions<CyneRex.Cli.Commands.Env.Snapshot.Delete.DeleteOptions>()));
+        Assert.Contains(badListItem.Errors, error => error.Message.Contains("'latest'"));
     }
 
     [Fact]

@@ -221,7 +221,7 @@ namespace CyneRex.Cli.Arguments
         {
             try
             {
-                _ = mConverter.ConvertFromInvariantString(value);
+                _ = TypeDescriptor.GetConverter(typeof(TTarget)).ConvertFromInvariantString(value);
                 return true;
             }
             catch
