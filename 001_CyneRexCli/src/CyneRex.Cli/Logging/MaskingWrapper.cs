@@ -24,6 +24,10 @@ namespace CyneRex.Cli.Logging
             var originalLogEvent = logEvent;
             var messageTemplateText = logEvent.MessageTemplate.Text;
             var properties = new List<LogEventProperty>();
+            foreach (var property in logEvent.Properties)
+            {
+                properties.Add(new LogEventProperty(property.Key, property.Value));
+            }
             var wasMasked = false;
             foreach (var masker in mMaskers)
             {
@@ -33,17 +37,13 @@ namespace CyneRex.Cli.Logging
                     wasMasked = true;
                 }
 
-                foreach (var property in logEvent.Properties)
+                for (var i = 0; i < properties.Count; i++)
                 {
-                    if (property.Value is ScalarValue scalarValue &&
+                    if (properties[i].Value is ScalarValue scalarValue &&
                         masker.TryGetMaskedValue(scalarValue.Value, out var maskedValue))
                     {
-                        properties.Add(new LogEventProperty(property.Key, new ScalarValue(maskedValue)));
+                        properties[i] = new LogEventProperty(properties[i].Name, new ScalarValue(maskedValue));
                         wasMasked = true;
-                    }
-                    else
-                    {
-                        properties.Add(new LogEventProperty(property.Key, property.Value));
                     }
                 }
             }
