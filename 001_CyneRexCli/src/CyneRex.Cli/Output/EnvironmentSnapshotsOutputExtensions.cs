@@ -82,7 +82,7 @@ internal static class EnvironmentSnapshotsOutputExtensions
             string displayBranchHead =
                 CommitHashUtilities.ShortenCommitHash(snapshot.EnvironmentHeadCommitHash, 10);
             string displayParityHead =
-                CommitHashUtilities.ShortenCommitHash(snapshot.EnvironmentHeadCommitHash, 10);
+                CommitHashUtilities.ShortenCommitHash(snapshot.Environment?.LatestKnownParityCommitHash, 10);
 
             rows[rowIndex, 0] = snapshot.Number.ToString(CultureInfo.InvariantCulture);
             rows[rowIndex, 1] = snapshot.Title;
@@ -117,7 +117,7 @@ internal static class EnvironmentSnapshotsOutputExtensions
                      .OrderBy(x => x.Environment.GitBranchName))
         {
             string displayParityHead =
-                CommitHashUtilities.ShortenCommitHash(snapshot.EnvironmentHeadCommitHash, 10);
+                CommitHashUtilities.ShortenCommitHash(snapshot.Environment.LatestKnownParityCommitHash, 10);
             rows[rowIndex, 0] = snapshot.Environment.GitBranchName;
             rows[rowIndex, 1] = snapshot.Environment.GitBranchName == currentGitBranchName ? "*" : "";
             rows[rowIndex, 2] = displayParityHead;
