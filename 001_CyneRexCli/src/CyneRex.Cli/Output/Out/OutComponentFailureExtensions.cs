@@ -99,8 +99,14 @@ namespace CyneRex.Cli.Output.Out
             }
             foreach (var problem in failure.Result.Problems)
             {
-                printer.PrintLine(writer, $"{failure.Result.PackageName},{failure.Result.ComponentType},{failure.Result.ComponentName},{failure.FailingSinceCommit.Hash},{failure.FailingSinceCommit.CommittedUtc},{problem.Type},{problem.Description},{problem.ArchiveFilePath},{problem.Line},{problem.Column}");
+                printer.PrintLine(writer, $"{failure.Result.PackageName},{failure.Result.ComponentType},{failure.Result.ComponentName},{failure.FailingSinceCommit.Hash},{failure.FailingSinceCommit.CommittedUtc},{problem.Type},{EscapeCsv(problem.Description)},{EscapeCsv(problem.ArchiveFilePath)},{problem.Line},{problem.Column}");
             }
+        }
+
+        private static string EscapeCsv(object value)
+        {
+            var text = value?.ToString() ?? string.Empty;
+            return text.IndexOfAny(new[] { ',', '"', '\r', '\n' }) >= 0 ? $"\"{text.Replace("\"", "\"\"")}\"" : text;
         }
 
         public static object ToObjectForOutput(this OutComponentFailure failure)
