@@ -13,7 +13,7 @@ internal class TelemetryInitializer : ITelemetryInitializer
         HostInfo.TryGetCurrentVersion(out SemVersion? hostVersion);
         HostInfo.TryGetCurrentRuntimeId(out string? runtimeId);
 
-        SetGlobalProperty("Version", hostVersion.ToString());
+        SetGlobalProperty("Version", hostVersion?.ToString());
         SetGlobalProperty("RuntimeId", runtimeId);
         SetGlobalProperty("Product", "CLI");
     }
