@@ -54,7 +54,16 @@ internal class UserDataSecureStorage : ISecureStorage, IDisposable
             }
         });
 
-        object? cacheValue = await cacheTask;
+        object? cacheValue;
+        try
+        {
+            cacheValue = await cacheTask;
+        }
+        catch
+        {
+            mValueCache.TryRemove(new KeyValuePair<string, Task<object?>>(key, cacheTask));
+            throw;
+        }
 
         mLogger.LogDebug($"Successfully retrieved secure storage value for key '{key}' from user data.");
 
