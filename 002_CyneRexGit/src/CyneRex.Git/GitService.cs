@@ -71,9 +71,9 @@ internal partial class GitService : IGitService
         string gitRepositoryUrlWithoutCredentialsString = gitRepositoryUrlWithoutCredentials.Uri.ToString();
 
         // Set the global Git credentials so they're applied automatically when accessing the Git repository.
-        gitRepositoryUrlWithoutCredentials.UserName = gitUsername ?? "api";
-        gitRepositoryUrlWithoutCredentials.Password = gitPassword;
-        string gitRepositoryUrlWithCredentialsString = gitRepositoryUrlWithoutCredentials.Uri.ToString();
+        gitRepositoryUrlWithoutCredentials.UserName = Uri.EscapeDataString(gitUsername ?? "api");
+        gitRepositoryUrlWithoutCredentials.Password = gitPassword is null ? null : Uri.EscapeDataString(gitPassword);
+        string gitRepositoryUrlWithCredentialsString = gitRepositoryUrlWithoutCredentials.Uri.AbsoluteUri;
 
         string gitConfigCommand = $"config --global url.\"{gitRepositoryUrlWithCredentialsString}\".insteadof \"{gitRepositoryUrlWithoutCredentialsString}\"";
         await mCommandExecutor.ExecuteGitCommandAsync(gitConfigCommand, workingDirectory: null).ConfigureAwait(false);
