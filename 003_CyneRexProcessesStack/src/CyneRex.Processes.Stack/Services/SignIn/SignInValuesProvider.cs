@@ -181,7 +181,7 @@ internal class SignInValuesProvider : ISignInValuesProvider
                             }
                         }
                         throw new Exception($"Probing failed for all possible sign-in URLs.");
-                    }, cancellationToken).ConfigureAwait(false);
+                    }, CancellationToken.None).ConfigureAwait(false);
                     mLogger.LogDebug($"Sign-in URL for environment '{environment.Name}' successfully determined as '{verifiedSignInUrl}.");
 
                     // We made it!  Cache the working/probed URL
@@ -189,7 +189,7 @@ internal class SignInValuesProvider : ISignInValuesProvider
                     {
                         environment = stack.GetEnvironmentByName(environment.Name, throwIfMissing: true);
                         environment.SfdcSignInUrl = verifiedSignInUrl;
-                    }, cancellationToken).ConfigureAwait(false);
+                    }, CancellationToken.None).ConfigureAwait(false);
 
                     return verifiedSignInUrl;
                 }
@@ -199,10 +199,11 @@ internal class SignInValuesProvider : ISignInValuesProvider
                 }
                 catch (Exception ex)
                 {
+                    mMemoryCache.Remove(cacheKey);
                     throw new Exception($"Failed to determine sign-in URL for {environment.GetSfdcOrgDisplayName()}.", ex);
                 }
             });
-        });
+        }).Task.WaitAsync(cancellationToken).ConfigureAwait(false);
     }
 
     public async Task<SfdcUserIdentity> GetEnvironmentIdentityAsync(CyneRex.Stacks.Data.Models.Stack stack, Environment environment, CancellationToken cancellationToken = default)
