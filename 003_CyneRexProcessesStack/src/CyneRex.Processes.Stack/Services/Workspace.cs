@@ -218,7 +218,7 @@ public sealed class Workspace : IAsyncDisposable, IWorkspace
     conflictedFiles = await this.GetConflictedFilesAsync(cancellationToken).ConfigureAwait(false);
     if (!conflictedFiles.Any())
     {
-      await this.GitRepositoryService.ExecuteGitCommandAsync($"commit -m \"{EscapeArgument(mergeCommitMessage)}\"", cancellationToken: cancellationToken).ConfigureAwait(false);
+      await this.GitRepositoryService.ExecuteGitCommandAsync(string.IsNullOrEmpty(mergeCommitMessage) ? "commit --no-edit" : $"commit -m \"{EscapeArgument(mergeCommitMessage)}\"", cancellationToken: cancellationToken).ConfigureAwait(false);
 
       this.mLogger.LogDebug("Merge completed after automatically resolving conflicts.");
       return MergeCounts.Zero;
@@ -247,7 +247,7 @@ public sealed class Workspace : IAsyncDisposable, IWorkspace
     if (changedFiles.Any() || await this.GitRepositoryService.GetHasOngoingMergeAsync(cancellationToken).ConfigureAwait(false))
     {
       this.mLogger.LogDebug("Merge completed after resolving conflicts.");
-      await this.GitRepositoryService.ExecuteGitCommandAsync($"commit -m \"{EscapeArgument(mergeCommitMessage)}\"", cancellationToken: cancellationToken).ConfigureAwait(false);
+      await this.GitRepositoryService.ExecuteGitCommandAsync(string.IsNullOrEmpty(mergeCommitMessage) ? "commit --no-edit" : $"commit -m \"{EscapeArgument(mergeCommitMessage)}\"", cancellationToken: cancellationToken).ConfigureAwait(false);
     }
     else
     {
