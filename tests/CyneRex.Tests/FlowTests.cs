@@ -54,6 +54,31 @@ public class FlowTests
     }
 
     [Fact]
+    public async Task FlowInAfterAFlowOutThatLeftOutTwoComponentsCommitsAChangeMadeInTheOrg()
+    {
+        using var bed = await StackTestBed.CreateAsync(mServices);
+        var clone = bed.Clone();
+        var objectPath = $"unpackaged/objects/{StackTestBed.ObjectName}.object";
+        File.WriteAllText(Path.Combine(clone, objectPath), File.ReadAllText(Path.Combine(clone, objectPath)).Replace("<label>Invoice</label>", "<label>Bill</label>"));
+        // The org rejects the two new classes (their meta files are not well-formed XML), so the flowout records both as
+        // undeployable at the same parity commit.
+        foreach (var name in new[] { "Dunning", "Refund" })
+        {
+            File.WriteAllText(Path.Combine(clone, "unpackaged/classes", $"{name}.cls"), $"public class {name} {{ }}");
+            File.WriteAllText(Path.Combine(clone, "unpackaged/classes", $"{name}.cls-meta.xml"),
+                $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<ApexClass xmlns=\"{TestHost.MetadataNamespace}\"><apiVersion>57.0</ApexClass>\n");
+        }
+        StackTestBed.CommitAndPush(clone, "Dunning and refunds");
+        await bed.RunAsync("env:flowout", $"--environment={StackTestBed.ProductionEnvironmentName}");
+        const string changed = "public class Billing { Integer total; }";
+        bed.Org.WriteMetadataFile(StackTestBed.ClassPath, changed);
+
+        await bed.RunAsync("env:flowin", $"--environment={StackTestBed.ProductionEnvironmentName}");
+
+        Assert.Equal(changed, File.ReadAllText(Path.Combine(bed.Clone(), "unpackaged", StackTestBed.ClassPath)));
+    }
+
+    [Fact]
     public async Task FlowInCheckOnlyPushesNothing()
     {
         using var bed = await StackTestBed.CreateAsync(mServices);

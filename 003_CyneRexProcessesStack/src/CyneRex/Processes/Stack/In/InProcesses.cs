@@ -124,9 +124,9 @@ namespace CyneRex.Processes.Stack.In;
             var metadataDescriptionTask = mMetadataDescriptionProvider.GetMetadataDescriptionAsync(identity, cancellationToken);
 
             var undeployableComponentMasterCommitHashes = environmentState.UndeployableComponents.Select(x => x.LatestKnownParityCommitHash).Distinct().ToArray();
-            var componentCommitHashMap = environmentState.UndeployableComponents.ToDictionary(
-                x => x.LatestKnownParityCommitHash,
-                x => $"{x.PackageName}/{x.ComponentType}/{x.ComponentName}");
+            var componentCommitHashMap = environmentState.UndeployableComponents.GroupBy(x => x.LatestKnownParityCommitHash).ToDictionary(
+                g => g.Key,
+                g => g.Select(x => $"{x.PackageName}/{x.ComponentType}/{x.ComponentName}").ToArray());
 
             var componentCommitHashMapSerialized = JsonConvert.SerializeObject(componentCommitHashMap, Formatting.None);
 
