@@ -85,16 +85,33 @@ namespace CyneRex.Processes.Stack.Branch
 
                 await environmentContext.ModifyEnvironmentAsync(e => e.GitBranchName = targetBranchName, cancellationToken).ConfigureAwait(false);
 
-                if (await environmentContext.Workspace.GitRepositoryService.GetRemoteBranchExistsAsync(stack.GitSettings.RepositoryUrl, targetBranchName, cancellationToken))
+                try
                 {
-                    mLogger.LogDebug($"Target branch '{targetBranchName}' already exists in the remote repository.");
-                    await environmentContext.Workspace.SwitchToBranchAsync(targetBranchName, cancellationToken).ConfigureAwait(false);
+                    if (await environmentContext.Workspace.GitRepositoryService.GetRemoteBranchExistsAsync(stack.GitSettings.RepositoryUrl, targetBranchName, cancellationToken))
+                    {
+                        mLogger.LogDebug($"Target branch '{targetBranchName}' already exists in the remote repository.");
+                        await environmentContext.Workspace.SwitchToBranchAsync(targetBranchName, cancellationToken).ConfigureAwait(false);
+                    }
+                    else
+                    {
+                        mLogger.LogDebug($"Target branch '{targetBranchName}' does not yet exist in the remote repository. The branch will be created from the head of the environment's initial branch ('{initialBranchName}').");
+                        await environmentContext.Workspace.AddAndSwitchToNewBranchAsync(targetBranchName, "HEAD", cancellationToken).ConfigureAwait(false);
+                        await environmentContext.Workspace.PushCurrentBranchAsync(false, cancellationToken).ConfigureAwait(false);
+                    }
                 }
-                else
+                catch (Exception)
                 {
-                    mLogger.LogDebug($"Target branch '{targetBranchName}' does not yet exist in the remote repository. The branch will be created from the head of the environment's initial branch ('{initialBranchName}').");
-                    await environmentContext.Workspace.AddAndSwitchToNewBranchAsync(targetBranchName, "HEAD", cancellationToken).ConfigureAwait(false);
-                    await environmentContext.Workspace.PushCurrentBranchAsync(false, cancellationToken).ConfigureAwait(false);
+                    try
+                    {
+                        mLogger.LogDebug($"Reverting state store changes.");
+                        await environmentContext.ModifyEnvironmentAsync(e => e.GitBranchName = initialBranchName, CancellationToken.None).ConfigureAwait(false);
+                    }
+                    catch (Exception iex)
+                    {
+                        mLogger.LogWarning(iex, $"Failed to revert state store changes.");
+                    }
+
+                    throw;
                 }
 
                 diffTargetDirectoryPath = null;
