@@ -110,6 +110,22 @@ public class LocalMetadataCommandTests
     }
 
     [Fact]
+    public async Task PruneTellsComponentsApartWhoseNamesHoldOtherCharacters()
+    {
+        // Email templates outside any folder stand in the folder unfiled$public.
+        var target = WriteArchive(
+            ("email/unfiled$public/Welcome.email", "Welcome"), ("email/unfiled$public/Welcome.email-meta.xml", EmailTemplateMeta),
+            ("email/unfiled$public/Reminder.email", "Reminder"), ("email/unfiled$public/Reminder.email-meta.xml", EmailTemplateMeta));
+
+        await mOrg.RunCommandAsync("md:prune", $"--targetDir={target}", "--include=unpackaged/~/EmailTemplate/*/Welcome");
+
+        Assert.True(File.Exists(Path.Combine(target, "email/unfiled$public/Welcome.email")));
+        Assert.False(File.Exists(Path.Combine(target, "email/unfiled$public/Reminder.email")));
+    }
+
+    private const string EmailTemplateMeta = $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<EmailTemplate xmlns=\"{TestHost.MetadataNamespace}\"><type>text</type></EmailTemplate>\n";
+
+    [Fact]
     public async Task NormalizeReordersNestedComponents()
     {
         var target = WriteArchive(

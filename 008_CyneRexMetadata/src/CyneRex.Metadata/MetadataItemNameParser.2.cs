@@ -42,6 +42,10 @@ namespace CyneRex.Metadata
         {
             StringBuilder sb = new StringBuilder();
             var parsed = ParseComponentName(typeName, name);
+            if (parsed.RootName is null)
+            {
+                return name;
+            }
 
             string folder = parsed.Folder;
             string parent = parsed.ParentComponentName;
