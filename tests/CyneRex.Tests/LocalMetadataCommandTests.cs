@@ -139,6 +139,18 @@ public class LocalMetadataCommandTests
     }
 
     [Fact]
+    public async Task NormalizeKeepsTheValuesOfAJsonComponent()
+    {
+        var target = WriteArchive(
+            ("staticresources/Rates.resource", "{\"validFrom\":\"2024-01-31T00:00:00.000Z\",\"rate\":1.50}"),
+            ("staticresources/Rates.resource-meta.xml", $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<StaticResource xmlns=\"{TestHost.MetadataNamespace}\"><contentType>application/json</contentType></StaticResource>\n"));
+
+        await mOrg.RunCommandAsync("md:normalize", $"--targetDir={target}");
+
+        Assert.Equal("{\r\n  \"validFrom\": \"2024-01-31T00:00:00.000Z\",\r\n  \"rate\": 1.50\r\n}", File.ReadAllText(Path.Combine(target, "staticresources/Rates.resource")));
+    }
+
+    [Fact]
     public async Task ManifestsWritesThePackageManifest()
     {
         var target = WriteArchive(

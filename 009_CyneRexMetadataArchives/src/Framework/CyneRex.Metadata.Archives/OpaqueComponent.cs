@@ -129,7 +129,10 @@ public class OpaqueComponent : FileComponent
                 return NormalizationCounts.Zero;
             }
 
-            object? jsonContent = JsonConvert.DeserializeObject(contentText);
+            object? jsonContent = JsonConvert.DeserializeObject(contentText, new JsonSerializerSettings
+                {
+                    DateParseHandling = DateParseHandling.None, FloatParseHandling = FloatParseHandling.Decimal
+                });
 
             if (Type == "WaveDataflow")
             {
@@ -305,7 +308,11 @@ public class OpaqueComponent : FileComponent
             return waveDataflowJsonObject;
         }
 
-        object? unnestedJsonObject = JsonConvert.DeserializeObject(waveDataflowJsonArray[0].ToString());
+        object? unnestedJsonObject = JsonConvert.DeserializeObject(waveDataflowJsonArray[0].ToString(),
+            new JsonSerializerSettings
+                {
+                    DateParseHandling = DateParseHandling.None, FloatParseHandling = FloatParseHandling.Decimal
+                });
         return unnestedJsonObject;
     }
 
