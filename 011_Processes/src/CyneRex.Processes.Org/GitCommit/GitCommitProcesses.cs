@@ -287,7 +287,9 @@ namespace CyneRex.Processes.Org.GitCommit
                             }
                             else
                             {
-                                authorName = authorNameFromMetadata;
+                                authorName = !string.IsNullOrEmpty(authorNameFromMetadata) ?
+                                    authorNameFromMetadata :
+                                    gitDefaultAuthorName;
                                 authorEmail = authorId;
                             }
                         }
