@@ -118,8 +118,8 @@ public static class Data
     private static async Task<IResult> CompositeUpdate(HttpRequest request, RecordStore store)
     {
         var body = await ReadJsonAsync(request) as JsonObject;
-        if ((body?["compositeRequest"] ?? body?["records"]) is not JsonArray items)
-            return Error(400, "JSON_PARSER_ERROR", "The request needs compositeRequest, an array of records.");
+        if (body?["records"] is not JsonArray items)
+            return Error(400, "JSON_PARSER_ERROR", "The request needs records, an array of records.");
         var allOrNone = body!["allOrNone"]?.GetValueKind() == JsonValueKind.True;
 
         lock (store.Sync)

@@ -1,4 +1,6 @@
+using CyneRex.Cli.Commands;
 using CyneRex.Core;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Options;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -28,6 +30,36 @@ public class ToolingCommandTests
         Assert.Contains("FailingTest.breaks():", errors);
         Assert.Contains("System.AssertException: Assertion Failed: total is wrong", errors);
         Assert.DoesNotContain("passes():", errors);
+    }
+
+    [Fact]
+    public async Task CancellingATestRunAbortsItsQueuedTests()
+    {
+        mOrg.WriteTestClasses();
+        var queueItemsPath = Path.Combine(mOrg.OrgFolder, "data", "ApexTestQueueItem.json");
+        // The queue items as the org keeps them; null while the org writes them.
+        JArray? QueueItems()
+        {
+            try { return File.Exists(queueItemsPath) ? JArray.Parse(File.ReadAllText(queueItemsPath)) : new JArray(); }
+            catch (Exception ex) when (ex is IOException or Newtonsoft.Json.JsonException) { return null; }
+        }
+        var numberBefore = QueueItems()!.Count;
+        using var cancellation = new CancellationTokenSource();
+        await using var services = TestHost.BuildServiceProvider("tool:test", null, mOrg.OrgArguments.Append("--classes=PassingTest").ToArray());
+
+        var run = services.GetRequiredService<ICommand>().ExecuteAsync(cancellation.Token);
+        JArray? items;
+        while ((items = QueueItems()) == null || items.Count == numberBefore)
+        {
+            Assert.False(run.IsCompleted);
+            await Task.Delay(20);
+        }
+        // The run takes the org's 2 s; the command waits between its polls of the run's status, and is cancelled there.
+        await Task.Delay(500);
+        cancellation.Cancel();
+
+        await Assert.ThrowsAnyAsync<OperationCanceledException>(() => run);
+        Assert.Equal("Aborted", (string)QueueItems()!.Last()["Status"]!);
     }
 
     [Fact]

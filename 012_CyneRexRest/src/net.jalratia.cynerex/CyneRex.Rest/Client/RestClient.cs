@@ -93,7 +93,7 @@ public class RestClient : IRestClient
                             .CompositeUpdateAsync(new
                             {
                                 allOrNone,
-                                compositeRequest = batch
+                                records = batch
                             }, cancellationToken))
                         .ConfigureAwait(false))
                         .ToObservable(TaskPoolScheduler.Default),
