@@ -96,11 +96,11 @@ public abstract class Component : IComponentIdentity, IEquatable<Component>
     public abstract Task<IEnumerable<ContentItem>> GetContentItemsAsync(Package package, ComponentPredicate componentFilter);
 
     /// <summary>
-    /// Deletes this component if <paramref name="includeFilter"/> includes it.
+    /// Deletes this component if <paramref name="deleteFilter"/> takes it.
     /// </summary>
-    public virtual async Task<PruningCounts> PruneAsync(Package package, ComponentPredicate includeFilter)
+    public virtual async Task<PruningCounts> PruneAsync(Package package, ComponentPredicate deleteFilter)
     {
-        if (!includeFilter(package.Name, Type, Name))
+        if (!deleteFilter(package.Name, Type, Name))
             return new PruningCounts(1, 0, 0);
         await DeleteAsync().ConfigureAwait(false);
         Logger.LogDebug($"Deleted the {Type} '{Name}'.");

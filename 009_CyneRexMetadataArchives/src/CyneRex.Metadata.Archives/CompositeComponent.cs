@@ -140,7 +140,7 @@ namespace CyneRex.Metadata.Archives
 				{ throw new Exception($"Error while merging nested components from other {other.Type} into {Type} '{Name}' at path '{FilePath}'.", exception); }
 		}
 
-		public override async Task<PruningCounts> PruneAsync(Package package, ComponentPredicate includeFilter)
+		public override async Task<PruningCounts> PruneAsync(Package package, ComponentPredicate deleteFilter)
 		{
 			try
 			{
@@ -151,7 +151,7 @@ namespace CyneRex.Metadata.Archives
 				var numberComponentsDeleted = 0;
 				var numberNestedComponentsDeleted = 0;
 				foreach (var nestedComponent in nestedComponents.ToArray()) {
-					if (includeFilter(package.Name, nestedComponent.Type, nestedComponent.Name)) {
+					if (deleteFilter(package.Name, nestedComponent.Type, nestedComponent.Name)) {
 						nestedComponent.Xml.Remove();
 						nestedComponents.Remove(nestedComponent);
 						Logger.LogDebug($"Deleted the {nestedComponent.Type} '{nestedComponent.Name}'.");
@@ -159,7 +159,7 @@ namespace CyneRex.Metadata.Archives
 						deleteComponent = true;
 					}
 				}
-				if (includeFilter(package.Name, Type, Name))
+				if (deleteFilter(package.Name, Type, Name))
 					if (!nestedComponents.Any()) {
 						await DeleteAsync().ConfigureAwait(false);
 						Logger.LogDebug($"Deleted the {Type} '{Name}' because it has no nested components.");

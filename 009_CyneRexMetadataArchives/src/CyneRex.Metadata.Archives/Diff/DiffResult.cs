@@ -40,7 +40,7 @@ public class PackageDiff
             .ToArray();
 
     public IEnumerable<IComponentIdentity> GetModifiedComponents() =>
-        Existing.Where(x => x.HasAnyChanges).Select(x => (IComponentIdentity)x.Component)
+        Existing.Where(x => x.HasAnyChanges).Select(x => x.Component)
             .Concat(Existing.SelectMany(x => GetNestedComponents(x.ModifiedContentItems.Select(pair => pair.Item))))
             .ToArray();
 

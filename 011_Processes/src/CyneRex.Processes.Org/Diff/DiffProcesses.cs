@@ -85,7 +85,7 @@ namespace CyneRex.Processes.Org.Diff
                 foreach (var modified in packageDiff.Existing.Where(x => x.HasAnyChanges && x.CanDeployModify))
                     await WriteComponentAsync(storage, package, modified.Component, modified.AddedContentItems.Concat(modified.ModifiedContentItems.Select(x => x.Item))).ConfigureAwait(false);
 
-                var deleted = packageDiff.Deleted.Where(x => x.CanDeployDelete).Select(x => (IComponentIdentity)x)
+                var deleted = packageDiff.Deleted.Where(x => x.CanDeployDelete)
                     .Concat(packageDiff.Existing.SelectMany(x => x.DeletedContentItems).Where(x => x.IsComponent && x.CanDeployDelete).Select(x => x.ComponentIdentity!))
                     .ToArray();
                 if (deleted.Any())

@@ -16,7 +16,6 @@ using CyneRex.Git.Extensions;
 using CyneRex.Git.Models;
 using CyneRex.Metadata;
 using CyneRex.Metadata.Archives;
-using IArchive = CyneRex.Metadata.Archives.Archive;
 using CyneRex.Metadata.Client;
 using CyneRex.Metadata.Describe;
 using CyneRex.Metadata.Services.Description;
@@ -66,7 +65,7 @@ namespace CyneRex.Processes.Org.GitCommit
         public async Task<GitCommitProcessOutput> CommitDirectoryAsync(
             SfdcUserIdentity identity,
             string gitRepositoryPath,
-            IArchive archive,
+            Archive archive,
             string gitCommitMessage,
             string gitDefaultAuthorName,
             string gitDefaultAuthorEmail,
@@ -89,7 +88,7 @@ namespace CyneRex.Processes.Org.GitCommit
         public async Task<GitCommitProcessOutput> CommitDirectoryAsync(
             SfdcUserIdentity identity,
             string gitRepositoryPath,
-            IArchive archive,
+            Archive archive,
             string gitCommitMessage,
             string gitDefaultAuthorName,
             string gitDefaultAuthorEmail,

@@ -4,11 +4,11 @@ namespace CyneRex.Processes.Stack.Stacks.Messages
 {
     public class StackDeleting
     {
-        public StackDeleting(Models.Stack deletedStack)
+        public StackDeleting(Models.Stack stackToDelete)
         {
-            DeletedStack = deletedStack;
+            StackToDelete = stackToDelete;
         }
 
-        public Models.Stack DeletedStack { get; }
+        public Models.Stack StackToDelete { get; }
     }
 }
