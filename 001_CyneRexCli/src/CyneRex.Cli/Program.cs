@@ -490,9 +490,9 @@ internal partial class Program
             {
                 licenseInfo = await licenseInfoTask.ConfigureAwait(false);
             }
-            catch (Exception expInfoEx)
+            catch (Exception licenseInfoEx)
             {
-                logger.LogWarning(expInfoEx, "License information could not be obtained.");
+                logger.LogWarning(licenseInfoEx, "License information could not be obtained.");
             }
 
             if (licenseInfo != null)

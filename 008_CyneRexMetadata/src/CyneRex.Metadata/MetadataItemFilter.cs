@@ -57,9 +57,9 @@ namespace CyneRex.Metadata
 
             var nameParser = new MetadataItemNameParser();
             string namespacePrefix = nameParser.ParseComponentName(typeName, itemFullName).NamespacePrefix;
-            string norootName = nameParser.RemoveNamespacePrefix(typeName, itemFullName);
+            string nameWithoutNamespacePrefix = nameParser.RemoveNamespacePrefix(typeName, itemFullName);
 
-            string fullPath = MetadataPathHelper.BuildLogicalPath(packageName, namespacePrefix, typeName, norootName);
+            string fullPath = MetadataPathHelper.BuildLogicalPath(packageName, namespacePrefix, typeName, nameWithoutNamespacePrefix);
             string[] itemPaths = MetadataPathHelper.GetAllPathsFromRoot(fullPath).ToArray();
 
             return reverseSpecList.Where(spec => itemPaths.Any(spec.LogicalPathPattern.IsMatch)).Select(spec => !spec.IsExclude == inclusionState).FirstOrDefault();

@@ -147,7 +147,7 @@ namespace CyneRex.Metadata.Archives
 				var doc = await LoadDocumentAsync().ConfigureAwait(false);
 				var (nestedComponentList, contentElements) = Decompose(LoggerFactory, MetadataItemNameParser, TypeDescription, Name, doc);
 				var nestedComponents = nestedComponentList.ToList();
-				var deleteComponent = false;
+				var documentChanged = false;
 				var numberComponentsDeleted = 0;
 				var numberNestedComponentsDeleted = 0;
 				foreach (var nestedComponent in nestedComponents.ToArray()) {
@@ -156,7 +156,7 @@ namespace CyneRex.Metadata.Archives
 						nestedComponents.Remove(nestedComponent);
 						Logger.LogDebug($"Deleted the {nestedComponent.Type} '{nestedComponent.Name}'.");
 						numberNestedComponentsDeleted++;
-						deleteComponent = true;
+						documentChanged = true;
 					}
 				}
 				if (deleteFilter(package.Name, Type, Name))
@@ -164,16 +164,16 @@ namespace CyneRex.Metadata.Archives
 						await DeleteAsync().ConfigureAwait(false);
 						Logger.LogDebug($"Deleted the {Type} '{Name}' because it has no nested components.");
 						numberComponentsDeleted++;
-						deleteComponent = false;
+						documentChanged = false;
 					}
 					else {
 						foreach (var element in contentElements.ToArray()) {
 							element.Remove();
-							deleteComponent = true;
+							documentChanged = true;
 						}
 						Logger.LogDebug($"Deleted only the content elements of {Type} '{Name}' because it has one or more nested components.");
 					}
-				if (deleteComponent)
+				if (documentChanged)
 					await SaveDocumentAsync(doc).ConfigureAwait(false);
 				return new PruningCounts(1, numberComponentsDeleted, numberNestedComponentsDeleted);
 			}

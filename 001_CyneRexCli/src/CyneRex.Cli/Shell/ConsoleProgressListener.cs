@@ -151,19 +151,19 @@ internal class ConsoleProgressListener : IAsyncDisposable
 					.Any(x => x.Value > 1) is true;
 		}
 
-		var iterator = ImmutableList.CreateBuilder<(int Depth, ProgressScope Scope)>();
+		var visibleScopes = ImmutableList.CreateBuilder<(int Depth, ProgressScope Scope)>();
 
 		if (showSelf)
 		{
-			iterator.Add((0, self));
-			iterator.AddRange(flattenedChildren.Select(x => (Depth: x.Depth + 1, x.Scope)));
+			visibleScopes.Add((0, self));
+			visibleScopes.AddRange(flattenedChildren.Select(x => (Depth: x.Depth + 1, x.Scope)));
 		}
 		else
 		{
-			iterator.AddRange(flattenedChildren);
+			visibleScopes.AddRange(flattenedChildren);
 		}
 
-		return iterator.ToImmutable();
+		return visibleScopes.ToImmutable();
 	}
 
 	private void UpdateActivity()

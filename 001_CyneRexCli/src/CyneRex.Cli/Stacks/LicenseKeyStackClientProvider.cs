@@ -37,10 +37,10 @@ namespace CyneRex.Cli.Stacks
         public async Task<IStackClient> GetOrCreateStackClientAsync(CancellationToken cancellationToken = default)
         {
             // cache and return the same instance of stack client to all callers
-            var asyncLazyString = await mCache.GetOrCreateAsync(this, entry =>
+            var stackClientLazy = await mCache.GetOrCreateAsync(this, entry =>
             {
                 mLogger.LogDebug("No stack client lazy instance was found in memory cache; constructing one and adding to cache.");
-                var asyncLazy = new AsyncLazy<IStackClient>(async () =>
+                var newStackClientLazy = new AsyncLazy<IStackClient>(async () =>
                 {
                     mLogger.LogDebug("Requesting a new stack client from stack client factory.");
                     var licenseKey = await mLicenseKeyAccessor.GetLicenseKeyAsync(CancellationToken.None).ConfigureAwait(false);
@@ -50,9 +50,9 @@ namespace CyneRex.Cli.Stacks
                 entry.SetAbsoluteExpiration(TimeSpan.FromHours(6));   // arbitrary. just used to protect against the unlikely case of
                                                                       // many consecutive license rotations with the consequence of
                                                                       // a bunch of accumulated entries in cache
-                return Task.FromResult(asyncLazy);
+                return Task.FromResult(newStackClientLazy);
             }).ConfigureAwait(false);
-            return await asyncLazyString.GetValueAsync(cancellationToken).ConfigureAwait(false);
+            return await stackClientLazy.GetValueAsync(cancellationToken).ConfigureAwait(false);
         }
     }
 }

@@ -184,8 +184,8 @@ namespace CyneRex.Processes.Stack.In;
                     cancellationToken)
                     .ConfigureAwait(false);
 
-                var ssfs = mFileStorageFactory.CreateStorageInstance(retrieveToDirectoryPath);
-                var tempArchive = await mArchiveFactory.LoadAsync(ssfs, metadataDescription, containsSourceFilesInMdapiFormat: false).ConfigureAwait(false);
+                var retrieveStorage = mFileStorageFactory.CreateStorageInstance(retrieveToDirectoryPath);
+                var tempArchive = await mArchiveFactory.LoadAsync(retrieveStorage, metadataDescription, containsSourceFilesInMdapiFormat: false).ConfigureAwait(false);
                 if (tempArchive.IsSinglePackage)
                 {
                     throw new Exception("Single package archives are not supported.");

@@ -527,7 +527,7 @@ internal class InitProcesses : StackProcessBase, IInitProcesses
 
 			sw.Stop();
 
-			var outStack = await CurrentStackAccessor
+			var initializedStack = await CurrentStackAccessor
 				.ReadCurrentStackAsync
 				(
 					throwIfUnset: true,
@@ -535,7 +535,7 @@ internal class InitProcesses : StackProcessBase, IInitProcesses
 				)
 				.ConfigureAwait(false);
 
-			var initOutput = new InitResult
+			var initResult = new InitResult
 			(
 				inOutput,
 				existingStackWasReinitialized: existingStackWasReinitialized,
@@ -543,16 +543,16 @@ internal class InitProcesses : StackProcessBase, IInitProcesses
 				gitAttributesFileWasChanged
 			);
 
-			var outStats = new InitStats
+			var initStats = new InitStats
 			(
 				executionTime: sw.Elapsed
 			);
 
 			return new InitProcessOutput
 			(
-				outStack,
-				initOutput,
-				outStats
+				initializedStack,
+				initResult,
+				initStats
 			);
 		}
 		finally

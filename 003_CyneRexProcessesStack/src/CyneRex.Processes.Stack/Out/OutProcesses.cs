@@ -191,12 +191,12 @@ internal class OutProcesses
 
       var existingUndeployableComponentHashes = initialEnvironmentState.UndeployableComponents.Select( x => x.LatestKnownParityCommitHash ).Distinct().ToArray();
 
-      var existingUndeployableComponentHashesSorJson = JsonConvert.SerializeObject( initialEnvironmentState.UndeployableComponents.ToDictionary( x => $"{x.PackageName}/{x.ComponentType}/{x.ComponentName}", x => x.LatestKnownParityCommitHash ) );
+      var undeployableComponentHashesJson = JsonConvert.SerializeObject( initialEnvironmentState.UndeployableComponents.ToDictionary( x => $"{x.PackageName}/{x.ComponentType}/{x.ComponentName}", x => x.LatestKnownParityCommitHash ) );
 
       mLogger.LogInformation(
             $"Beginning outbound flow of environment '{environmentContext.Environment.Name}'. Head commit hash: {initialHeadCommitHash}; Environment parity commit hash: {environmentContext.Environment.LatestKnownParityCommitHash ?? "null"}; Undeployable component parity commit hashes: {string.Join( "," , existingUndeployableComponentHashes )}" +
             "\nUndeployable components: " +
-            existingUndeployableComponentHashesSorJson
+            undeployableComponentHashesJson
             );
 
       flowOutScope.UpdateProgress( "creating diff target" );
@@ -598,8 +598,8 @@ internal class OutProcesses
                   mLogger.LogDebug( $"Deployment aborted because two successive deployment attempts resulted in the same failures on attempt {deployAttemptNumber}."
                   );
 
-               var countOfeDeploymentErrors = deploymentFailures.Sum( failure => failure.Problems.Count() );
-               mLogger.LogDebug( $"Deployment aborted with {countOfeDeploymentErrors} deployment errors from {deploymentFailures.Count} undeployable components." );
+               var numberDeploymentErrors = deploymentFailures.Sum( failure => failure.Problems.Count() );
+               mLogger.LogDebug( $"Deployment aborted with {numberDeploymentErrors} deployment errors from {deploymentFailures.Count} undeployable components." );
                break;
             }
 

@@ -182,23 +182,23 @@ namespace CyneRex.Processes.Stack.Services
 		
 		internal static void CopyDirectory(string sourceDirectoryPath, string targetDirectoryPath)
 		{
-			var oSourceDirectroyPath = new DirectoryInfo(sourceDirectoryPath);
+			var sourceDirectory = new DirectoryInfo(sourceDirectoryPath);
 
-			if(!oSourceDirectroyPath.Exists)
+			if(!sourceDirectory.Exists)
 				return;
 			
-			var oSourceSubDirectoriesInfo = oSourceDirectroyPath.GetDirectories();
+			var sourceSubdirectories = sourceDirectory.GetDirectories();
 
 			Directory.CreateDirectory(targetDirectoryPath);
 
-			foreach(var oeFile in oSourceDirectroyPath.GetFiles())
+			foreach(var file in sourceDirectory.GetFiles())
 			{
-				oeFile.CopyTo(Path.Combine(targetDirectoryPath, oeFile.Name), false);
+				file.CopyTo(Path.Combine(targetDirectoryPath, file.Name), false);
 			}
 
-			foreach(var osSubDir in oSourceSubDirectoriesInfo)
+			foreach(var subdirectory in sourceSubdirectories)
 			{
-				CopyDirectory(osSubDir.FullName, Path.Combine(targetDirectoryPath, osSubDir.Name));
+				CopyDirectory(subdirectory.FullName, Path.Combine(targetDirectoryPath, subdirectory.Name));
 			}
 		}
 		

@@ -10,7 +10,7 @@ internal class OrgAccessManagerFactory : IOrgAccessManagerFactory
 {
     private readonly IServiceProvider mServiceProvider;
     private readonly ILogger<OrgAccessManagerFactory> mLogger;
-    private readonly ConcurrentDictionary<SfdcUserIdentity, IOrgAccessManager> mProviderCache;
+    private readonly ConcurrentDictionary<SfdcUserIdentity, IOrgAccessManager> mManagerCache;
 
     /// <summary>
     /// Initializes a new instance of the <see cref="OrgAccessManagerFactory"/> class.
@@ -25,24 +25,24 @@ internal class OrgAccessManagerFactory : IOrgAccessManagerFactory
     {
         this.mServiceProvider = serviceProvider;
         this.mLogger = logger;
-        this.mProviderCache = new ConcurrentDictionary<SfdcUserIdentity, IOrgAccessManager>();
+        this.mManagerCache = new ConcurrentDictionary<SfdcUserIdentity, IOrgAccessManager>();
     }
 
     /// <inheritdoc/>
     public IOrgAccessManager GetOrgAccessManager(SfdcUserIdentity identity)
     {
-        return this.mProviderCache.GetOrAdd(
+        return this.mManagerCache.GetOrAdd(
             identity,
-            (Func<SfdcUserIdentity, IOrgAccessManager>)this.CreateProvider
+            (Func<SfdcUserIdentity, IOrgAccessManager>)this.CreateManager
         );
     }
 
-    private IOrgAccessManager CreateProvider(SfdcUserIdentity identity)
+    private IOrgAccessManager CreateManager(SfdcUserIdentity identity)
     {
         this.mLogger.LogDebug($"No manager for user '{identity}' found in cache; creating a new {nameof(OrgAccessManager)} instance.");
 
-        var provider = ActivatorUtilities.CreateInstance<OrgAccessManager>(this.mServiceProvider, identity);
+        var manager = ActivatorUtilities.CreateInstance<OrgAccessManager>(this.mServiceProvider, identity);
 
-        return provider;
+        return manager;
     }
 }

@@ -37,7 +37,7 @@ namespace CyneRex.Processes.Org.GitCommit
         private readonly IProgressScopeProvider mProgressScopeProvider;
         private readonly IMetadataDescriptionProvider mMetadataDescriptionProvider;
         private readonly IMetadataClientFactory mMetadataClientFactory;
-        private readonly IRetrievalService mRetrieveOperations;
+        private readonly IRetrievalService mRetrievalService;
         private readonly IRestClientFactory mRestClientFactory;
         private readonly IGitRepositoryServiceFactory mGitRepositoryServiceFactory;
         private readonly IMetricsCollector mMetricsCollector;
@@ -47,7 +47,7 @@ namespace CyneRex.Processes.Org.GitCommit
             IProgressScopeProvider progressScopeProvider,
             IMetadataDescriptionProvider metadataDescriptionProvider,
             IMetadataClientFactory metadataClientFactory,
-            IRetrievalService retrieveOperations,
+            IRetrievalService retrievalService,
             IRestClientFactory restClientFactory,
             IGitRepositoryServiceFactory gitRepositoryServiceFactory,
             IMetricsCollector metricsCollector)
@@ -56,7 +56,7 @@ namespace CyneRex.Processes.Org.GitCommit
             mProgressScopeProvider = progressScopeProvider;
             mMetadataDescriptionProvider = metadataDescriptionProvider;
             mMetadataClientFactory = metadataClientFactory;
-            mRetrieveOperations = retrieveOperations;
+            mRetrievalService = retrievalService;
             mRestClientFactory = restClientFactory;
             mGitRepositoryServiceFactory = gitRepositoryServiceFactory;
             mMetricsCollector = metricsCollector;
@@ -139,7 +139,7 @@ namespace CyneRex.Processes.Org.GitCommit
 
             progressScope.UpdateProgress("listing items", 0, 0);
 
-            var changedItems = (await mRetrieveOperations.ListItemsOfTypesAsync(
+            var changedItems = (await mRetrievalService.ListItemsOfTypesAsync(
                 client,
                 metadataDescription,
                 gitChanges

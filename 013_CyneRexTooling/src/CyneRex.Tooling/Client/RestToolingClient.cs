@@ -284,8 +284,8 @@ public class RestToolingClient : IToolingClient
 
     private async Task<IToolingApi> CreateToolingApiAsync()
     {
-        var soqlEndpointBuilder = await mOrgAccessManager.GetApiEndpointUrlAsync("tooling_rest").ConfigureAwait(false);
-        var soqlEndpoint = soqlEndpointBuilder.TrimEnd('/');
+        var toolingRestUrl = await mOrgAccessManager.GetApiEndpointUrlAsync("tooling_rest").ConfigureAwait(false);
+        var toolingRestBaseUrl = toolingRestUrl.TrimEnd('/');
 
         var apiVersion = 56.ToString(System.Globalization.CultureInfo.InvariantCulture) + ".0";
 
@@ -299,7 +299,7 @@ public class RestToolingClient : IToolingClient
         };
 
         return RestService.For<IToolingApi>(
-            soqlEndpoint.Replace(
+            toolingRestBaseUrl.Replace(
                 "{version}",
                 apiVersion,
                 StringComparison.InvariantCultureIgnoreCase),

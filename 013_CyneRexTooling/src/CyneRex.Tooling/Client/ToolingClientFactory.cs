@@ -28,8 +28,8 @@ public class ToolingClientFactory : IToolingClientFactory
         var orgAccessManager = mOrgAccessManagerFactory.GetOrgAccessManager(identity);
         var logger = mLoggerFactory.CreateLogger<RestToolingClient>();
 
-        var providerBuilder = mServiceProvider.GetRequiredService<TransientErrorPolicyProvider>();
-        var transientErrorPolicy = providerBuilder.GetTransientErrorPolicyForRefit();
+        var transientErrorPolicyProvider = mServiceProvider.GetRequiredService<TransientErrorPolicyProvider>();
+        var transientErrorPolicy = transientErrorPolicyProvider.GetTransientErrorPolicyForRefit();
 
         return Task.FromResult<IToolingClient>(new RestToolingClient(
             orgAccessManager,

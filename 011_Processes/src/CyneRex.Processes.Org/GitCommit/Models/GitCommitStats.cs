@@ -24,7 +24,7 @@ public class GitCommitStats
     {
         var filesCommitted = NumberFilesCommitted + other.NumberFilesCommitted;
         var commits = NumberCommits + other.NumberCommits;
-        var timestamp = TotalTime + other.TotalTime;
-        return new GitCommitStats(filesCommitted, commits, timestamp);
+        var totalTime = TotalTime + other.TotalTime;
+        return new GitCommitStats(filesCommitted, commits, totalTime);
     }
 }

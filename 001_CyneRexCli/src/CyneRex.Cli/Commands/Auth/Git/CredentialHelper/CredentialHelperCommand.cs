@@ -35,11 +35,11 @@ internal class CredentialHelperCommand : StackCommandBase<CredentialHelperOption
 		ILogger<CredentialHelperCommand> logger,
 		IServiceProvider serviceProvider,
 		ICurrentStackAccessor currentStackAccessor,
-		IGitAuthProcesses gitCredentialsProcesses)
+		IGitAuthProcesses gitAuthProcesses)
 		: base(logger, serviceProvider)
 	{
 		mCurrentStackAccessor = currentStackAccessor;
-		mGitAuthProcesses = gitCredentialsProcesses;
+		mGitAuthProcesses = gitAuthProcesses;
 	}
 
 	public override string Name => Info.Name;

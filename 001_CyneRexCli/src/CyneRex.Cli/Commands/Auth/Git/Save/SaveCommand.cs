@@ -35,12 +35,12 @@ namespace CyneRex.Cli.Commands.Auth.Git.Save
             ILogger<SaveCommand> logger,
             IServiceProvider serviceProvider,
             ICurrentStackAccessor currentStackAccessor,
-            IGitAuthProcesses gitCredentialsProcesses
+            IGitAuthProcesses gitAuthProcesses
         )
             : base(logger, serviceProvider)
         {
             mCurrentStackAccessor = currentStackAccessor;
-            mGitAuthProcesses = gitCredentialsProcesses;
+            mGitAuthProcesses = gitAuthProcesses;
         }
 
         public override string Name
