@@ -33,7 +33,7 @@ internal class OrgAccessManagerFactory : IOrgAccessManagerFactory
     {
         return this.mManagerCache.GetOrAdd(
             identity,
-            (Func<SfdcUserIdentity, IOrgAccessManager>)this.CreateManager
+            this.CreateManager
         );
     }
 
@@ -41,8 +41,6 @@ internal class OrgAccessManagerFactory : IOrgAccessManagerFactory
     {
         this.mLogger.LogDebug($"No manager for user '{identity}' found in cache; creating a new {nameof(OrgAccessManager)} instance.");
 
-        var manager = ActivatorUtilities.CreateInstance<OrgAccessManager>(this.mServiceProvider, identity);
-
-        return manager;
+        return ActivatorUtilities.CreateInstance<OrgAccessManager>(this.mServiceProvider, identity);
     }
 }

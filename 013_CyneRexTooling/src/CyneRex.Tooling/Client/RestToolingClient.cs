@@ -284,10 +284,10 @@ public class RestToolingClient : IToolingClient
 
     private async Task<IToolingApi> CreateToolingApiAsync()
     {
-        var toolingRestUrl = await mOrgAccessManager.GetApiEndpointUrlAsync("tooling_rest").ConfigureAwait(false);
+        var toolingRestUrl = await mOrgAccessManager.GetApiEndpointUrlAsync(ToolingRules.ToolingApiUrlName).ConfigureAwait(false);
         var toolingRestBaseUrl = toolingRestUrl.TrimEnd('/');
 
-        var apiVersion = 56.ToString(System.Globalization.CultureInfo.InvariantCulture) + ".0";
+        var apiVersion = ToolingRules.ToolingApiVersion.ToString(System.Globalization.CultureInfo.InvariantCulture) + ".0";
 
         var settings = new RefitSettings
         {

@@ -3,6 +3,7 @@ namespace CyneRex.Cli.Commands.Sandbox.SbRefresh;
 using CyneRex.Cli.Arguments;
 using CyneRex.Cli.Arguments.Attributes;
 using Microsoft.Extensions.Options;
+using CyneRex.Tooling;
 using CyneRex.Tooling.Models;
 using SandboxLicenseType = CyneRex.Tooling.Models.SandboxLicenseType;
 
@@ -86,17 +87,17 @@ internal class SbRefreshOptionsValidator : OrgCommandOptionsValidatorBase<SbRefr
     {
         if (options.RenameTo is not null)
         {
-            if (options.RenameTo.Length > 10 || !SandboxNameValidationRegex().IsMatch(options.RenameTo))
+            if (options.RenameTo.Length > ToolingRules.SandboxNameMaximumLength || !SandboxNameValidationRegex().IsMatch(options.RenameTo))
             {
                 return ValidateOptionsResult.Fail(
-                    $"{GetPropertyReferenceText(nameof(SbRefreshOptions.RenameTo))} must only contain letters or numbers, and can not exceed {10} characters.");
+                    $"{GetPropertyReferenceText(nameof(SbRefreshOptions.RenameTo))} must only contain letters or numbers, and can not exceed {ToolingRules.SandboxNameMaximumLength} characters.");
             }
         }
 
-        if (!string.IsNullOrEmpty(options.Description) && options.Description.Length > 1000)
+        if (!string.IsNullOrEmpty(options.Description) && options.Description.Length > ToolingRules.SandboxDescriptionMaximumLength)
         {
             return ValidateOptionsResult.Fail(
-                $"{GetPropertyReferenceText(nameof(SbRefreshOptions.Description))} can not exceed {1000} characters.");
+                $"{GetPropertyReferenceText(nameof(SbRefreshOptions.Description))} can not exceed {ToolingRules.SandboxDescriptionMaximumLength} characters.");
         }
 
         if (!ToolingParser.TryParseHistoryDays(options.MaxHistoryDays, out var historyDays))
