@@ -129,10 +129,7 @@ public class OpaqueComponent : FileComponent
                 return NormalizationCounts.Zero;
             }
 
-            object? jsonContent = JsonConvert.DeserializeObject(contentText, new JsonSerializerSettings
-                {
-                    DateParseHandling = DateParseHandling.None, FloatParseHandling = FloatParseHandling.Decimal
-                });
+            object? jsonContent = JsonConvert.DeserializeObject(contentText, sContentReadSettings);
 
             if (Type == "WaveDataflow")
             {
@@ -308,13 +305,15 @@ public class OpaqueComponent : FileComponent
             return waveDataflowJsonObject;
         }
 
-        object? unnestedJsonObject = JsonConvert.DeserializeObject(waveDataflowJsonArray[0].ToString(),
-            new JsonSerializerSettings
-                {
-                    DateParseHandling = DateParseHandling.None, FloatParseHandling = FloatParseHandling.Decimal
-                });
+        object? unnestedJsonObject = JsonConvert.DeserializeObject(waveDataflowJsonArray[0].ToString(), sContentReadSettings);
         return unnestedJsonObject;
     }
+
+    // Reads JSON content as written: date-like strings stay strings and decimals keep their digits.
+    private static readonly JsonSerializerSettings sContentReadSettings = new()
+    {
+        DateParseHandling = DateParseHandling.None, FloatParseHandling = FloatParseHandling.Decimal
+    };
 
     private static readonly IEnumerable<Regex> sExcludedFilePathRegex =
         new[]
