@@ -33,7 +33,7 @@ public class FlowOutTests
         File.WriteAllText(Path.Combine(clone, objectPath), File.ReadAllText(Path.Combine(clone, objectPath)).Replace("<label>Invoice</label>", "<label>Bill</label>"));
         // The org rejects XML that is not well-formed.
         File.WriteAllText(Path.Combine(clone, "unpackaged", $"{StackTestBed.ClassPath}-meta.xml"),
-            $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<ApexClass xmlns=\"{TestHost.MetadataNamespace}\"><apiVersion>57.0</ApexClass>\n");
+            TestHost.BrokenClassMeta);
         StackTestBed.CommitAndPush(clone, "Invoice is a bill");
 
         var first = await bed.RunAsync("env:flowout", $"--environment={StackTestBed.ProductionEnvironmentName}");

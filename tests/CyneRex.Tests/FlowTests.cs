@@ -66,7 +66,7 @@ public class FlowTests
         {
             File.WriteAllText(Path.Combine(clone, "unpackaged/classes", $"{name}.cls"), $"public class {name} {{ }}");
             File.WriteAllText(Path.Combine(clone, "unpackaged/classes", $"{name}.cls-meta.xml"),
-                $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<ApexClass xmlns=\"{TestHost.MetadataNamespace}\"><apiVersion>57.0</ApexClass>\n");
+                TestHost.BrokenClassMeta);
         }
         StackTestBed.CommitAndPush(clone, "Dunning and refunds");
         await bed.RunAsync("env:flowout", $"--environment={StackTestBed.ProductionEnvironmentName}");

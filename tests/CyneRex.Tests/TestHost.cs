@@ -23,6 +23,9 @@ internal static class TestHost
     /// <summary>The meta file of an Apex class (Metadata API format).</summary>
     public const string ClassMeta = $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<ApexClass xmlns=\"{MetadataNamespace}\"><apiVersion>57.0</apiVersion></ApexClass>\n";
 
+    /// <summary>The meta file of an Apex class whose XML is not well-formed (its apiVersion is not closed): the org rejects it.</summary>
+    public const string BrokenClassMeta = $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<ApexClass xmlns=\"{MetadataNamespace}\"><apiVersion>57.0</ApexClass>\n";
+
     /// <summary>A package.xml naming <paramref name="members"/> of the type <paramref name="typeName"/>.</summary>
     public static string PackageXml(string typeName, params string[] members) =>
         $"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<Package xmlns=\"{MetadataNamespace}\"><types>{string.Concat(members.Select(member => $"<members>{member}</members>"))}<name>{typeName}</name></types><version>57.0</version></Package>\n";
