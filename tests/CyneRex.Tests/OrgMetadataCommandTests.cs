@@ -55,6 +55,19 @@ public class OrgMetadataCommandTests
     }
 
     [Fact]
+    public async Task RetrieveSinceTheLatestRevisionListsTheTypesItRetrievedInFull()
+    {
+        StackTestBed.WriteDefaultComponents(mOrg);
+        var target = NewDirectory();
+        var full = JObject.Parse(await mOrg.RunCommandAsync("md:retrieve", $"--targetDir={target}", "--json"));
+
+        var output = await mOrg.RunCommandAsync("md:retrieve", $"--targetDir={target}", $"--sinceRevision={full.SelectToken("Result.LatestRevisionNumber")}");
+
+        Assert.Contains("Retrieved changes: None", output);
+        Assert.Contains("Includes full retrieve of types:", output);
+    }
+
+    [Fact]
     public async Task TwoRetrievesOfTheSameOrgWriteTheSamePackageManifest()
     {
         StackTestBed.WriteDefaultComponents(mOrg);

@@ -87,43 +87,44 @@ internal static class RetrieveResultExtensions
         if (result.Changes is null || !result.Changes.Any())
         {
             printer.PrintLine(writer, "Retrieved changes: None", baseIndent + 1);
-            return;
         }
-
-        printer.PrintLine(writer, "Retrieved changes:", baseIndent + 1);
-
-        var adds = result.Changes
-            .Where(x => x.ChangeType == RetrieveChangeType.Add)
-            .OrderBy(x => x.ComponentType)
-            .ThenBy(x => x.ComponentName)
-            .ToArray();
-        var modifies = result.Changes
-            .Where(x => x.ChangeType == RetrieveChangeType.Modify)
-            .OrderBy(x => x.ComponentType)
-            .ThenBy(x => x.ComponentName)
-            .ToArray();
-        var deletes = result.Changes
-            .Where(x => x.ChangeType == RetrieveChangeType.Delete)
-            .OrderBy(x => x.ComponentType)
-            .ThenBy(x => x.ComponentName)
-            .ToArray();
-
-        foreach (var change in adds)
+        else
         {
-            printer.PrintLine(writer, $"[+] {change.ComponentType}/{change.ComponentName} ({change.ChangedById})",
-                baseIndent + 2, SemanticColor.Addition);
-        }
+            printer.PrintLine(writer, "Retrieved changes:", baseIndent + 1);
 
-        foreach (var change in modifies)
-        {
-            printer.PrintLine(writer, $"{change.ComponentType}/{change.ComponentName} ({change.ChangedById})",
-                baseIndent + 2, SemanticColor.Modification);
-        }
+            var adds = result.Changes
+                .Where(x => x.ChangeType == RetrieveChangeType.Add)
+                .OrderBy(x => x.ComponentType)
+                .ThenBy(x => x.ComponentName)
+                .ToArray();
+            var modifies = result.Changes
+                .Where(x => x.ChangeType == RetrieveChangeType.Modify)
+                .OrderBy(x => x.ComponentType)
+                .ThenBy(x => x.ComponentName)
+                .ToArray();
+            var deletes = result.Changes
+                .Where(x => x.ChangeType == RetrieveChangeType.Delete)
+                .OrderBy(x => x.ComponentType)
+                .ThenBy(x => x.ComponentName)
+                .ToArray();
 
-        foreach (var change in deletes)
-        {
-            printer.PrintLine(writer, $"[-] {change.ComponentType}/{change.ComponentName} ({change.ChangedById})",
-                baseIndent + 2, SemanticColor.Deletion);
+            foreach (var change in adds)
+            {
+                printer.PrintLine(writer, $"[+] {change.ComponentType}/{change.ComponentName} ({change.ChangedById})",
+                    baseIndent + 2, SemanticColor.Addition);
+            }
+
+            foreach (var change in modifies)
+            {
+                printer.PrintLine(writer, $"{change.ComponentType}/{change.ComponentName} ({change.ChangedById})",
+                    baseIndent + 2, SemanticColor.Modification);
+            }
+
+            foreach (var change in deletes)
+            {
+                printer.PrintLine(writer, $"[-] {change.ComponentType}/{change.ComponentName} ({change.ChangedById})",
+                    baseIndent + 2, SemanticColor.Deletion);
+            }
         }
 
         if (result.FullRetrieveMetadataTypeNames.Any())
