@@ -578,12 +578,12 @@ internal class OutProcesses
 
                   deploymentFailures.Add( failure );
                }
-
-               // can't proceed if it's the same failures as the last attempt
-               reachedRepeatedState = previousUndeployableSpecStrings.Length == currentUndeployableSpecStrings.Count && previousUndeployableSpecStrings.All( currentUndeployableSpecStrings.Contains );
-
-               previousUndeployableSpecStrings = currentUndeployableSpecStrings.ToArray();
             }
+
+            // can't proceed if it's the same failures as the last attempt
+            reachedRepeatedState = previousUndeployableSpecStrings.Length == currentUndeployableSpecStrings.Count && previousUndeployableSpecStrings.All( currentUndeployableSpecStrings.Contains );
+
+            previousUndeployableSpecStrings = currentUndeployableSpecStrings.ToArray();
             
             reachedMaxNumberAttempts = deployAttemptNumber >= mMaxNumberAttempts;
 
