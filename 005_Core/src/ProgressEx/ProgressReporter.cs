@@ -46,6 +46,14 @@ public class ProgressReporter : IProgressScopeProvider, IProgressReporter
         }
     }
 
+    internal void RemoveRootScope(ProgressScope scope)
+    {
+        lock (mRootScopes)
+        {
+            mRootScopes.Remove(scope);
+        }
+    }
+
     internal void OnScopeEnded(ProgressScope scope)
     {
         if (mCurrentScope.Value == scope)

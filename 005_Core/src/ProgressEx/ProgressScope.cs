@@ -101,7 +101,14 @@ public class ProgressScope : IDisposable
         SetStatus(ProgressScopeStatus.Completed);
         if (mClearOnExit)
         {
-            Parent?.RemoveChild(this);
+            if (Parent is null)
+            {
+                mReporter.RemoveRootScope(this);
+            }
+            else
+            {
+                Parent.RemoveChild(this);
+            }
         }
         mReporter.OnScopeEnded(this);
     }
